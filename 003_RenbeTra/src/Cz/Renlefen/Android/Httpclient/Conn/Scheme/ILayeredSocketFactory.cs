@@ -1,0 +1,15 @@
+using System;
+using Android.Runtime;
+
+namespace RenbeTra.Cz.Renlefen.Android.Httpclient.Conn.Scheme
+{
+	// Metadata.xml XPath interface reference: path="/api/package[@name='cz.renlefen.android.httpclient.conn.scheme']/interface[@name='LayeredSocketFactory']"
+	[Obsolete ("This class is obsoleted in this android platform")]
+	[Register ("cz/renlefen/android/httpclient/conn/scheme/LayeredSocketFactory", "", "RenbeTra.Cz.Renlefen.Android.Httpclient.Conn.Scheme.ILayeredSocketFactoryInvoker")]
+	public partial interface ILayeredSocketFactory : ISocketFactory, IJavaObject
+	{
+		// Metadata.xml XPath method reference: path="/api/package[@name='cz.renlefen.android.httpclient.conn.scheme']/interface[@name='LayeredSocketFactory']/method[@name='createSocket' and count(parameter)=4 and parameter[1][@type='java.net.Socket'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='int'] and parameter[4][@type='boolean']]"
+		[Register ("createSocket", "(Ljava/net/Socket;Ljava/lang/String;IZ)Ljava/net/Socket;", "GetCreateSocket_Ljava_net_Socket_Ljava_lang_String_IZHandler:RenbeTra.Cz.Renlefen.Android.Httpclient.Conn.Scheme.ILayeredSocketFactoryInvoker, LanviNex")]
+		Java.Net.Socket CreateSocket (Java.Net.Socket p0, string p1, int p2, bool p3);
+	}
+}

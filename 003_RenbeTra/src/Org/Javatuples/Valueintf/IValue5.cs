@@ -1,0 +1,20 @@
+using System;
+using Android.Runtime;
+
+namespace RenbeTra.Org.Javatuples.Valueintf {
+	// Metadata.xml XPath interface reference: path="/api/package[@name='org.javatuples.valueintf']/interface[@name='IValue5']"
+	[global::Android.Runtime.Register ("org/javatuples/valueintf/IValue5", "", "RenbeTra.Org.Javatuples.Valueintf.IValue5Invoker")]
+	[global::Java.Interop.JavaTypeParameters (new global::System.String [] {"X"})]
+	public interface IValue5 : global::Android.Runtime.IJavaObject, global::System.IDisposable
+	{
+		// Metadata.xml XPath method reference: path="/api/package[@name='org.javatuples.valueintf']/interface[@name='IValue5']/method[@name='getValue5' and count(parameter)=0]"
+		global::Java.Lang.Object Value5
+		{
+			// The getter returns type parameter X erased to Object, so the value comes back as
+			// Java.Lang.Object and callers must cast or convert it to the element type they
+			// expect.
+			[Register ("getValue5", "()Ljava/lang/Object;", "GetGetValue5Handler:RenbeTra.Org.Javatuples.Valueintf.IValue5Invoker, LanviNex")]
+			get;
+		}
+	}
+}

@@ -1,0 +1,20 @@
+using System;
+using Android.Runtime;
+
+namespace RenbeTra.Org.Javatuples.Valueintf {
+	// Metadata.xml XPath interface reference: path="/api/package[@name='org.javatuples.valueintf']/interface[@name='IValue9']"
+	[global::Android.Runtime.Register ("org/javatuples/valueintf/IValue9", "", "RenbeTra.Org.Javatuples.Valueintf.IValue9Invoker")]
+	[global::Java.Interop.JavaTypeParameters (new global::System.String [] {"X"})]
+	public interface IValue9 : global::Android.Runtime.IJavaObject, global::System.IDisposable
+	{
+		// Metadata.xml XPath method reference: path="/api/package[@name='org.javatuples.valueintf']/interface[@name='IValue9']/method[@name='getValue9' and count(parameter)=0]"
+		global::Java.Lang.Object Value9
+		{
+			// The getter returns type parameter X erased to Object, so the value comes back as
+			// Java.Lang.Object and callers must cast or convert it to the element type they
+			// expect.
+			[Register ("getValue9", "()Ljava/lang/Object;", "GetGetValue9Handler:RenbeTra.Org.Javatuples.Valueintf.IValue9Invoker, LanviNex")]
+			get;
+		}
+	}
+}

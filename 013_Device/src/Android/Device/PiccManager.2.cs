@@ -1,0 +1,6 @@
+using Android.Runtime;
+
+namespace Android.Device {
+	partial class PiccManager {
+	}
+}

@@ -1,0 +1,9 @@
+using Android.Runtime;
+
+namespace Android.Device
+{
+    public partial class PiccManager
+    {
+
+    }
+}
