@@ -1,0 +1,198 @@
+// Stand-in for the Android host process (no Android here): the main (UI) thread and its queue,
+// the task's activity stack, running services and broadcast receivers, the device identity
+// (Build.*), the app's data folder and resources, and where Toast/Log lines go.
+// AndroidHost and the tests set it up and drive it.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using Android.Content;
+using Android.OS;
+
+namespace Android.App
+{
+	public static partial class HostRuntime
+	{
+		public static string Manufacturer = "unknown";
+		public static string Model = "unknown";
+		public static string Serial = "0123456789";
+		public static int SdkInt = 25;
+		public static string Release = "7.1.2";
+		public static int ScreenWidth = 480, ScreenHeight = 800, ScreenDpi = 240;
+
+		// The app's files (shared preferences, files dir); the app's generated Resource class and
+		// the folder holding its layout/values/drawable XML.
+		public static string DataDirectory = Path.Combine (Path.GetTempPath (), "androidhost");
+		public static Type ResourceClass;
+		public static string ResourceDirectory;
+		public static string PackageName = "com.alnotor.android.MobileSMARTS";
+
+		public static TextWriter Output = Console.Out;
+		public static readonly List<string> Toasts = new List<string> ();
+		public static readonly List<string> Errors = new List<string> ();
+
+		public static readonly List<Activity> Activities = new List<Activity> ();
+		public static readonly List<Service> Services = new List<Service> ();
+		internal static readonly List<KeyValuePair<BroadcastReceiver, IntentFilter>> Receivers = new List<KeyValuePair<BroadcastReceiver, IntentFilter>> ();
+
+		public static event Action ProcessKilled;
+		public static bool Killed { get; private set; }
+
+		static Application application;
+		public static Application Application {
+			get { return application ?? (application = new Application ()); }
+		}
+
+		public static Activity CurrentActivity {
+			get { lock (Activities) return Activities.LastOrDefault (a => !a.IsFinishing); }
+		}
+
+		public static void Print (string line)
+		{
+			lock (Output)
+				Output.WriteLine (line);
+		}
+
+		internal static void Fail (string where, Exception ex)
+		{
+			lock (Errors)
+				Errors.Add (where + ": " + ex);
+			Print ("E/AndroidRuntime: " + where + ": " + ex.GetType ().Name + ": " + ex.Message);
+		}
+
+		// Runs on the UI thread and waits for the result.
+		public static void Invoke (Action action)
+		{
+			Looper.MainLooper.Invoke (action);
+		}
+
+		// Waits until the UI queue and the app's own threads have been quiet for quietMs.
+		public static void WaitIdle (int quietMs = 300, int timeoutMs = 10000)
+		{
+			Looper.MainLooper.WaitIdle (quietMs, timeoutMs);
+		}
+
+		public static bool WaitFor (Func<bool> condition, int timeoutMs = 10000)
+		{
+			var end = DateTime.UtcNow.AddMilliseconds (timeoutMs);
+			while (DateTime.UtcNow < end) {
+				bool ok = false;
+				Invoke (() => ok = condition ());
+				if (ok)
+					return true;
+				Thread.Sleep (50);
+			}
+			return false;
+		}
+
+		// Creates the activity the intent names and drives it to resumed, on the UI thread.
+		internal static void LaunchActivity (Intent intent, Bundle savedState)
+		{
+			Looper.MainLooper.Post (() => {
+				var type = intent.ComponentType ?? FindComponent (typeof (Activity), intent);
+				if (type == null) {
+					Fail ("startActivity", new ActivityNotFoundException ("No Activity found to handle " + intent));
+					return;
+				}
+				var previous = CurrentActivity;
+				if (previous != null)
+					previous.PerformPause ();
+				var activity = (Activity) Activator.CreateInstance (type);
+				activity.Intent = intent;
+				lock (Activities)
+					Activities.Add (activity);
+				activity.PerformCreate (savedState);
+			});
+		}
+
+		internal static void ActivityFinished (Activity activity)
+		{
+			bool wasTop = CurrentActivity == null || activity == Activities.LastOrDefault ();
+			lock (Activities)
+				Activities.Remove (activity);
+			activity.PerformDestroy ();
+			var top = CurrentActivity;
+			if (top != null && wasTop)
+				top.PerformResume ();
+		}
+
+		// Starts the app's launcher (or the given activity) with an intent.
+		public static void StartActivity (Type activityType, Intent intent = null)
+		{
+			intent = intent ?? new Intent (Intent.ActionMain);
+			intent.ComponentType = activityType;
+			LaunchActivity (intent, null);
+		}
+
+		// Service selection: the intent's class, a [Service(Name=...)] equal to the intent's
+		// class name or action, or an [IntentFilter] action on a Service type.
+		internal static Type FindComponent (Type baseType, Intent intent)
+		{
+			foreach (var asm in AppDomain.CurrentDomain.GetAssemblies ()) {
+				Type[] types;
+				try { types = asm.GetTypes (); } catch { continue; }
+				foreach (var t in types) {
+					if (t.IsAbstract || !baseType.IsAssignableFrom (t))
+						continue;
+					foreach (var a in t.GetCustomAttributes (false)) {
+						var sa = a as ServiceAttribute;
+						if (sa != null && sa.Name != null && (sa.Name == intent.ClassName || sa.Name == intent.Action))
+							return t;
+						var aa = a as ActivityAttribute;
+						if (aa != null && aa.Name != null && aa.Name == intent.ClassName)
+							return t;
+						var fa = a as IntentFilterAttribute;
+						if (fa != null && intent.Action != null && fa.Actions.Contains (intent.Action))
+							return t;
+					}
+				}
+			}
+			return null;
+		}
+
+		public static Service StartService (Intent intent)
+		{
+			Service service = null;
+			Invoke (() => {
+				var type = intent.ComponentType ?? FindComponent (typeof (Service), intent);
+				if (type == null)
+					return;
+				lock (Services)
+					service = Services.FirstOrDefault (s => s.GetType () == type);
+				if (service == null) {
+					service = (Service) Activator.CreateInstance (type);
+					lock (Services)
+						Services.Add (service);
+					service.OnCreate ();
+				}
+				service.OnStartCommand (intent, StartCommandFlags.None, 1);
+			});
+			return service;
+		}
+
+		public static void SendBroadcast (Context context, Intent intent)
+		{
+			List<BroadcastReceiver> targets;
+			lock (Receivers)
+				targets = Receivers.Where (r => r.Value.HasAction (intent.Action)).Select (r => r.Key).ToList ();
+			foreach (var r in targets)
+				Looper.MainLooper.Post (() => r.OnReceive (context, intent));
+		}
+
+		public static void KillProcess ()
+		{
+			Killed = true;
+			ProcessKilled?.Invoke ();
+		}
+	}
+
+}
+
+namespace Android.Content
+{
+	public partial class ActivityNotFoundException : Exception
+	{
+		public ActivityNotFoundException (string message) : base (message) { }
+	}
+}
