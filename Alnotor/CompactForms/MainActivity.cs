@@ -60,6 +60,19 @@ namespace Alnotor.CompactForms
 		public virtual void ResetFonts () { }
 		public virtual object CreateDefaultMobileComputer () => null;
 
+		public int RfidPictureResId => _resRfid;
+
+		// Messages and waits shown over the forms (on the UI thread); false before the layout.
+		public bool AddOverlay (View view)
+		{
+			if (_layoutMain == null)
+				return false;
+			_layoutMain.AddView (view);
+			return true;
+		}
+
+		public void RemoveOverlay (View view) => (view.Parent as ViewGroup)?.RemoveView (view);
+
 		// Diagonal in inches.
 		public double GetScreenSize ()
 		{

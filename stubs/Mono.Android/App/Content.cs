@@ -28,6 +28,7 @@ namespace Android.Content
 		public virtual string PackageName => HostRuntime.PackageName;
 		public virtual Resources Resources => Resources.System;
 		public virtual Resources.Theme Theme => Resources.NewTheme ();
+		public virtual AssetManager Assets { get; } = new AssetManager ();
 
 		public virtual void StartActivity (Intent intent)
 		{
@@ -137,6 +138,8 @@ namespace Android.Content
 		public Intent SetClassName (string package, string className) { Package = package; ClassName = className; return this; }
 		public Intent SetClassName (Context context, string className) { ClassName = className; return this; }
 		public Intent SetData (Android.Net.Uri data) { Data = data; return this; }
+		public Intent SetDataAndType (Android.Net.Uri data, string type) { Data = data; Type = type; return this; }
+		public string Type { get; private set; }
 		public Intent AddFlags (ActivityFlags flags) { Flags |= flags; return this; }
 		public Intent SetFlags (ActivityFlags flags) { Flags = flags; return this; }
 

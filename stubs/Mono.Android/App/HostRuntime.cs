@@ -26,6 +26,7 @@ namespace Android.App
 		public static string DataDirectory = Path.Combine (Path.GetTempPath (), "androidhost");
 		public static Type ResourceClass;
 		public static string ResourceDirectory;
+		public static string AssetDirectory;
 		public static string PackageName = "com.alnotor.android.MobileSMARTS";
 
 		public static TextWriter Output = Console.Out;

@@ -13,6 +13,24 @@ using Android.Util;
 
 namespace Android.Content.Res
 {
+	// The app's assets folder.
+	public partial class AssetManager : Java.Lang.Object
+	{
+		public System.IO.Stream Open (string fileName)
+		{
+			var path = HostRuntime.AssetDirectory == null ? null : Path.Combine (HostRuntime.AssetDirectory, fileName);
+			if (path == null || !File.Exists (path))
+				throw new FileNotFoundException (fileName);
+			return File.OpenRead (path);
+		}
+
+		public string[] List (string path)
+		{
+			var dir = HostRuntime.AssetDirectory == null ? null : Path.Combine (HostRuntime.AssetDirectory, path);
+			return dir == null || !Directory.Exists (dir) ? new string[0] : Directory.GetFileSystemEntries (dir).Select (Path.GetFileName).ToArray ();
+		}
+	}
+
 	public enum Orientation { Undefined = 0, Portrait = 1, Landscape = 2, Square = 3 }
 
 	public partial class Configuration : Java.Lang.Object

@@ -1269,7 +1269,8 @@ namespace Alnotor.Warehouse.Compact
                     });
                     BarcodeLoginForm.IsForceAuth = true;
                     FormStack.Show(typeof(BarcodeLoginForm));
-                    callback(false);
+                    if (callback != null)
+                        callback(false);
                 }
             }
             finally
@@ -1910,7 +1911,7 @@ namespace Alnotor.Warehouse.Compact
                 }
                 UpdateTheme();
 
-                var sideBitmap = Rebranding.GetBaseLogotypeSide(baseFolder) ?? Rebranding.GetBaseLogotypeSide();
+                var sideBitmap = Rebranding.GetBaseLogotypeSide(baseFolder) ?? Rebranding.GetLogotypeSide();
 
                 if (_navigationView != null)
                 {

@@ -12,6 +12,7 @@ using Android.Widget;
 using Android.Views.Animations;
 
 using Alnotor.CompactForms;
+using MobileSMARTS;
 
 using Message = Android.OS.Message;
 

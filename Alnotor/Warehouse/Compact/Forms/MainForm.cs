@@ -1,0 +1,33 @@
+using Alnotor.CompactForms;
+
+namespace Alnotor.Warehouse.Compact
+{
+	/// <summary>
+	/// The main screen once logged in: who works where, and the menu to change the user, change
+	/// the application or leave.
+	/// </summary>
+	public partial class MainForm : ListForm
+	{
+		protected override void OnLoad ()
+		{
+			Text = MainApp.CurrentApp?.Name ?? LR.Get ("Главное меню");
+			Prompt.Text = MainApp.CurrentUser?.Name + " / " + MainApp.CurrentWarehouse?.Name;
+			BarcodeLoginForm.RememberUser (MainApp.CurrentUser);
+			MenuItems.Add (new MenuItem (LR.Get ("Сменить пользователя"), (s, e) => Close ()));
+			MenuItems.Add (new MenuItem (LR.Get ("Сменить приложение"), (s, e) => {
+				FormStack.Session["ChangeApp"] = true;
+				FormStack.Session["EndApp"] = "true";
+				Close ();
+			}));
+			MenuItems.Add (new MenuItem (LR.Get ("Выход"), (s, e) => {
+				FormStack.Session["EndApp"] = "true";
+				Close ();
+			}));
+		}
+
+		protected internal override void OnBarcode (string barcode)
+		{
+			Prompt.Text = MainApp.CurrentUser?.Name + " / " + MainApp.CurrentWarehouse?.Name + "\n" + barcode;
+		}
+	}
+}

@@ -1,0 +1,139 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Xml.Linq;
+using Alnotor.CompactForms;
+using Alnotor.Infrastructure;
+using Android.App;
+using Android.Content;
+using Android.Preferences;
+
+namespace Alnotor.Warehouse.Compact
+{
+	/// <summary>
+	/// The start of the app and what is chosen in it: the application (database) with its
+	/// configuration and environment (users, warehouses), the user and the warehouse.
+	/// </summary>
+	public static partial class MainApp
+	{
+		public const string ConfigurationFileName = "configuration.xml";
+
+		public static AppConfiguration Configuration { get; private set; }
+
+		public static string ApplicationId { get; set; }
+		public static AppInstanceInfo CurrentApp { get; set; }
+		public static User CurrentUser { get; set; }
+		public static Alnotor.Warehouse.Warehouse CurrentWarehouse { get; set; }
+		public static Alnotor.Warehouse.Warehouse CurrentWarehouseWithNull => CurrentWarehouse;
+		public static string CurrentWarehouseId => CurrentWarehouse?.Id;
+		public static UserGroup CurrentGroup => CurrentUser == null ? null : UserGroup.Find (CurrentUser);
+
+		// Set by the main form's "change application".
+		public static bool ChangeAppFlag { get; set; }
+		public static bool ShowBottomPanel { get; set; } = true;
+		public static string DeviceId { get; private set; }
+
+		public static IDisposable Debugger { get; set; }
+		public static bool IsDebug => Debugger != null;
+
+		public static string LaunchDirectory => PathConfiguration.MainPath;
+
+		public static void StartupInitializeFirst (Activity activity)
+		{
+			Context = Context ?? activity;
+			Directory.CreateDirectory (LaunchDirectory);
+			Configuration = AppConfiguration.Load (Path.Combine (LaunchDirectory, ConfigurationFileName));
+		}
+
+		// The app's folder must be writable; false stops the start with the error form.
+		public static bool StartupInitialize ()
+		{
+			try {
+				var probe = Path.Combine (LaunchDirectory, ".probe");
+				File.WriteAllText (probe, "");
+				File.Delete (probe);
+				return true;
+			} catch (Exception e) {
+				Log.Write ("StartupInitialize", e);
+				return false;
+			}
+		}
+
+		// The application to open without asking: the one a link, another app or the restored
+		// state named, else the one used last, if it is still connected.
+		public static AppInstanceInfo GetAppInfo ()
+		{
+			var apps = AppInstanceInfo.SearchEarlyConnectedApps (false);
+			var id = FormStack.Session["AppId"] as string;
+			if (string.IsNullOrEmpty (id) && Context != null)
+				id = PreferenceManager.GetDefaultSharedPreferences (Context).GetString ("LastAppId", null);
+			return string.IsNullOrEmpty (id) ? null : apps.FindById (id);
+		}
+
+		// Asks the manager server for the application's current description; without an answer
+		// the saved one stays.
+		public static AppInstanceInfo RefreshAppInfo (AppInstanceInfo info)
+		{
+			if (info == null || string.IsNullOrEmpty (info.MSServerAddress))
+				return info;
+			try {
+				var service = ManagerService.GetService ("http://" + info.MSServerAddress + "/" + info.Id);
+				service.Timeout = 5000;
+				var fresh = DataExchanging.Serializer.Deserialize (service.GetServerAppInstanceById (info.Id)) as AppInstanceInfo;
+				if (fresh == null || fresh.Id != info.Id)
+					return info;
+				fresh.MSServerAddress = info.MSServerAddress;
+				fresh.ConfigurationPath = info.ConfigurationPath;
+				fresh.DocumentsPath = info.DocumentsPath;
+				fresh.Save ();
+				return fresh;
+			} catch (Exception e) {
+				Log.Write ("RefreshAppInfo " + info.Id, e);
+				return info;
+			}
+		}
+
+		// Opens the application: its configuration and environment; callback(false) when it
+		// cannot be read.
+		public static void SelectApp (AppInstanceInfo info, Action<bool> callback, bool quick)
+		{
+			bool ok;
+			try {
+				AppInstanceInfo.FillPathes (info);
+				var config = AppConfiguration.Load (Path.Combine (info.ConfigurationPath, ConfigurationFileName));
+				LoadEnvironment (config.Root);
+				Configuration = config;
+				CurrentApp = info;
+				ApplicationId = info.Id;
+				ChangeAppFlag = false;
+				if (Context != null)
+					PreferenceManager.GetDefaultSharedPreferences (Context).Edit ().PutString ("LastAppId", info.Id).Commit ();
+				ok = true;
+			} catch (Exception e) {
+				Log.Write ("SelectApp " + info?.Id, e);
+				ok = false;
+			}
+			callback?.Invoke (ok);
+		}
+
+		public static void DeinitializeAllDataAndServices ()
+		{
+			CurrentUser = null;
+			CurrentWarehouse = null;
+			FormStack.Session["currentUser"] = null;
+			LoadEnvironment (new XElement ("configuration"));
+		}
+
+		public static void RegisterDeviceId ()
+		{
+			DeviceId = CommonDevice.Current?.GetDeviceId ();
+			Log.Write ("Device: " + CommonDevice.Current?.GetType ().FullName + " id " + DeviceId, Log.LogType.Detailed);
+		}
+
+		// Tells the system's media scanner so the file shows over USB.
+		public static void NotifyFileChanged (string path)
+		{
+			Context?.SendBroadcast (new Intent ("android.intent.action.MEDIA_SCANNER_SCAN_FILE", Android.Net.Uri.Parse ("file://" + path)));
+		}
+	}
+}
