@@ -172,7 +172,7 @@ namespace Alnotor.CompactForms
 		{
 			if (e.Action != KeyEventActions.Up)
 				return false;
-			if (e.KeyCode == FormOptions.EscapeKey || e.KeyCode == Keycode.Back) {
+			if (e.KeyCode == FormOptions.EscapeKey) {
 				OnEscape ();
 				return true;
 			}

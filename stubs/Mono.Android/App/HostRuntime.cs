@@ -34,6 +34,8 @@ namespace Android.App
 		public static readonly List<string> Errors = new List<string> ();
 
 		public static readonly List<Activity> Activities = new List<Activity> ();
+		// Every activity started, in order (finished ones stay).
+		public static readonly List<Activity> Started = new List<Activity> ();
 		public static readonly List<Service> Services = new List<Service> ();
 		internal static readonly List<KeyValuePair<BroadcastReceiver, IntentFilter>> Receivers = new List<KeyValuePair<BroadcastReceiver, IntentFilter>> ();
 
@@ -101,8 +103,10 @@ namespace Android.App
 					previous.PerformPause ();
 				var activity = (Activity) Activator.CreateInstance (type);
 				activity.Intent = intent;
-				lock (Activities)
+				lock (Activities) {
 					Activities.Add (activity);
+					Started.Add (activity);
+				}
 				activity.PerformCreate (savedState);
 			});
 		}

@@ -18,7 +18,8 @@ namespace Android.OS
 
 		Looper ()
 		{
-			thread = new System.Threading.Thread (Loop) { IsBackground = true, Name = "main" };
+			// Unnamed: the app names its UI thread itself.
+			thread = new System.Threading.Thread (Loop) { IsBackground = true };
 			thread.Start ();
 		}
 
