@@ -43,6 +43,8 @@ namespace Android.OS
 				Interlocked.Increment (ref busy);
 				try {
 					action ();
+				} catch (ThreadAbortException) {
+					throw;
 				} catch (Exception ex) {
 					HostRuntime.Fail ("main", ex);
 				} finally {

@@ -1,0 +1,85 @@
+using System;
+using System.IO;
+using System.Linq;
+using Alnotor.CompactForms;
+using Alnotor.Warehouse.Compact;
+using Android.App;
+using Android.Widget;
+
+namespace Alnotor.Tests.App
+{
+	// One run of the app as AndroidHost starts it, in its own AppDomain: a fresh process for the
+	// app's static state, as each start on a device is.
+	public sealed class AppRun : IDisposable
+	{
+		readonly AppDomain domain;
+		readonly InDomain run;
+
+		AppRun (string device, Action<string> prepare)
+		{
+			domain = AppDomain.CreateDomain ("app " + device, null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory });
+			run = (InDomain) domain.CreateInstanceAndUnwrap (typeof (InDomain).Assembly.FullName, typeof (InDomain).FullName);
+			run.Start (device, Path.Combine (Path.GetTempPath (), "apptest-" + Guid.NewGuid ().ToString ("N")));
+		}
+
+		public static AppRun Start (string device) => new AppRun (device, null);
+
+		public bool WaitForForm (string name) => run.WaitForForm (name);
+		public bool WaitForDevice () => run.WaitForDevice ();
+		public string Execute (string line) => run.Execute (line);
+		public string Screen () => run.Screen ();
+		public string[] Splash () => run.Splash ();
+		public string Device () => run.Device ();
+
+		public void Dispose () => AppDomain.Unload (domain);
+
+		sealed class InDomain : MarshalByRefObject
+		{
+			AndroidHost.Host host;
+
+			public void Start (string device, string data)
+			{
+				host = new AndroidHost.Host (device, data);
+				host.StartApp ();
+			}
+
+			public bool WaitForForm (string name) => HostRuntime.WaitFor (() => FormStack.Current?.GetType ().Name == name && FormStack.Current.View?.Parent != null);
+
+			public bool WaitForDevice () => HostRuntime.WaitFor (() => CommonDevice.Current != null);
+
+			public string Execute (string line)
+			{
+				host.Execute (line);
+				host.WaitIdle ();
+				return host.Screen ();
+			}
+
+			public string Screen () => host.Screen ();
+
+			// What the splash showed: image, status text, version, and whether it is finished.
+			public string[] Splash ()
+			{
+				string[] result = null;
+				HostRuntime.Invoke (() => {
+					var splash = HostRuntime.Started.OfType<Alnotor.Warehouse.Compact.Splash> ().Single ();
+					result = new[] {
+						splash.FindViewById<ImageView> (MobileSMARTS.Resource.Id.splashimg).Describe (),
+						splash.FindViewById<TextView> (MobileSMARTS.Resource.Id.infotext).Text,
+						splash.FindViewById<TextView> (MobileSMARTS.Resource.Id.versioninfo).Text,
+						splash.IsDestroyed.ToString (),
+					};
+				});
+				return result;
+			}
+
+			// The current device's class, and whether the app listens to that device's scanner.
+			public string Device ()
+			{
+				var device = CommonDevice.Current;
+				return device.GetType ().FullName + (CommonDevice.ListenedScanner == device.Scanner ? " listened" : " not listened");
+			}
+
+			public override object InitializeLifetimeService () => null;
+		}
+	}
+}
