@@ -24,7 +24,8 @@
 //    F float, D double; java.lang.String as string; arrays as the .NET array the binding passed
 //    (write into it in place to hand data back through an out-array; byte[] <-> sbyte[] and
 //    int <-> long etc. are converted when the C# parameter type differs); other objects as the Java
-//    object itself: a stand-in instance, a JavaVM.JObject, or the managed peer's Java object.
+//    object itself: a stand-in instance, a JavaVM.JObject (a constant of an enum-like class
+//    without stand-in is one whose Name is the field name), or the managed peer's Java object.
 //    Return values take the same forms (a stand-in instance, string, array ... becomes a handle).
 //    Throw a Java.Lang.Throwable (e.g. new Java.IO.IOException ("...")) to throw into the caller.
 //  - JavaVM.Call (obj, "onScan", "(Ljava/lang/String;)V", "1234") calls a Java method on an object
@@ -32,6 +33,7 @@
 //    JavaVM.CallStatic (className, name, signature, args), JavaVM.New (className, signature, args),
 //    JavaVM.GetField/SetField (obj, name), JavaVM.ClassNameOf (obj), JavaVM.IsInstanceOf (obj, className).
 //  - JavaVM.CallLog / JavaVM.ClearLog (); JavaVM.LogWriter (when set, each call is printed there).
+//  - JavaVM.Programs ["logcat"] = argv => exitCode: a program that Runtime.exec runs (JavaRuntime.cs).
 //  - JavaVM.Handle (obj) / JavaVM.Target (handle) convert between Java objects and handles.
 using System;
 using System.Collections;
@@ -197,7 +199,8 @@ namespace Android.Runtime
 		internal static IntPtr NewForManaged (Type type, string sig, object[] args)
 		{
 			string cls = JniName (type, true) ?? "java/lang/Object";
-			var o = NewInstance (cls, sig, args);
+			// Host classes (Mono.Android's own) without a Java-side stand-in make no logged call.
+			var o = StandIn (cls) == null && BoundTypes (cls).All (t => t.Assembly == typeof (JavaVM).Assembly) ? new JObject (cls) : NewInstance (cls, sig, args);
 			var h = Handle (o);
 			lock (sync)
 				pending.Add (h);

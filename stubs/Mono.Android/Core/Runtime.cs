@@ -58,48 +58,9 @@ namespace Android.Runtime
 
 	public static partial class ResourceIdManager
 	{
-		static bool done;
-		// Runs the app's Resource.UpdateIdValues once, as the runtime does at start.
-		public static void UpdateIdValues ()
-		{
-			if (done)
-				return;
-			done = true;
-			foreach (var a in AppDomain.CurrentDomain.GetAssemblies ()) {
-				var attr = a.GetCustomAttributes (typeof (ResourceDesignerAttribute), false);
-				if (attr.Length == 0)
-					continue;
-				var t = a.GetType (((ResourceDesignerAttribute) attr [0]).FullName);
-				var m = t?.GetMethod ("UpdateIdValues");
-				m?.Invoke (null, null);
-			}
-		}
-	}
-
-	[AttributeUsage (AttributeTargets.Assembly, AllowMultiple = true)]
-	public partial class ResourceDesignerAttribute : Attribute
-	{
-		public ResourceDesignerAttribute (string fullName) { FullName = fullName; }
-		public string FullName { get; set; }
-		public bool IsApplication { get; set; }
-	}
-
-	[AttributeUsage (AttributeTargets.All, AllowMultiple = true)]
-	public sealed partial class PreserveAttribute : Attribute
-	{
-		public bool AllMembers;
-		public bool Conditional;
-	}
-
-	[AttributeUsage (AttributeTargets.Field | AttributeTargets.Parameter | AttributeTargets.ReturnValue | AttributeTargets.Property, AllowMultiple = true)]
-	public partial class GeneratedEnumAttribute : Attribute { }
-
-	[AttributeUsage (AttributeTargets.Field | AttributeTargets.Enum, AllowMultiple = true)]
-	public partial class IntDefinitionAttribute : Attribute
-	{
-		public IntDefinitionAttribute (string constantMember) { ConstantMember = constantMember; }
-		public string ConstantMember { get; set; }
-		public string JniField { get; set; }
+		// The runtime copies the app's resource ids into the libraries' Resource classes; here every
+		// Resource class already holds its ids as constants, so there is nothing to update.
+		public static void UpdateIdValues () { }
 	}
 
 	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Interface, AllowMultiple = false)]

@@ -92,14 +92,6 @@ namespace Java.Lang
 		}
 	}
 
-	[Register ("java/lang/Runnable", DoNotGenerateAcw = true)]
-	public partial class Runnable : Object, IRunnable
-	{
-		readonly Action action;
-		public Runnable (Action handler) { action = handler; }
-		public void Run () { action?.Invoke (); }
-	}
-
 	[Register ("java/lang/Thread", DoNotGenerateAcw = true)]
 	public partial class Thread : Object, IRunnable
 	{
@@ -109,18 +101,44 @@ namespace Java.Lang
 			void UncaughtException (Thread t, Throwable e);
 		}
 
-		readonly Action action;
-		System.Threading.Thread thread;
+		[ThreadStatic] static Thread current;
 		public Thread (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public Thread () { }
-		public Thread (Action runHandler) { action = runHandler; }
-		public Thread (IRunnable runnable) { action = runnable.Run; }
-		public virtual void Run () { action?.Invoke (); }
-		public virtual void Start () { thread = new System.Threading.Thread (Run) { IsBackground = true }; thread.Start (); }
-		public void Join () { thread?.Join (); }
-		public virtual void Interrupt () { thread?.Interrupt (); }
-		public static Thread CurrentThread () { return new Thread (); }
-		public static void Sleep (long millis) { System.Threading.Thread.Sleep ((int) millis); }
+		public virtual void Run () { }
+		// Java keeps it on the thread object; the host's loops hand their uncaught exceptions to it.
+		public IUncaughtExceptionHandler UncaughtExceptionHandler { get; set; }
+		public static Thread CurrentThread () { return current ?? (current = new Thread ()); }
+	}
+
+	[Register ("java/lang/Runtime", DoNotGenerateAcw = true)]
+	public partial class Runtime : Object
+	{
+		static IntPtr class_ref { get { return JNIEnv.FindClass ("java/lang/Runtime"); } }
+		public Runtime (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public static Runtime GetRuntime ()
+		{
+			return GetObject<Runtime> (JNIEnv.CallStaticObjectMethod (class_ref, JNIEnv.GetStaticMethodID (class_ref, "getRuntime", "()Ljava/lang/Runtime;")), JniHandleOwnership.TransferLocalRef);
+		}
+
+		public Process Exec (string command)
+		{
+			var id = JNIEnv.GetMethodID (class_ref, "exec", "(Ljava/lang/String;)Ljava/lang/Process;");
+			return GetObject<Process> (JNIEnv.CallObjectMethod (Handle, id, new JValue (JNIEnv.NewString (command))), JniHandleOwnership.TransferLocalRef);
+		}
+	}
+
+	[Register ("java/lang/Process", DoNotGenerateAcw = true)]
+	public abstract partial class Process : Object
+	{
+		protected Process (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public virtual int WaitFor () { return JNIEnv.CallIntMethod (Handle, JNIEnv.GetMethodID (JNIEnv.FindClass ("java/lang/Process"), "waitFor", "()I")); }
+	}
+
+	[Register ("java/lang/Process", DoNotGenerateAcw = true)]
+	internal partial class ProcessInvoker : Process
+	{
+		public ProcessInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("java/lang/Number", DoNotGenerateAcw = true)]

@@ -110,18 +110,6 @@ namespace Java.Lang
 		public StringBuilder (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
-	[Register ("java/lang/Process", DoNotGenerateAcw = true)]
-	public abstract partial class Process : global::Java.Lang.Object
-	{
-		protected Process (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-	}
-
-	[Register ("java/lang/Runtime", DoNotGenerateAcw = true)]
-	public partial class Runtime : global::Java.Lang.Object
-	{
-		public Runtime (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-	}
-
 	[Register ("java/lang/Appendable", "", "Java.Lang.IAppendableInvoker")]
 	public partial interface IAppendable : IJavaObject { }
 
