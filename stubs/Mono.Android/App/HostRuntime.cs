@@ -61,7 +61,8 @@ namespace Android.App
 		{
 			lock (Errors)
 				Errors.Add (where + ": " + ex);
-			Print ("E/AndroidRuntime: " + where + ": " + ex.GetType ().Name + ": " + ex.Message);
+			var root = ex.GetBaseException ();
+			Print ("E/AndroidRuntime: " + where + ": " + root.GetType ().Name + ": " + root.Message);
 		}
 
 		// Runs on the UI thread and waits for the result.
