@@ -1,0 +1,42 @@
+using System;
+using System.Text;
+
+namespace Alnotor.RFID
+{
+	/// <summary>Hex text of tag memory: two upper-case digits a byte, most significant first.</summary>
+	public static partial class HexString
+	{
+		public static string GetString (byte[] data)
+		{
+			var sb = new StringBuilder (data.Length * 2);
+			foreach (var b in data)
+				sb.Append (b.ToString ("X2"));
+			return sb.ToString ();
+		}
+
+		public static byte[] GetBytes (string hex)
+		{
+			hex = hex.Replace (" ", "");
+			if (hex.Length % 2 != 0)
+				throw new FormatException ("Odd number of hex digits: " + hex);
+			var data = new byte [hex.Length / 2];
+			for (int i = 0; i < data.Length; i++)
+				data [i] = Convert.ToByte (hex.Substring (i * 2, 2), 16);
+			return data;
+		}
+	}
+
+	/// <summary>
+	/// LLRP commands keep bank data as a bit stream, least significant byte first;
+	/// RotateBytes turns it into the order the tag memory has, and back.
+	/// </summary>
+	public static partial class BitStream
+	{
+		public static byte[] RotateBytes (byte[] data)
+		{
+			var result = (byte[]) data.Clone ();
+			Array.Reverse (result);
+			return result;
+		}
+	}
+}
