@@ -1,0 +1,26 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Dorvivex.Deviceapi.Entity
+{
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.dorvivex.deviceapi.entity']/class[@name='DESFireFile']"
+	[global::Android.Runtime.Register ("com/dorvivex/deviceapi/entity/DESFireFile", DoNotGenerateAcw=true)]
+	public partial class DESFireFile : global::Java.Lang.Object {
+		internal static new IntPtr java_class_handle;
+		internal static new IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("com/dorvivex/deviceapi/entity/DESFireFile", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (DESFireFile); }
+		}
+
+		protected DESFireFile (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
