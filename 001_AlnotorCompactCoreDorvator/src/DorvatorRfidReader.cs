@@ -9,7 +9,6 @@ namespace Alnotor.Compact.Core.Dorvator
     using System.Text;
     using System.Threading;
     using Alnotor;
-    using Alnotor.BarcodeReader;
     using Alnotor.RFID;
     using Alnotor.RFID.LLRP;
     using Alnotor.Warehouse.Compact;
@@ -92,7 +91,7 @@ namespace Alnotor.Compact.Core.Dorvator
         {
             if ((instance == null) || (!turnedOn))
                 return;
-            if (state != RfidReaderState.Active)
+            if (state != RfidReaderState.Active && state != RfidReaderState.Scanning)
                 return;
             if (e.Event.RepeatCount > 0)
                 return;
@@ -176,8 +175,8 @@ namespace Alnotor.Compact.Core.Dorvator
         }
 
         /// <summary>
-        /// With invertory false, each requested bank is read once via ReadData and the results are
-        /// not delivered through OnSuccessfulRead.
+        /// With invertory false, each requested bank is read once via ReadData and the tag is
+        /// delivered through OnSuccessfulRead.
         /// </summary>
         public void ScanRead(bool invertory, LLRP.Command command)
         {
@@ -204,10 +203,15 @@ namespace Alnotor.Compact.Core.Dorvator
                 }
                 else
                 {
+                    RfidTag tag = null;
                     foreach (AccessRead read in command.Reads)
                     {
-                        instance.ReadData(AccessPasswordConvert(command.AccessPassword), TagIdConvert(read.BankId), read.OffsetInWords, read.LengthInWords);
+                        var entity = instance.ReadData(AccessPasswordConvert(command.AccessPassword), TagIdConvert(read.BankId), read.OffsetInWords, read.LengthInWords);
+                        if (entity != null && (tag = tag ?? ParseUii(entity.Id)) != null)
+                            tag.Decode(new RfidBankData(read.BankId, entity.Data));
                     }
+                    if (tag != null)
+                        OnSuccessfulRead(cmdRead, new RfidTag[] { tag });
                 }
             }
         }
@@ -229,11 +233,9 @@ namespace Alnotor.Compact.Core.Dorvator
         {
             string rssi = tagData[0];
             string uii = tagData[1];
-            // The second Decode argument is built from the first two ASCII characters of the UII
-            // read as a little-endian UInt16; this parser takes 2 characters where ParseReadTag
-            // takes 4, and BitConverter only reads the first 2 bytes either way.
+            // The second Decode argument is the PC word: the first 4 hex digits of the UII.
             var tag = new RfidTag(ObjectIdentity.Decode(instance.ConvertUiiToEPC(uii),
-                BitConverter.ToUInt16(Encoding.ASCII.GetBytes(uii.Substring(0, 2)), 0)));
+                Convert.ToUInt16(uii.Substring(0, 4), 16)));
             tag.Decode(new RfidBankData(RfidBankId.TID, rssi));
 
             return tag;
@@ -250,7 +252,7 @@ namespace Alnotor.Compact.Core.Dorvator
             string uii = tagData[1];
 
             var tag = new RfidTag(ObjectIdentity.Decode(instance.ConvertUiiToEPC(uii),
-                BitConverter.ToUInt16(Encoding.ASCII.GetBytes(uii.Substring(0, 4)), 0)));
+                Convert.ToUInt16(uii.Substring(0, 4), 16)));
             tag.Decode(new RfidBankData(RfidBankId.TID, rssi));
 
             // With repeats off, a tag already in this session or in TagsForFilter is counted
@@ -312,7 +314,7 @@ namespace Alnotor.Compact.Core.Dorvator
 
         private RfidTag ParseUii(string uii)
         {
-            return null;
+            return ParseReadTag(new[] { string.Empty, uii });
         }
 
         private void ProcessReadingTags(object objParam)
@@ -433,8 +435,6 @@ namespace Alnotor.Compact.Core.Dorvator
             {
                 while (loopFlag)
                 {
-                    // A non-empty UID takes the ParseUii path, which always yields null, so such
-                    // reads are never reported.
                     string uii = instance.ReadUidFromBuffer();
                     if (string.IsNullOrEmpty(uii)) {
                         string[] tagData = instance.ReadTagFromR2000Buffer();
@@ -624,7 +624,8 @@ namespace Alnotor.Compact.Core.Dorvator
                         
                         // The word count is the hex length divided by 4 (one 16-bit word per 4 hex
                         // characters).
-                        instance.WriteData(AccessPasswordConvert(command.AccessPassword), TagIdConvert(write.BankId), write.OffsetInWords, data.Length/4, data);
+                        if (string.IsNullOrEmpty(instance.WriteData(AccessPasswordConvert(command.AccessPassword), TagIdConvert(write.BankId), write.OffsetInWords, data.Length/4, data)))
+                            return false;
                     }
                 }
                 if (_lock)
