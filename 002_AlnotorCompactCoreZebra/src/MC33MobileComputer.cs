@@ -1,13 +1,8 @@
 using Android.Content;
 using Android.Content.PM;
 using Android.Media;
-using Alnotor.Common;
-using SMKL = Symbol.XamarinEMDK.SimulScan;
-using SmkCamera = Symbol.XamarinEMDK.Barcode.Camera;
 using Symbol.XamarinEMDK.Barcode;
 using Android.Hardware;
-using Alnotor.BarcodeHandlers;
-using Alnotor.Rfid.RFD2000;
 
 namespace Alnotor.Compact.Core.Zebra
 {

@@ -1,5 +1,5 @@
 using Android.Content;
-using Alnotor.Log;
+using LLRP = Alnotor.RFID.LLRP;
 using Alnotor.RFID;
 using Alnotor.Warehouse.Compact;
 using Com.Zebra.Rfid.Api3;

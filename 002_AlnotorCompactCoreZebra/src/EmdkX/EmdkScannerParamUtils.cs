@@ -8,7 +8,7 @@ using Android.Content;
 using Android.OS;
 using Alnotor.Warehouse.Compact.Preferences;
 using Symbol.XamarinEMDK.Barcode;
-using Symbol.XamarinEMDK.Barcode.ScannerConfig.DecoderParameters;
+using static Symbol.XamarinEMDK.Barcode.ScannerConfig.DecoderParameters;
 using Java.Lang;
 using Android.Support.V7.Preferences;
 using Android.Support.V4.App;
