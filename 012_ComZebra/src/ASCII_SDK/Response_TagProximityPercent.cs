@@ -1,6 +1,7 @@
 using System;
 using System.Text;
 using Android.Runtime;
+using Java.Interop;
 using Com.Zebra.ASCII_SDK;
 
 namespace Com.Zebra.ASCII_SDK {

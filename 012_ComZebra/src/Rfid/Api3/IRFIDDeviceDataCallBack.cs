@@ -16,6 +16,7 @@ namespace Com.Zebra.Rfid.Api3 {
 
 	}
 
+#if OLD_GENERATOR_INVOKER // one copy builds: the fuller invoker is in Com.Zebra.Rfid.Api3.IRFIDDeviceDataCallBack.cs
 	/// <summary>
 	/// Wraps Java implementations of the callback. Because the interface extends IInterface,
 	/// AsBinder is forwarded as well.
@@ -85,5 +86,6 @@ namespace Com.Zebra.Rfid.Api3 {
 		}
 
 	}
+#endif
 
 }
