@@ -205,7 +205,7 @@ namespace Android.Runtime
 		}
 
 		// Java array -> managed array.
-		public static void CopyArray (IntPtr src, System.Array dest, Type elementType)
+		public static void CopyArray (IntPtr src, System.Array dest, Type elementType = null)
 		{
 			if (src == IntPtr.Zero || dest == null)
 				return;

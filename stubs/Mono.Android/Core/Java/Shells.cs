@@ -67,12 +67,16 @@ namespace Java.IO
 	}
 
 	[Register ("java/io/Closeable", "", "Java.IO.ICloseableInvoker")]
-	public partial interface ICloseable : IJavaObject { }
+	public partial interface ICloseable : IJavaObject
+	{
+		void Close ();
+	}
 
 	[Register ("java/io/Closeable", DoNotGenerateAcw = true)]
 	internal partial class ICloseableInvoker : global::Java.Lang.Object, ICloseable
 	{
 		public ICloseableInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public void Close () { JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (JNIEnv.FindClass ("java/io/Closeable"), "close", "()V")); }
 	}
 
 	[Register ("java/io/Serializable", "", "Java.IO.ISerializableInvoker")]
@@ -141,12 +145,20 @@ namespace Java.Lang
 namespace Java.Lang.Annotation
 {
 	[Register ("java/lang/annotation/Annotation", "", "Java.Lang.Annotation.IAnnotationInvoker")]
-	public partial interface IAnnotation : IJavaObject { }
+	public partial interface IAnnotation : IJavaObject
+	{
+		global::Java.Lang.Class AnnotationType ();
+	}
 
 	[Register ("java/lang/annotation/Annotation", DoNotGenerateAcw = true)]
 	internal partial class IAnnotationInvoker : global::Java.Lang.Object, IAnnotation
 	{
 		public IAnnotationInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public global::Java.Lang.Class AnnotationType ()
+		{
+			var id = JNIEnv.GetMethodID (JNIEnv.FindClass ("java/lang/annotation/Annotation"), "annotationType", "()Ljava/lang/Class;");
+			return GetObject<global::Java.Lang.Class> (JNIEnv.CallObjectMethod (Handle, id), JniHandleOwnership.TransferLocalRef);
+		}
 	}
 }
 
