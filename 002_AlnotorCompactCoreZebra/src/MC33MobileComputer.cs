@@ -2,7 +2,6 @@ using Android.Content;
 using Android.Content.PM;
 using Android.Media;
 using Symbol.XamarinEMDK.Barcode;
-using Android.Hardware;
 
 namespace Alnotor.Compact.Core.Zebra
 {
