@@ -1,0 +1,13 @@
+// Generated-style resource ids of this Android library (aapt writes this file in a Xamarin build):
+// the attribute EmdkScannerParamUtils resolves, which the preference support library declares.
+
+namespace Alnotor.Compact.Core.Zebra
+{
+	public partial class Resource
+	{
+		public partial class Attribute
+		{
+			public const int preferenceTheme = 0x7f010000;
+		}
+	}
+}
