@@ -218,7 +218,7 @@ namespace Alnotor.Compact.Core.Zebra
 
                 TagData t = events.ReadEventData.TagData;
 
-                if (t.OpCode == ACCESS_OPERATION_CODE.AccessOperationRead &&
+                if ((t.OpCode == ACCESS_OPERATION_CODE.AccessOperationRead || t.OpCode == ACCESS_OPERATION_CODE.AccessOperationNone) &&
                     t.OpStatus == ACCESS_OPERATION_STATUS.AccessSuccess)
                 {
                     RfidTagExpandable rfidTag = null;
@@ -1111,10 +1111,10 @@ namespace Alnotor.Compact.Core.Zebra
                             writeAccessDone = false;
                             if (write.Lock == LockPayload.PermanetLock || write.Lock == LockPayload.PermanetUnlock)
                             {
-                                // Both PermanetLock and PermanetUnlock end up as a permanent lock.
+                                // PermanetLock is sent as a permanent lock, PermanetUnlock as a permanent unlock.
                                 // The dictionary's Add throws on a second lock for the same bank,
                                 // and that drops into the catch as a failure.
-                                writeLocks.Add(write.BankId, LOCK_PRIVILEGE.LockPrivilegePermaLock);
+                                writeLocks.Add(write.BankId, write.Lock == LockPayload.PermanetLock ? LOCK_PRIVILEGE.LockPrivilegePermaLock : LOCK_PRIVILEGE.LockPrivilegePermaUnlock);
                             }
                             try
                             {
