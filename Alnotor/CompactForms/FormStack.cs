@@ -56,8 +56,10 @@ namespace Alnotor.CompactForms
 				var top = Current;
 				if (top != null && top.Visible)
 					Display (top);
-				else if (top == null && OwnerForm != null)
+				else if (top == null && OwnerForm != null) {
 					OwnerForm.MenuItems.Clear ();
+					Warehouse.Compact.CommonDevice.UpdateScanner (null);
+				}
 			});
 			Closed?.Invoke (form, EventArgs.Empty);
 		}
@@ -76,6 +78,7 @@ namespace Alnotor.CompactForms
 				owner.MenuItems.Add (item);
 			if (owner.ActionBarManager != null && form.Text != null)
 				owner.ActionBarManager.SetTitle (form.Text);
+			Warehouse.Compact.CommonDevice.UpdateScanner (form);
 		}
 
 		// Runs the action on the UI thread and waits for it.
@@ -183,6 +186,8 @@ namespace Alnotor.CompactForms
 
 		protected virtual void OnEscape () => Close ();
 		protected virtual bool OnEnter () => false;
+
+		protected internal virtual bool AcceptsBarcodes => false;
 
 		// A barcode scanned while this form is on top.
 		protected internal virtual void OnBarcode (string barcode) { }

@@ -37,7 +37,28 @@ namespace Alnotor.Warehouse.Compact
 		{
 			var form = CompactForms.FormStack.Current;
 			if (form != null)
-				CompactForms.FormStack.Invoke (() => form.OnBarcode (e.Barcode));
+				CompactForms.FormStack.Invoke (() => {
+					form.OnBarcode (e.Barcode);
+					UpdateScanner (CompactForms.FormStack.Current);
+				});
+		}
+
+		// The scanner reads while a form that takes barcodes is on top (a driver may turn it off
+		// after each read).
+		internal static void UpdateScanner (CompactForms.Form form)
+		{
+			var scanner = listened;
+			if (scanner == null)
+				return;
+			try {
+				if (form != null && form.AcceptsBarcodes) {
+					if (!scanner.IsTurnedOn)
+						scanner.TurnOn ();
+				} else if (scanner.IsTurnedOn)
+					scanner.TurnOff ();
+			} catch (Exception ex) {
+				Log.Write ("Scanner " + (form != null && form.AcceptsBarcodes ? "on" : "off"), ex);
+			}
 		}
 
 		public static void DisposeCamera ()

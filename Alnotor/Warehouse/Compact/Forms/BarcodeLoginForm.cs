@@ -65,6 +65,8 @@ namespace Alnotor.Warehouse.Compact
 			Close ();
 		}
 
+		protected internal override bool AcceptsBarcodes => true;
+
 		protected internal override void OnBarcode (string barcode)
 		{
 			var user = Environment.Users.FindById (barcode);

@@ -25,6 +25,8 @@ namespace Alnotor.Warehouse.Compact
 			}));
 		}
 
+		protected internal override bool AcceptsBarcodes => true;
+
 		protected internal override void OnBarcode (string barcode)
 		{
 			Prompt.Text = MainApp.CurrentUser?.Name + " / " + MainApp.CurrentWarehouse?.Name + "\n" + barcode;
