@@ -74,7 +74,7 @@ namespace Alnotor.Compact.Core.CYSANO
             }
             catch (Exception ex)
             {
-                Warehouse.Log.Write("Alnotor.Compact.Core.CYSANO::Exchange: Deserialize failed", ex);
+                Log.Write("Alnotor.Compact.Core.CYSANO::Exchange: Deserialize failed", ex);
                 // Every parse error is logged and returned as default(T), so callers cannot tell
                 // bad XML apart from empty input.
                 return default(T);
@@ -109,7 +109,7 @@ namespace Alnotor.Compact.Core.CYSANO
             }
             catch (Exception ex)
             {
-                Warehouse.Log.Write("Alnotor.Compact.Core.CYSANO::Exchange: Serialize failed", ex);
+                Log.Write("Alnotor.Compact.Core.CYSANO::Exchange: Serialize failed", ex);
                 return null;
             }
         }
