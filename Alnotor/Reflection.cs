@@ -28,15 +28,4 @@ namespace Alnotor
 	public partial class IgnoreMissingMemberExceptionsAttribute : Attribute
 	{
 	}
-
-	/// <summary>
-	/// Localized resources: the application's texts are Russian, so a text is its own translation.
-	/// </summary>
-	public static partial class LR
-	{
-		public static string Get (string text)
-		{
-			return text;
-		}
-	}
 }
