@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Security.Cryptography;
 using System.Text;
 
 namespace Alnotor.Warehouse
@@ -59,7 +58,7 @@ namespace Alnotor.Warehouse
 		/// </summary>
 		public void Encrypt ()
 		{
-			using (var md5 = MD5.Create ()) {
+			using (var md5 = System.Security.Cryptography.MD5.Create ()) {
 				byte[] hash = md5.ComputeHash (Encoding.UTF8.GetBytes (Password ?? ""));
 				Password = string.Concat (hash.Select (b => b.ToString ("x2")));
 			}

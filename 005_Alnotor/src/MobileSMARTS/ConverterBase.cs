@@ -356,7 +356,7 @@ namespace Alnotor.MobileSMARTS
                             // Plain names are read as fields of the current item. For example,
                             // "Name" is looked up as "Item.Name".
                             if (!fieldName.StartsWith("Item.")) fieldName = "Item." + fieldName;
-                            val = Session.ActiveSession.FindTemplateValue(fieldName);
+                            val = Session.ActiveSession.FindTemplateValue(fieldName, true);
                         }
                         array.Add(val);
                     }
@@ -397,7 +397,7 @@ namespace Alnotor.MobileSMARTS
                     if (!fieldName.Contains("="))
                         fieldName += " = value";
                     Session.ActiveSession.SetWithoutEvent("value", valueToSet);
-                    Session.ActiveSession.FindTemplateValue(fieldName);
+                    Session.ActiveSession.FindTemplateValue(fieldName, true);
                 }
                 catch (Exception ex)
                 {
@@ -1207,7 +1207,7 @@ namespace Alnotor.MobileSMARTS
                         }
                         else
                         {
-                            collection = Session.ActiveSession.FindTemplateValue(string.Format("{0}.{1}", typeName, section.Name)) as IList;
+                            collection = Session.ActiveSession.FindTemplateValue(string.Format("{0}.{1}", typeName, section.Name), true) as IList;
                             if (collection != null)
                             {
                                 foreach (object item in collection)
@@ -1316,7 +1316,7 @@ namespace Alnotor.MobileSMARTS
                 {
                     string fieldName = item.Name;
                     if (!fieldName.StartsWith("Item.")) fieldName = "Item." + fieldName;
-                    value = Session.ActiveSession.FindTemplateValue(fieldName);
+                    value = Session.ActiveSession.FindTemplateValue(fieldName, true);
                 }
                 // A result that is not a string throws in the cast, is logged, and gives null.
                 return (string)value;
@@ -1940,8 +1940,7 @@ namespace Alnotor.MobileSMARTS
                 if (string.IsNullOrEmpty(upSourceFilePath)) return;
                 string upTemplateFilePath = Path.Combine(UploadTemplatesFolder, Path.GetFileName(upSourceFilePath));
                 int firstRow = 0;
-                // Users share the products template loader and schema check, so obsolete product
-                // column names are also mapped for users.
+                // Users share the products template loader; their columns are field names of User.
                 List<string> upTemplateSchema = LoadTemplateForProducts(upTemplateFilePath, out firstRow);
                 if (firstRow < 0) firstRow = 0;
                 // firstRow is not passed to the reader here. The rows are skipped only in the loop
@@ -1971,7 +1970,7 @@ namespace Alnotor.MobileSMARTS
                                 if (cnt == 0)
                                 {
                                     bool fSkipRead = NotReadFirstString || upTemplateSchema == null;
-                                    data = CheckAndReturnProductsSchema(upTemplateSchema, upTemplateSchema == null ? row : null);
+                                    data = CheckAndReturnTableSchema(upTemplateSchema, upTemplateSchema == null ? row : null);
                                     fRunning = true;
                                     if (fSkipRead)
                                     {
@@ -2054,7 +2053,7 @@ namespace Alnotor.MobileSMARTS
                     if (!fieldName.Contains("="))
                         fieldName += " = value";
                     Session.ActiveSession.SetWithoutEvent("value", valueToSet);
-                    Session.ActiveSession.FindTemplateValue(fieldName);
+                    Session.ActiveSession.FindTemplateValue(fieldName, true);
                 }
                 catch (Exception ex)
                 {
@@ -2101,16 +2100,15 @@ namespace Alnotor.MobileSMARTS
                             // A schema generated from the header is kept, so the Barcode index is
                             // searched in the same names.
                             if (upTemplateSchema == null) upTemplateSchema = new List<string>(data);
-                            // barcodeIndex is -1 when the schema has no exact "Barcode" entry. In
-                            // that case row.Count > -1 holds for every row and the indexer below
-                            // receives -1.
+                            // barcodeIndex is -1 when the schema has no exact "Barcode" entry; then
+                            // no row gives a pallet.
                             barcodeIndex = upTemplateSchema.IndexOf("Barcode");
                             if (fSkipRead || upTemplateSchema == null)
                             {
                                 fNeedSchema = false; continue;
                             }
                         }
-                        if (row.Count > barcodeIndex)
+                        if (barcodeIndex >= 0 && row.Count > barcodeIndex)
                         {
                             // The row is converted so that the value can be read by index whatever
                             // IList type the reader returned.

@@ -249,7 +249,7 @@ namespace Alnotor.MobileSMARTS
         {
             string result = value;
             if (!string.IsNullOrEmpty(result))
-                while ((result.StartsWith("{") && result.EndsWith("}")) || (result.StartsWith("\"") && result.EndsWith("\"")))
+                while (result.Length > 1 && ((result.StartsWith("{") && result.EndsWith("}")) || (result.StartsWith("\"") && result.EndsWith("\""))))
                     result = result.Substring(1, result.Length - 2);
             return result;
         }

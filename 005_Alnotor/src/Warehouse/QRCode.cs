@@ -309,29 +309,23 @@ namespace Alnotor.Warehouse
             }
         }
         /// <summary>
-        /// Estimates the header overhead from a first count, where a header is "i/N." with about 4
-        /// characters for single-digit indices and 6 beyond that. For 1000 data characters in
-        /// blocks of 100: 10 blocks, 9*4+1*6=42 header characters, 1042 in total, which gives 11
-        /// blocks.
+        /// The number of blocks that hold the data and the headers "i/N." of all blocks; a larger
+        /// count can lengthen the headers, so it is counted again until it stays.
         /// </summary>
         private static int GetBlocksCount(int nDataLength, int nBlockLength)
         {
-            // рассчитываем количество блоков (первый раз)
-            int nBlocksCount0 = _GetBlocksCount(nDataLength, nBlockLength);
-            int nHeaderLength;
-            if (nBlocksCount0 <= 9)
+            int nBlocksCount = _GetBlocksCount(nDataLength, nBlockLength);
+            int nBlocksCount0;
+            do
             {
-                nHeaderLength = nBlocksCount0 * (4);
+                nBlocksCount0 = nBlocksCount;
+                int nHeaderLength = 0;
+                for (int i = 1; i <= nBlocksCount0; i++)
+                    nHeaderLength += String.Format(FORMAT_HEADER, i, nBlocksCount0).Length;
+                // длина данных с учетом общей длины заголовков
+                nBlocksCount = _GetBlocksCount(nHeaderLength + nDataLength, nBlockLength);
             }
-            else
-            {
-                int nExcess = nBlocksCount0 - 9;
-                nHeaderLength = 4 * 9 + 6 * nExcess;
-            }
-            // длина данных с учетом общей длины заголовков
-            int nActualDataLength = nHeaderLength + nDataLength;
-            // рассчитываем количество блоков (второй раз)
-            int nBlocksCount = _GetBlocksCount(nActualDataLength, nBlockLength);
+            while (nBlocksCount != nBlocksCount0);
             return nBlocksCount;
         }
         private static int _GetBlocksCount(int nDataLength, int nBlockLength)

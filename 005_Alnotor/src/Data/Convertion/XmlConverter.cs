@@ -81,7 +81,8 @@ namespace Alnotor.Data.Convertion
 					if (attrFieldValue.StartsWith("{") && attrFieldValue.EndsWith("}"))
 					{
 						schemaElements.Add(attrFieldValue);
-						schemaForFill.Add(new SchemaElementDescription(attr.Name, true, attrFieldValue));
+						// An attribute of a nested element is found by its path from the row.
+						schemaForFill.Add(new SchemaElementDescription(root.Name == rootRowElement ? attr.Name : ".//" + root.Name + "/@" + attr.Name, true, attrFieldValue));
 					}
 				}
 			}
@@ -180,7 +181,7 @@ namespace Alnotor.Data.Convertion
 				{
 					if(item.Attribute)
 					{ //считаем Атрибутом
-						resultRow.Add(xRow.GetAttribute(item.ElementName));
+						resultRow.Add(item.ElementName.StartsWith(".//") ? xRow.SelectSingleNode(item.ElementName)?.Value : xRow.GetAttribute(item.ElementName));
 						continue;
 					}
 					
@@ -215,16 +216,44 @@ namespace Alnotor.Data.Convertion
 		{
 			get 
 			{
-				// Reports false before the first read, because the row list has not been built
-				// yet.
+				// The row list is built on the first question, so the base loops see the end.
 				if (currentPos < 0)
-					return false;
+				{
+					convertibleNodes = dataDoc.GetElementsByTagName(rootRowElement);
+					currentPos = 0;
+				}
 
 				if (currentPos >= convertibleNodes.Count)
 					return true;
 
 				return false;
 			}
+		}
+
+		// The base loops read reference books through these: rows are the template's row elements.
+		protected override IList GeneralReadNextRow(out int rowIndex, bool readNull = true)
+		{
+			rowIndex = currentPos;
+			return ReadNextRowForTable(null, null, readNull);
+		}
+
+		protected override object ReadNextExchangerRawData(bool readNull = true)
+		{
+			int rowIndex;
+			GeneralReadNextRow(out rowIndex, readNull);
+			return null;
+		}
+
+		protected override List<string> LoadTemplateForCells(string filename)
+		{
+			List<string> schema = LoadTemplateForTable(filename);
+			return schema == null ? null : ReadAndFormatTemplate(schema.ToArray());
+		}
+
+		protected override List<string> LoadTemplateForProducts(string filename, out int rowIndex)
+		{
+			rowIndex = 0;
+			return LoadTemplateForCells(filename);
 		}
 
 		public override string Export(Document doc, DocumentType docType)

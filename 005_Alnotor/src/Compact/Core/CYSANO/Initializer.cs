@@ -15,7 +15,9 @@ namespace Alnotor.Compact.Core.CYSANO
             if (!GlobalScope.Usings.Contains(asm))
                 GlobalScope.Usings.Add(asm);
 
-            // Handlers are added without removal, so each Init call subscribes them once more.
+            // Handlers are removed first, so repeated Init calls subscribe them only once.
+            AdvDataExchanger.CurrentExchanger.OnExchangeRequest -= Warehouse.QRCode.AdvDataExchanger_OnExchangeRequest;
+            AdvDataExchanger.CurrentExchanger.OnExchangeResponse -= Warehouse.QRCode.AdvDataExchanger_OnExchangeResponse;
             AdvDataExchanger.CurrentExchanger.OnExchangeRequest += Warehouse.QRCode.AdvDataExchanger_OnExchangeRequest;
             AdvDataExchanger.CurrentExchanger.OnExchangeResponse += Warehouse.QRCode.AdvDataExchanger_OnExchangeResponse;
         }
