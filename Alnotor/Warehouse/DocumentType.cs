@@ -10,8 +10,19 @@ namespace Alnotor.Warehouse
 	public partial class DocumentType
 	{
 		public string Name { get; set; }
-		public string Alias { get; set; } = "";
-		public string Uni { get; set; } = "";
+		string alias, uni;
+
+		/// <summary>The other name of the type; its Name when none is set.</summary>
+		public string Alias {
+			get { return string.IsNullOrEmpty (alias) ? Name : alias; }
+			set { alias = value; }
+		}
+
+		/// <summary>The type's unique name; its Name when none is set.</summary>
+		public string Uni {
+			get { return string.IsNullOrEmpty (uni) ? Name : uni; }
+			set { uni = value; }
+		}
 		public FieldInfoCollection Fields { get; } = new FieldInfoCollection ();
 		public FieldInfoCollection Columns { get; } = new FieldInfoCollection ();
 		public DocumentTableInfoCollection Tables { get; } = new DocumentTableInfoCollection ();

@@ -1,0 +1,41 @@
+using System.IO;
+using System.IO.Compression;
+using System.Text;
+using Alnotor.Warehouse;
+using Xunit;
+
+namespace Alnotor.Tests.Core005
+{
+	public class QRCodeTests
+	{
+		[Fact]
+		public void OutCutsThePayloadIntoBlocksThatParseBackWhole ()
+		{
+			Core005Env.Type ("ГРУЗ");
+			File.WriteAllText (Core005Env.Template ("ГРУЗ"),
+				"<CargoReceiptData><CargoIndex>{Document.Name}</CargoIndex><Document.CurrentItems>" +
+				"<mCargoItems><ItemBarcode>{Item.ItemBarcode}</ItemBarcode><Weight>{Item.Weight}</Weight></mCargoItems>" +
+				"</Document.CurrentItems></CargoReceiptData>");
+			var doc = new Document { Name = "ИНД-7", DocumentTypeName = "ГРУЗ" };
+			var item = new DocumentItem ();
+			item.SetField ("ItemBarcode", "B1");
+			item.SetField ("Weight", 12.5m);
+			doc.CurrentItems.Add (item);
+
+			StringCollection blocks = QRCode.Out ("ГРУЗ", doc, 14);
+
+			Assert.True (blocks.Count >= 10, blocks.Count.ToString ());
+			var data = new StringBuilder ();
+			for (int i = 0; i < blocks.Count; i++) {
+				Assert.True (blocks [i].Length <= 14);
+				Assert.True (QRCode.Parse (blocks [i], out int index, out int total, out string part));
+				Assert.Equal (i + 1, index);
+				Assert.Equal (blocks.Count, total);
+				data.Append (part);
+			}
+			using (var gz = new GZipStream (new MemoryStream (System.Convert.FromBase64String (data.ToString ())), CompressionMode.Decompress))
+			using (var text = new StreamReader (gz, Encoding.GetEncoding (1251)))
+				Assert.Equal ("{\"CargoReceiptData\":{\"CargoIndex\":\"ИНД-7\",\"mCargoItems\":[{\"ItemBarcode\":\"B1\",\"Weight\":\"12.5\"}]}}", text.ReadToEnd ());
+		}
+	}
+}
