@@ -19,7 +19,8 @@
 //    Public constructors are the Java constructors; public methods named as in Java ("open",
 //    "apduTransmit") are its methods (static ones for static calls); public fields or properties
 //    named as in Java are its fields. Overloads are told apart by parameter count, then types.
-//    A C# base class marked [JavaClass] is the Java superclass.
+//    A C# base class marked [JavaClass] is the Java superclass; [JavaClass ("pkg/Impl", Implements =
+//    new [] { "pkg/Listener" })] names the Java interfaces it implements (for IsInstanceOf).
 //  - Arguments arrive by the JNI signature: Z bool, B sbyte, C char, S short, I int, J long,
 //    F float, D double; java.lang.String as string; arrays as the .NET array the binding passed
 //    (write into it in place to hand data back through an out-array; byte[] <-> sbyte[] and
@@ -347,28 +348,18 @@ namespace Android.Runtime
 		{
 			if (o == null)
 				return false;
-			if (className == "java/lang/Object")
-				return true;
 			string own = ClassNameOf (o);
-			if (own == className || (o is string && className == "java/lang/CharSequence"))
+			if (className == "java/lang/Object" || own == className || (o is string && className == "java/lang/CharSequence"))
 				return true;
-			for (var t = o.GetType (); t != null; t = t.BaseType)
-				if (t.GetCustomAttribute<JavaClassAttribute> (false)?.Name == className)
-					return true;
-			var h = Handle (o);
-			IJavaObject peer = PeerOf (h);
-			foreach (var bt in BoundTypes (className)) {
-				if (bt.IsInstanceOfType (o) || (peer != null && bt.IsInstanceOfType (peer) && !IsWrapperType (peer.GetType ())))
-					return true;
-				if (BoundTypes (own).Any (ot => bt.IsAssignableFrom (ot)))
+			for (var t = o.GetType (); t != null; t = t.BaseType) {
+				var jc = t.GetCustomAttribute<JavaClassAttribute> (false);
+				if (jc != null && (jc.Name == className || Array.IndexOf (jc.Implements ?? new string [0], className) >= 0))
 					return true;
 			}
-			return false;
-		}
-
-		static bool IsWrapperType (Type t)
-		{
-			return t.Name.EndsWith ("Invoker");
+			// A managed peer or a bound type of the object's class that is of the asked class.
+			IJavaObject peer = PeerOf (Handle (o));
+			var mine = BoundTypes (own).ToList ();
+			return BoundTypes (className).Any (bt => (peer != null && bt.IsInstanceOfType (peer)) || mine.Any (bt.IsAssignableFrom));
 		}
 
 		// ---- signatures ----
@@ -494,7 +485,7 @@ namespace Android.Runtime
 					}
 				}
 			}
-			if (!(target is JObject) && target.GetType ().GetCustomAttribute<JavaClassAttribute> (true) != null || HasJavaClass (target.GetType ())) {
+			if (HasJavaClass (target.GetType ())) {
 				var m = Pick (target.GetType ().GetMethods (BindingFlags.Public | BindingFlags.Instance).Where (x => x.Name == name), sig, args);
 				if (m != null)
 					return Invoke (() => ((MethodInfo) m).Invoke (target, Adapt (m.GetParameters (), args)));

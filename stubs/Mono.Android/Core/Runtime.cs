@@ -76,5 +76,6 @@ namespace Android.Runtime
 	{
 		public JavaClassAttribute (string name) { Name = name; }
 		public string Name { get; }
+		public string[] Implements { get; set; }
 	}
 }
