@@ -41,7 +41,6 @@ namespace Alnotor.Warehouse
 	{
 		public string Id { get; set; }
 		public string Name { get; set; }
-		public string Password { get; set; }
 		public List<string> WarehouseIds { get; } = new List<string> ();
 
 		public string WarehouseIdsString {
@@ -87,7 +86,6 @@ namespace Alnotor.Warehouse
 		public static DocumentTypeCollection DocumentTypes { get; set; } = new DocumentTypeCollection ();
 		public static WarehouseCollection Warehouses { get; set; } = new WarehouseCollection ();
 		public static ProductCollection Products { get; set; } = new ProductCollection ();
-		public static UserCollection Users { get; set; } = new UserCollection ();
 		public static DocumentTableInfoCollection TableInfos { get; set; } = new DocumentTableInfoCollection ();
 	}
 }

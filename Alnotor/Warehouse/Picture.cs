@@ -29,8 +29,10 @@ namespace Alnotor.Warehouse
 
 		public Bitmap GetImage ()
 		{
-			if (image == null)
-				image = BitmapFactory.DecodeFile (Path);
+			if (image == null && File.Exists (Path)) {
+				byte[] data = File.ReadAllBytes (Path);
+				image = BitmapFactory.DecodeByteArray (data, 0, data.Length);
+			}
 			return image;
 		}
 
