@@ -63,9 +63,9 @@ namespace Alnotor.Tests.App
 				HostRuntime.Invoke (() => {
 					var splash = HostRuntime.Started.OfType<Alnotor.Warehouse.Compact.Splash> ().Single ();
 					result = new[] {
-						splash.FindViewById<ImageView> (MobileSMARTS.Resource.Id.splashimg).Describe (),
-						splash.FindViewById<TextView> (MobileSMARTS.Resource.Id.infotext).Text,
-						splash.FindViewById<TextView> (MobileSMARTS.Resource.Id.versioninfo).Text,
+						splash.FindViewById<ImageView> (global::MobileSMARTS.Resource.Id.splashimg).Describe (),
+						splash.FindViewById<TextView> (global::MobileSMARTS.Resource.Id.infotext).Text,
+						splash.FindViewById<TextView> (global::MobileSMARTS.Resource.Id.versioninfo).Text,
 						splash.IsDestroyed.ToString (),
 					};
 				});

@@ -102,6 +102,7 @@ namespace Alnotor.Warehouse.Compact
 				AppInstanceInfo.FillPathes (info);
 				var config = AppConfiguration.Load (Path.Combine (info.ConfigurationPath, ConfigurationFileName));
 				LoadEnvironment (config.Root);
+				PathConfiguration.DocumentsPath = info.GetDocumentsPath ();
 				Configuration = config;
 				CurrentApp = info;
 				ApplicationId = info.Id;
