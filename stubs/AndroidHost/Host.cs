@@ -118,17 +118,18 @@ namespace AndroidHost
 			return int.TryParse (s, out n) ? (Keycode) n : (Keycode) Enum.Parse (typeof (Keycode), s, true);
 		}
 
-		// A view by its id (number, 0x.., or the app's id name), a drawer entry by its id, or a
-		// view showing this text.
+		// A drawer entry or a view, by its id (number, 0x.., or the app's id name) or its text.
 		public void Tap (string target)
 		{
 			OnUi (() => {
 				var id = ParseId (target);
-				foreach (var nav in All (Root ()).OfType<NavigationView> ())
-					if (id != 0 && nav.Menu.FindItem (id) != null) {
-						nav.PerformItemSelected (id);
+				foreach (var nav in All (Root ()).OfType<NavigationView> ()) {
+					var item = ((MenuBuilder) nav.Menu).Items.FirstOrDefault (i => id != 0 ? i.ItemId == id : i.TitleFormatted == target);
+					if (item != null) {
+						nav.PerformItemSelected (item.ItemId);
 						return;
 					}
+				}
 				var view = FindView (target) ?? throw new ArgumentException ("no view " + target);
 				view.PerformClick ();
 			});

@@ -30,6 +30,8 @@ namespace Alnotor.Tests.App
 		public string Screen () => run.Screen ();
 		public string[] Splash () => run.Splash ();
 		public string Device () => run.Device ();
+		public bool Ended => run.Ended;
+		public string MainPath => run.MainPath;
 
 		public void Dispose () => AppDomain.Unload (domain);
 
@@ -55,6 +57,10 @@ namespace Alnotor.Tests.App
 			}
 
 			public string Screen () => host.Screen ();
+
+			public bool Ended => HostRuntime.Killed;
+
+			public string MainPath => Alnotor.Warehouse.PathConfiguration.MainPath;
 
 			// What the splash showed: image, status text, version, and whether it is finished.
 			public string[] Splash ()

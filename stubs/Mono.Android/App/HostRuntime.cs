@@ -51,10 +51,43 @@ namespace Android.App
 			get { lock (Activities) return Activities.LastOrDefault (a => !a.IsFinishing); }
 		}
 
+		// The system log (Log, Toast, faults), as logcat dumps it.
+		public static readonly List<string> LogBuffer = new List<string> ();
+
+		public static void SystemLog (string line)
+		{
+			lock (LogBuffer)
+				LogBuffer.Add (DateTime.Now.ToString ("MM-dd HH:mm:ss.fff") + " " + line);
+		}
+
 		public static void Print (string line)
 		{
+			SystemLog (line);
 			lock (Output)
 				Output.WriteLine (line);
+		}
+
+		static HostRuntime ()
+		{
+			lock (Android.Runtime.JavaVM.Programs)
+				Android.Runtime.JavaVM.Programs["logcat"] = Logcat;
+		}
+
+		// logcat [-d] [-v format] [-f file]: the log buffer to the file (or the host's output).
+		static int Logcat (string[] argv)
+		{
+			int f = Array.IndexOf (argv, "-f");
+			string[] lines;
+			lock (LogBuffer)
+				lines = LogBuffer.ToArray ();
+			if (f > 0 && f + 1 < argv.Length) {
+				Directory.CreateDirectory (Path.GetDirectoryName (argv[f + 1]));
+				File.WriteAllLines (argv[f + 1], lines);
+			} else
+				lock (Output)
+					foreach (var l in lines)
+						Output.WriteLine (l);
+			return 0;
 		}
 
 		internal static void Fail (string where, Exception ex)
@@ -99,6 +132,7 @@ namespace Android.App
 					Fail ("startActivity", new ActivityNotFoundException ("No Activity found to handle " + intent));
 					return;
 				}
+				SystemLog ("I/ActivityManager: START " + intent);
 				var previous = CurrentActivity;
 				if (previous != null)
 					previous.PerformPause ();

@@ -15,10 +15,10 @@ namespace Alnotor.Warehouse.Compact
 			BarcodeLoginForm.RememberUser (MainApp.CurrentUser);
 			MenuItems.Add (new MenuItem (LR.Get ("Сменить пользователя"), (s, e) => Close ()));
 			MenuItems.Add (new MenuItem (LR.Get ("Сменить приложение"), (s, e) => {
-				FormStack.Session["ChangeApp"] = true;
-				FormStack.Session["EndApp"] = "true";
+				MainApp.ChangeAppFlag = true;
 				Close ();
 			}));
+			MenuItems.Add (new MenuItem (LR.Get ("Сохранить журнал"), (s, e) => Owner.DumpLogcat ()));
 			MenuItems.Add (new MenuItem (LR.Get ("Выход"), (s, e) => {
 				FormStack.Session["EndApp"] = "true";
 				Close ();

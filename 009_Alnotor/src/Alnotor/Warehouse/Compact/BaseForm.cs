@@ -1160,7 +1160,8 @@ namespace Alnotor.Warehouse.Compact
                     MainApp.CurrentApp = null;
                     SelectApp(false, null);
                 }
-                Login();
+                else if (!MainApp.ChangeAppFlag)
+                    Login();
             }
             else if ((ftype == typeof(ShowErrorForm)) && (FormStack.StackCount == 0))
             {
