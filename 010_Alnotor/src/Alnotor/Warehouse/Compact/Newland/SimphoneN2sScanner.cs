@@ -203,6 +203,7 @@ namespace Alnotor.Warehouse.Compact.Newland {
 
         public override void EnableDefaultBarcodeTypes() {
             EnableAll(true);
+            FillBarcodesArray(true);
         }
 
         private void EnableAll(bool value) {
@@ -212,6 +213,7 @@ namespace Alnotor.Warehouse.Compact.Newland {
                 manager.EnableCodebar(4096, value);
                 Thread.Sleep(300);
             } else {
+                oneAction.Clear();
                 if (allAction.Count == 0) {
                     allAction.Add((BarcodeType)(-1), value);
                 } else {
@@ -290,16 +292,16 @@ namespace Alnotor.Warehouse.Compact.Newland {
                 case BarcodeType.Code93:
                 res = 2;
                 break;
-                case BarcodeType.DataMatrix:
+                case BarcodeType.Datamatrix:
                 res = 31;
                 break;
-                case BarcodeType.EAN128:
+                case BarcodeType.Ean128:
                 res = 26;
                 break;
-                case BarcodeType.EAN13:
+                case BarcodeType.Ean13:
                 res = 6;
                 break;
-                case BarcodeType.EAN8:
+                case BarcodeType.Ean8:
                 res = 5;
                 break;
                 case BarcodeType.GS1_DatabarExp:
@@ -320,16 +322,16 @@ namespace Alnotor.Warehouse.Compact.Newland {
                 case BarcodeType.Matrix2of5:
                 res = 16;
                 break;
-                case BarcodeType.MaxiCode:
+                case BarcodeType.Maxicode:
                 res = 35;
                 break;
                 case BarcodeType.MacroPDF417:
                 res = 34;
                 break;
-                case BarcodeType.MSI:
+                case BarcodeType.Msi:
                 res = 12;
                 break;
-                case BarcodeType.PDF417:
+                case BarcodeType.Pdf417:
                 res = 33;
                 break;
                 case BarcodeType.QRCode:
@@ -344,10 +346,10 @@ namespace Alnotor.Warehouse.Compact.Newland {
                 case BarcodeType.Telepen:
                 res = 17;
                 break;
-                case BarcodeType.UPCA:
+                case BarcodeType.Upca:
                 res = 7;
                 break;
-                case BarcodeType.UPCE:
+                case BarcodeType.Upce:
                 res = 8;
                 break;
             }
@@ -362,9 +364,9 @@ namespace Alnotor.Warehouse.Compact.Newland {
             barcodeTypePrefixes.Add("Code 39", BarcodeType.Code39);
             barcodeTypePrefixes.Add("Code 128", BarcodeType.Code128);
             barcodeTypePrefixes.Add("China Post", BarcodeType.HK25);
-            barcodeTypePrefixes.Add("EAN-8", BarcodeType.EAN8);
-            barcodeTypePrefixes.Add("EAN-13", BarcodeType.EAN13);
-            barcodeTypePrefixes.Add("GS1-128", BarcodeType.EAN128);
+            barcodeTypePrefixes.Add("EAN-8", BarcodeType.Ean8);
+            barcodeTypePrefixes.Add("EAN-13", BarcodeType.Ean13);
+            barcodeTypePrefixes.Add("GS1-128", BarcodeType.Ean128);
 
             barcodeTypePrefixes.Add("GS1 Databar", BarcodeType.GS1_DatabarOmni);
             barcodeTypePrefixes.Add("GS1 DataBar Expanded", BarcodeType.GS1_DatabarExp);
@@ -374,22 +376,22 @@ namespace Alnotor.Warehouse.Compact.Newland {
             barcodeTypePrefixes.Add("Interveaved 2 of 5", BarcodeType.Interlaved2of5);
             barcodeTypePrefixes.Add("Straight 2 of 5", BarcodeType.Straight2of5IATA);
             barcodeTypePrefixes.Add("Matrix 2 of 5", BarcodeType.Matrix2of5);
-            barcodeTypePrefixes.Add("MSI", BarcodeType.MSI);
+            barcodeTypePrefixes.Add("MSI", BarcodeType.Msi);
             barcodeTypePrefixes.Add("Telepen", BarcodeType.Telepen);
-            barcodeTypePrefixes.Add("UPC-A", BarcodeType.UPCA);
-            barcodeTypePrefixes.Add("UPC-E", BarcodeType.UPCE);
-            barcodeTypePrefixes.Add("PDF-417", BarcodeType.PDF417);
+            barcodeTypePrefixes.Add("UPC-A", BarcodeType.Upca);
+            barcodeTypePrefixes.Add("UPC-E", BarcodeType.Upce);
+            barcodeTypePrefixes.Add("PDF-417", BarcodeType.Pdf417);
             barcodeTypePrefixes.Add("Macro Micro PDF", BarcodeType.MacroPDF417);
             barcodeTypePrefixes.Add("QR Code", BarcodeType.QRCode);
             barcodeTypePrefixes.Add("Aztec Code", BarcodeType.Aztec);
-            barcodeTypePrefixes.Add("MaxiCode", BarcodeType.MaxiCode);
-            barcodeTypePrefixes.Add("DataMatrix", BarcodeType.DataMatrix);
+            barcodeTypePrefixes.Add("MaxiCode", BarcodeType.Maxicode);
+            barcodeTypePrefixes.Add("DataMatrix", BarcodeType.Datamatrix);
             barcodeTypePrefixes.Add("Han Xin", BarcodeType.HanXin);
 
             // This list is filled but is not read anywhere in this class.
             supportedBarcodes1D = new List<BarcodeType>();
-            supportedBarcodes1D.Add(BarcodeType.EAN8);
-            supportedBarcodes1D.Add(BarcodeType.EAN13);
+            supportedBarcodes1D.Add(BarcodeType.Ean8);
+            supportedBarcodes1D.Add(BarcodeType.Ean13);
 
             supportedbarcodes2D = new List<BarcodeType>();
             supportedbarcodes2D.Add(BarcodeType.Code49);
@@ -398,9 +400,9 @@ namespace Alnotor.Warehouse.Compact.Newland {
             supportedbarcodes2D.Add(BarcodeType.Code39);
             supportedbarcodes2D.Add(BarcodeType.Code128);
             supportedbarcodes2D.Add(BarcodeType.HK25);
-            supportedbarcodes2D.Add(BarcodeType.EAN8);
-            supportedbarcodes2D.Add(BarcodeType.EAN13);
-            supportedbarcodes2D.Add(BarcodeType.EAN128);
+            supportedbarcodes2D.Add(BarcodeType.Ean8);
+            supportedbarcodes2D.Add(BarcodeType.Ean13);
+            supportedbarcodes2D.Add(BarcodeType.Ean128);
             supportedbarcodes2D.Add(BarcodeType.GS1_DatabarOmni);
             supportedbarcodes2D.Add(BarcodeType.GS1_DatabarExp);
             supportedbarcodes2D.Add(BarcodeType.GS1_DatabarLim);
@@ -408,17 +410,17 @@ namespace Alnotor.Warehouse.Compact.Newland {
             supportedbarcodes2D.Add(BarcodeType.Straight2of5IATA);
             supportedbarcodes2D.Add(BarcodeType.Industrial2of5);
             supportedbarcodes2D.Add(BarcodeType.Matrix2of5);
-            supportedbarcodes2D.Add(BarcodeType.MSI);
+            supportedbarcodes2D.Add(BarcodeType.Msi);
             supportedbarcodes2D.Add(BarcodeType.Telepen);
-            supportedbarcodes2D.Add(BarcodeType.UPCA);
-            supportedbarcodes2D.Add(BarcodeType.UPCE);
-            supportedbarcodes2D.Add(BarcodeType.PDF417);
+            supportedbarcodes2D.Add(BarcodeType.Upca);
+            supportedbarcodes2D.Add(BarcodeType.Upce);
+            supportedbarcodes2D.Add(BarcodeType.Pdf417);
             supportedbarcodes2D.Add(BarcodeType.MacroPDF417);
             supportedbarcodes2D.Add(BarcodeType.QRCode);
             supportedbarcodes2D.Add(BarcodeType.Codablock);
             supportedbarcodes2D.Add(BarcodeType.Aztec);
-            supportedbarcodes2D.Add(BarcodeType.MaxiCode);
-            supportedbarcodes2D.Add(BarcodeType.DataMatrix);
+            supportedbarcodes2D.Add(BarcodeType.Maxicode);
+            supportedbarcodes2D.Add(BarcodeType.Datamatrix);
             supportedbarcodes2D.Add(BarcodeType.HanXin);
         }
 

@@ -11,6 +11,7 @@ using Alnotor.Barcoding.Remote;
 
 namespace Alnotor.Warehouse.Compact.Brinotia
 {
+    using FieldInfo = System.Reflection.FieldInfo;
     /// <summary>
     /// Scanner driver built on the device ScanManager. Decoded barcodes arrive as a broadcast, and
     /// the scan key toggles software decoding.
@@ -102,6 +103,7 @@ namespace Alnotor.Warehouse.Compact.Brinotia
             // The saved mode is restored while _manager is still set. This relies on Initialize
             // having created the manager.
             _manager.SwitchOutputMode(_outputMode);
+            context.UnregisterReceiver(_scanReceiverObject);
             _manager = null;
             base.Dispose(disposing);
         }
@@ -129,6 +131,7 @@ namespace Alnotor.Warehouse.Compact.Brinotia
         public override void ShowSettings()
         {
             Intent show1 = new Intent("android.intent.action.SCANNER_SETTINGS");
+            show1.AddFlags(ActivityFlags.NewTask);
             context.StartActivity(show1);
         }
 
@@ -523,9 +526,9 @@ namespace Alnotor.Warehouse.Compact.Brinotia
                 var type = intent.GetByteArrayExtra("barcode");
                 // The barcode type arrives as a byte, defaulting to 0. Ids missing from the table
                 // are reported as Unknown.
-                var iCodeType = (char)intent.GetByteExtra("barcodeType", 0);
+                var iCodeType = (Symbology)intent.GetByteExtra("barcodeType", 0);
                 BarcodeType barcodeType;
-                if (!_barcodeIdToBarcodeType.TryGetValue(iCodeType, out barcodeType))
+                if (!_symbologyToBarcodeType.TryGetValue(iCodeType, out barcodeType))
                 {
                     barcodeType = BarcodeType.Unknown;
                 }
