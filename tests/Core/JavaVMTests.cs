@@ -66,7 +66,8 @@ namespace Alnotor.Tests.Core
 		{
 			Assert.Same (Led.Led1, Led.Led1);
 			Assert.NotSame (Led.Led1, Led.Led2);
-			var h = JNIEnv.AllocObject (JNIEnv.FindClass ("alnotor/test/Task"));
+			var cls = JNIEnv.FindClass ("alnotor/test/Task");
+			var h = JNIEnv.NewObject (cls, JNIEnv.GetMethodID (cls, "<init>", "()V"));
 			var task = Java.Lang.Object.GetObject<Java.Lang.IRunnable> (h, JniHandleOwnership.DoNotTransfer);
 			Assert.Same (task, Java.Lang.Object.GetObject<Java.Lang.IRunnable> (h, JniHandleOwnership.DoNotTransfer));
 			Assert.EndsWith ("IRunnableInvoker", task.GetType ().Name);

@@ -21,11 +21,6 @@ namespace Android.Runtime
 			return cachedJniClassHandle;
 		}
 
-		public static IntPtr FindClass (Type type)
-		{
-			return FindClass (GetJniName (type));
-		}
-
 		public static IntPtr GetMethodID (IntPtr kls, string name, string signature) { return JavaVM.MemberId (kls, name, signature, false); }
 		public static IntPtr GetStaticMethodID (IntPtr kls, string name, string signature) { return JavaVM.MemberId (kls, name, signature, true); }
 		public static IntPtr GetFieldID (IntPtr kls, string name, string signature) { return JavaVM.MemberId (kls, name, signature, false); }
@@ -67,11 +62,6 @@ namespace Android.Runtime
 
 		public static unsafe IntPtr NewObject (IntPtr jclass, IntPtr jmethod) { return NewObject (jclass, jmethod, (JValue*) null); }
 
-		public static IntPtr AllocObject (IntPtr jclass)
-		{
-			return JavaVM.Handle (new JavaVM.JObject (JavaVM.ClassOf (jclass)));
-		}
-
 		public static unsafe IntPtr StartCreateInstance (IntPtr jclass, IntPtr constructorId, JValue* constructorParameters)
 		{
 			return NewObject (jclass, constructorId, constructorParameters);
@@ -112,23 +102,17 @@ namespace Android.Runtime
 		public static void FinishCreateInstance (IntPtr instance, IntPtr jclass, IntPtr constructorId, params JValue[] constructorParameters) { }
 
 		public static IntPtr ToLocalJniHandle (IJavaObject value) { return value == null ? IntPtr.Zero : value.Handle; }
-		public static IntPtr ToGlobalJniHandle (IJavaObject value) { return ToLocalJniHandle (value); }
-		public static IntPtr ToJniHandle (IJavaObject value) { return ToLocalJniHandle (value); }
 
 		// ---- references: one handle per object for its whole life ----
 
 		public static IntPtr NewGlobalRef (IntPtr jobject) { return jobject; }
-		public static IntPtr NewLocalRef (IntPtr jobject) { return jobject; }
 		public static void DeleteGlobalRef (IntPtr jobject) { }
 		public static void DeleteLocalRef (IntPtr jobject) { }
-		public static void DeleteWeakGlobalRef (IntPtr jobject) { }
-		public static void DeleteRef (IntPtr handle, JniHandleOwnership transfer) { }
 
 		// ---- strings ----
 
 		public static IntPtr NewString (string text) { return JavaVM.Handle (text); }
 		public static IntPtr NewString (Java.Lang.String text) { return text == null ? IntPtr.Zero : text.Handle; }
-		public static IntPtr NewString (char[] text, int length) { return text == null ? IntPtr.Zero : NewString (new string (text, 0, length)); }
 
 		public static string GetString (IntPtr value, JniHandleOwnership transfer)
 		{
@@ -164,13 +148,6 @@ namespace Android.Runtime
 		public static IntPtr NewArray<T> (T[] array) { return Array (array); }
 		public static IntPtr NewArray (System.Array value, Type elementType) { return Array (value); }
 
-		public static IntPtr NewObjectArray<T> (params T[] values) { return Array (values); }
-
-		public static int GetArrayLength (IntPtr array_ptr)
-		{
-			return ((System.Array) JavaVM.Target (array_ptr))?.Length ?? 0;
-		}
-
 		public static System.Array GetArray (IntPtr array_ptr, JniHandleOwnership transfer, Type element_type)
 		{
 			var raw = (System.Array) JavaVM.Target (array_ptr);
@@ -185,23 +162,6 @@ namespace Android.Runtime
 		public static T[] GetArray<T> (IntPtr array_ptr)
 		{
 			return (T[]) GetArray (array_ptr, JniHandleOwnership.DoNotTransfer, typeof (T));
-		}
-
-		public static object[] GetObjectArray (IntPtr array_ptr, Type[] element_types)
-		{
-			return (object[]) GetArray (array_ptr, JniHandleOwnership.DoNotTransfer, typeof (object));
-		}
-
-		public static T GetArrayItem<T> (IntPtr array_ptr, int index)
-		{
-			var raw = (System.Array) JavaVM.Target (array_ptr);
-			return (T) JavaVM.ConvertTo (raw.GetValue (index), typeof (T));
-		}
-
-		public static void SetArrayItem<T> (IntPtr array_ptr, int index, T value)
-		{
-			var raw = (System.Array) JavaVM.Target (array_ptr);
-			raw.SetValue (JavaVM.ConvertTo (JavaVM.ToJava (value), raw.GetType ().GetElementType ()), index);
 		}
 
 		// Java array -> managed array.

@@ -269,26 +269,6 @@ namespace Java.Interop
 			return want;
 		}
 
-		public static Type GetJavaToManagedType (string class_name)
-		{
-			return JavaVM.BoundTypes (class_name.Replace ('.', '/')).FirstOrDefault ();
-		}
-	}
-
-	public static partial class EventHelper
-	{
-		public static void AddEventHandler<TInterface, TImplementor> (ref WeakReference implementor, Func<TImplementor> creator, Action<TInterface> setListener, Action<TImplementor> add)
-			where TImplementor : Java.Lang.Object, TInterface
-		{
-			TImplementor impl = null;
-			if (implementor == null || !TryGet (implementor, out impl)) {
-				impl = creator ();
-				implementor = new WeakReference (impl, true);
-				setListener (impl);
-			}
-			add (impl);
-		}
-
 		public static void RemoveEventHandler<TInterface, TImplementor> (ref WeakReference implementor, Func<TImplementor, bool> empty, Action<TInterface> unsetListener, Action<TImplementor> remove)
 			where TImplementor : Java.Lang.Object, TInterface
 		{
@@ -310,17 +290,6 @@ namespace Java.Interop
 		}
 	}
 
-	public static partial class JavaObjectExtensions
-	{
-		public static TResult JavaCast<TResult> (this IJavaObject instance) where TResult : class, IJavaObject
-		{
-			if (instance == null)
-				return null;
-			if (instance is TResult r)
-				return r;
-			return (TResult) Java.Lang.Object.GetObject (instance.Handle, JniHandleOwnership.DoNotTransfer, typeof (TResult));
-		}
-	}
 }
 
 namespace Android.Runtime
@@ -329,13 +298,5 @@ namespace Android.Runtime
 	{
 		public XAPeerMembers (string jniPeerTypeName, Type managedPeerType) : base (jniPeerTypeName, managedPeerType) { }
 		public XAPeerMembers (string jniPeerTypeName, Type managedPeerType, bool isInterface) : base (jniPeerTypeName, managedPeerType) { }
-	}
-
-	public static partial class Extensions
-	{
-		public static TResult JavaCast<TResult> (this IJavaObject instance) where TResult : class, IJavaObject
-		{
-			return Java.Interop.JavaObjectExtensions.JavaCast<TResult> (instance);
-		}
 	}
 }

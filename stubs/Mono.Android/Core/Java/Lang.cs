@@ -43,9 +43,6 @@ namespace Java.Lang
 	{
 		public Class (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public string Name { get { return JavaVM.ClassOf (Handle).Replace ('/', '.'); } }
-		public string SimpleName { get { var n = Name; return n.Substring (n.LastIndexOf ('.') + 1); } }
-		public static Class FromType (Type type) { return GetObject<Class> (JNIEnv.FindClass (type), JniHandleOwnership.TransferLocalRef); }
-		public static Class ForName (string className) { return GetObject<Class> (JNIEnv.FindClass (className), JniHandleOwnership.TransferLocalRef); }
 		public override string ToString () { return "class " + Name; }
 	}
 
@@ -158,11 +155,8 @@ namespace Java.Lang
 	[Register ("java/lang/Integer", DoNotGenerateAcw = true)]
 	public sealed partial class Integer : Number, IComparable
 	{
-		public const int MaxValue = int.MaxValue, MinValue = int.MinValue;
 		public Integer (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public Integer (int value) : base (JavaVM.Handle (value), JniHandleOwnership.DoNotTransfer) { }
-		public static Integer ValueOf (int value) { return new Integer (value); }
-		public static int ParseInt (string s) { return int.Parse (s); }
 		public int CompareTo (Object o) { return IntValue ().CompareTo (((Number) o).IntValue ()); }
 	}
 
@@ -171,7 +165,6 @@ namespace Java.Lang
 	{
 		public Long (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public Long (long value) : base (JavaVM.Handle (value), JniHandleOwnership.DoNotTransfer) { }
-		public static Long ValueOf (long value) { return new Long (value); }
 		public int CompareTo (Object o) { return LongValue ().CompareTo (((Number) o).LongValue ()); }
 	}
 

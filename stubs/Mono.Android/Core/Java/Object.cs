@@ -174,19 +174,7 @@ namespace Java.Lang
 			JavaVM.SetPeer (value, this);
 		}
 
-		public virtual string LocalizedMessage { get { return Message; } }
-		public virtual Throwable Cause { get { return InnerException as Throwable; } }
 		public Class Class { get { return Object.GetObject<Class> (JNIEnv.GetObjectClass (handle), JniHandleOwnership.TransferLocalRef); } }
-
-		public virtual void PrintStackTrace ()
-		{
-			Console.Error.WriteLine (ToString ());
-		}
-
-		public static Throwable FromException (global::System.Exception e)
-		{
-			return e as Throwable ?? new Throwable (e.Message);
-		}
 
 		public void Dispose ()
 		{
