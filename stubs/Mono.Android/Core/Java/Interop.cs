@@ -289,7 +289,6 @@ namespace Java.Interop
 			return value != null;
 		}
 	}
-
 }
 
 namespace Android.Runtime
