@@ -43,7 +43,6 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
-using System.Runtime.InteropServices;
 
 namespace Android.Runtime
 {
@@ -647,7 +646,7 @@ namespace Android.Runtime
 				return t.IsValueType ? Activator.CreateInstance (t) : null;
 			if (t.IsArray && v is Array a) {
 				var et = t.GetElementType ();
-				if (a.GetType ().GetElementType () is var ae && ae.IsPrimitive && et.IsPrimitive && Marshal.SizeOf (ae) == Marshal.SizeOf (et)) {
+				if (IsByte (a.GetType ().GetElementType ()) && IsByte (et)) {
 					var r = Array.CreateInstance (et, a.Length);
 					Buffer.BlockCopy (a, 0, r, 0, Buffer.ByteLength (a));
 					return r;
@@ -664,8 +663,25 @@ namespace Android.Runtime
 			if (t.IsEnum)
 				return Enum.ToObject (t, v);
 			if (v is IConvertible && (t.IsPrimitive || t == typeof (decimal)))
-				return v is char ch && t != typeof (char) ? Convert.ChangeType ((int) ch, t) : Convert.ChangeType (v, t);
+				return (v is bool || v is float || v is double ? null : Integral (Convert.ToInt64 (v), t)) ?? Convert.ChangeType (v, t);
 			return v;
+		}
+
+		// Java's byte is signed: integral values change type as a cast does, without overflow checks.
+		static object Integral (long x, Type t)
+		{
+			if (t == typeof (sbyte)) return unchecked ((sbyte) x);
+			if (t == typeof (byte)) return unchecked ((byte) x);
+			if (t == typeof (short)) return unchecked ((short) x);
+			if (t == typeof (char)) return unchecked ((char) x);
+			if (t == typeof (int)) return unchecked ((int) x);
+			if (t == typeof (long)) return x;
+			return null;
+		}
+
+		static bool IsByte (Type t)
+		{
+			return t == typeof (byte) || t == typeof (sbyte);
 		}
 
 		// A managed value as the Java value it stands for.
