@@ -139,8 +139,11 @@ namespace Alnotor.Tests.Dorvator
 
 			var write = new RfidWriteCommand ();
 			write.WriteParams.Add (new RfidCommandWriteParam { Field = new RfidField (RfidBankId.User, 1, 2), Value = "CAFEBABE", Lock = LockPayload.Lock });
+			JavaVM.ClearLog ();
 			reader.WriteTags (write, true);
 			Wait (() => events.Count == 2);
+			Assert.Contains ("com/dorvivex/deviceapi/RFIDWithUHF.writeData(Ljava/lang/String;Lcom/dorvivex/deviceapi/RFIDWithUHF$BankEnum;IILjava/lang/String;)Ljava/lang/String;(\"00000000\", USER, 1, 2, \"CAFEBABE\")",
+				JavaVM.CallLog.ToArray ().Select (c => c.ToString ()));
 			Assert.Null (events [1].Error);
 			Assert.Equal (new byte [] { 0x11, 0x22, 0xCA, 0xFE, 0xBA, 0xBE, 0x77, 0x88 }, tag.Banks ["USER"]);
 			Assert.Contains ("USER", tag.Locked);
