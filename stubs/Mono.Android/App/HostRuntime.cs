@@ -26,6 +26,7 @@ namespace Android.App
 		public static string DataDirectory = Path.Combine (Path.GetTempPath (), "androidhost");
 		public static Type ResourceClass;
 		public static string ResourceDirectory;
+		public static string AssetDirectory;
 		public static string PackageName = "com.alnotor.android.MobileSMARTS";
 
 		public static TextWriter Output = Console.Out;
@@ -33,6 +34,8 @@ namespace Android.App
 		public static readonly List<string> Errors = new List<string> ();
 
 		public static readonly List<Activity> Activities = new List<Activity> ();
+		// Every activity started, in order (finished ones stay).
+		public static readonly List<Activity> Started = new List<Activity> ();
 		public static readonly List<Service> Services = new List<Service> ();
 		internal static readonly List<KeyValuePair<BroadcastReceiver, IntentFilter>> Receivers = new List<KeyValuePair<BroadcastReceiver, IntentFilter>> ();
 
@@ -58,7 +61,8 @@ namespace Android.App
 		{
 			lock (Errors)
 				Errors.Add (where + ": " + ex);
-			Print ("E/AndroidRuntime: " + where + ": " + ex.GetType ().Name + ": " + ex.Message);
+			var root = ex.GetBaseException ();
+			Print ("E/AndroidRuntime: " + where + ": " + root.GetType ().Name + ": " + root.Message);
 		}
 
 		// Runs on the UI thread and waits for the result.
@@ -100,8 +104,10 @@ namespace Android.App
 					previous.PerformPause ();
 				var activity = (Activity) Activator.CreateInstance (type);
 				activity.Intent = intent;
-				lock (Activities)
+				lock (Activities) {
 					Activities.Add (activity);
+					Started.Add (activity);
+				}
 				activity.PerformCreate (savedState);
 			});
 		}

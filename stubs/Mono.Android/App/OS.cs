@@ -18,7 +18,8 @@ namespace Android.OS
 
 		Looper ()
 		{
-			thread = new System.Threading.Thread (Loop) { IsBackground = true, Name = "main" };
+			// Unnamed: the app names its UI thread itself.
+			thread = new System.Threading.Thread (Loop) { IsBackground = true };
 			thread.Start ();
 		}
 
@@ -42,6 +43,8 @@ namespace Android.OS
 				Interlocked.Increment (ref busy);
 				try {
 					action ();
+				} catch (ThreadAbortException) {
+					throw;
 				} catch (Exception ex) {
 					HostRuntime.Fail ("main", ex);
 				} finally {
