@@ -19,12 +19,14 @@
 //    Public constructors are the Java constructors; public methods named as in Java ("open",
 //    "apduTransmit") are its methods (static ones for static calls); public fields or properties
 //    named as in Java are its fields. Overloads are told apart by parameter count, then types.
-//    A C# base class marked [JavaClass] is the Java superclass.
+//    A C# base class marked [JavaClass] is the Java superclass; [JavaClass ("pkg/Impl", Implements =
+//    new [] { "pkg/Listener" })] names the Java interfaces it implements (for IsInstanceOf).
 //  - Arguments arrive by the JNI signature: Z bool, B sbyte, C char, S short, I int, J long,
 //    F float, D double; java.lang.String as string; arrays as the .NET array the binding passed
 //    (write into it in place to hand data back through an out-array; byte[] <-> sbyte[] and
 //    int <-> long etc. are converted when the C# parameter type differs); other objects as the Java
-//    object itself: a stand-in instance, a JavaVM.JObject, or the managed peer's Java object.
+//    object itself: a stand-in instance, a JavaVM.JObject (a constant of an enum-like class
+//    without stand-in is one whose Name is the field name), or the managed peer's Java object.
 //    Return values take the same forms (a stand-in instance, string, array ... becomes a handle).
 //    Throw a Java.Lang.Throwable (e.g. new Java.IO.IOException ("...")) to throw into the caller.
 //  - JavaVM.Call (obj, "onScan", "(Ljava/lang/String;)V", "1234") calls a Java method on an object
@@ -32,6 +34,7 @@
 //    JavaVM.CallStatic (className, name, signature, args), JavaVM.New (className, signature, args),
 //    JavaVM.GetField/SetField (obj, name), JavaVM.ClassNameOf (obj), JavaVM.IsInstanceOf (obj, className).
 //  - JavaVM.CallLog / JavaVM.ClearLog (); JavaVM.LogWriter (when set, each call is printed there).
+//  - JavaVM.Programs ["logcat"] = argv => exitCode: a program that Runtime.exec runs (JavaRuntime.cs).
 //  - JavaVM.Handle (obj) / JavaVM.Target (handle) convert between Java objects and handles.
 using System;
 using System.Collections;
@@ -40,7 +43,6 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
-using System.Runtime.InteropServices;
 
 namespace Android.Runtime
 {
@@ -197,7 +199,8 @@ namespace Android.Runtime
 		internal static IntPtr NewForManaged (Type type, string sig, object[] args)
 		{
 			string cls = JniName (type, true) ?? "java/lang/Object";
-			var o = NewInstance (cls, sig, args);
+			// Host classes (Mono.Android's own) without a Java-side stand-in make no logged call.
+			var o = StandIn (cls) == null && BoundTypes (cls).All (t => t.Assembly == typeof (JavaVM).Assembly) ? new JObject (cls) : NewInstance (cls, sig, args);
 			var h = Handle (o);
 			lock (sync)
 				pending.Add (h);
@@ -344,28 +347,18 @@ namespace Android.Runtime
 		{
 			if (o == null)
 				return false;
-			if (className == "java/lang/Object")
-				return true;
 			string own = ClassNameOf (o);
-			if (own == className || (o is string && className == "java/lang/CharSequence"))
+			if (className == "java/lang/Object" || own == className || (o is string && className == "java/lang/CharSequence"))
 				return true;
-			for (var t = o.GetType (); t != null; t = t.BaseType)
-				if (t.GetCustomAttribute<JavaClassAttribute> (false)?.Name == className)
-					return true;
-			var h = Handle (o);
-			IJavaObject peer = PeerOf (h);
-			foreach (var bt in BoundTypes (className)) {
-				if (bt.IsInstanceOfType (o) || (peer != null && bt.IsInstanceOfType (peer) && !IsWrapperType (peer.GetType ())))
-					return true;
-				if (BoundTypes (own).Any (ot => bt.IsAssignableFrom (ot)))
+			for (var t = o.GetType (); t != null; t = t.BaseType) {
+				var jc = t.GetCustomAttribute<JavaClassAttribute> (false);
+				if (jc != null && (jc.Name == className || Array.IndexOf (jc.Implements ?? new string [0], className) >= 0))
 					return true;
 			}
-			return false;
-		}
-
-		static bool IsWrapperType (Type t)
-		{
-			return t.Name.EndsWith ("Invoker");
+			// A managed peer or a bound type of the object's class that is of the asked class.
+			IJavaObject peer = PeerOf (Handle (o));
+			var mine = BoundTypes (own).ToList ();
+			return BoundTypes (className).Any (bt => (peer != null && bt.IsInstanceOfType (peer)) || mine.Any (bt.IsAssignableFrom));
 		}
 
 		// ---- signatures ----
@@ -491,7 +484,7 @@ namespace Android.Runtime
 					}
 				}
 			}
-			if (!(target is JObject) && target.GetType ().GetCustomAttribute<JavaClassAttribute> (true) != null || HasJavaClass (target.GetType ())) {
+			if (HasJavaClass (target.GetType ())) {
 				var m = Pick (target.GetType ().GetMethods (BindingFlags.Public | BindingFlags.Instance).Where (x => x.Name == name), sig, args);
 				if (m != null)
 					return Invoke (() => ((MethodInfo) m).Invoke (target, Adapt (m.GetParameters (), args)));
@@ -653,7 +646,7 @@ namespace Android.Runtime
 				return t.IsValueType ? Activator.CreateInstance (t) : null;
 			if (t.IsArray && v is Array a) {
 				var et = t.GetElementType ();
-				if (a.GetType ().GetElementType () is var ae && ae.IsPrimitive && et.IsPrimitive && Marshal.SizeOf (ae) == Marshal.SizeOf (et)) {
+				if (IsByte (a.GetType ().GetElementType ()) && IsByte (et)) {
 					var r = Array.CreateInstance (et, a.Length);
 					Buffer.BlockCopy (a, 0, r, 0, Buffer.ByteLength (a));
 					return r;
@@ -670,8 +663,25 @@ namespace Android.Runtime
 			if (t.IsEnum)
 				return Enum.ToObject (t, v);
 			if (v is IConvertible && (t.IsPrimitive || t == typeof (decimal)))
-				return v is char ch && t != typeof (char) ? Convert.ChangeType ((int) ch, t) : Convert.ChangeType (v, t);
+				return (v is bool || v is float || v is double ? null : Integral (Convert.ToInt64 (v), t)) ?? Convert.ChangeType (v, t);
 			return v;
+		}
+
+		// Java's byte is signed: integral values change type as a cast does, without overflow checks.
+		static object Integral (long x, Type t)
+		{
+			if (t == typeof (sbyte)) return unchecked ((sbyte) x);
+			if (t == typeof (byte)) return unchecked ((byte) x);
+			if (t == typeof (short)) return unchecked ((short) x);
+			if (t == typeof (char)) return unchecked ((char) x);
+			if (t == typeof (int)) return unchecked ((int) x);
+			if (t == typeof (long)) return x;
+			return null;
+		}
+
+		static bool IsByte (Type t)
+		{
+			return t == typeof (byte) || t == typeof (sbyte);
 		}
 
 		// A managed value as the Java value it stands for.
