@@ -1,9 +1,9 @@
 // Stand-in for Android's bound services (no Android here): Context.BindService/UnbindService,
-// Service.OnBind, IBinder/Binder and IServiceConnection. Binding creates the service the intent
-// names in-process, as the service's own process would, on a thread of its own; the binder it
-// returns reaches the client's OnServiceConnected on the UI thread. The last unbind destroys it.
-// PackageManager.ResolveService tells whether such a service is installed. Also Android's rule
-// that a context other than an activity starts an activity only in a new task.
+// Service.OnBind, a Binder made in-process and IServiceConnection. Binding creates the service
+// the intent names in-process, as the service's own process would, on a thread of its own; the
+// binder it returns reaches the client's OnServiceConnected on the UI thread. The last unbind
+// destroys it. PackageManager.ResolveService tells whether such a service is installed. Also
+// Android's rule that a context other than an activity starts an activity only in a new task.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -14,9 +14,10 @@ using Android.OS;
 
 namespace Android.OS
 {
-	public partial interface IBinder { }
-
-	public partial class Binder : Java.Lang.Object, IBinder { }
+	public partial class Binder
+	{
+		public Binder () { }
+	}
 }
 
 namespace Android.Content
