@@ -3,7 +3,6 @@ using Android.Runtime;
 
 namespace Com.Renvivo.Xpos {
 
-	[global::Android.Runtime.Register ("com/renvivo/xpos/QPOSService", DoNotGenerateAcw=true)]
 	public partial class QPOSService : global::Java.Lang.Object {
 		/// <summary>
 		/// The third argument names the static connector method that supplies the native delegate.

@@ -59,7 +59,6 @@ namespace Com.Renvivo.Xpos {
 		/// pointer to it. If it were collected, calls from Java through that pointer would hit a
 		/// freed thunk.
 		/// </summary>
-		static Delegate cb_setSleepModeTime_I;
 		static Delegate GetSetSleepModeTime_IHandler ()
 		{
 			// The delegate is created on first request and reused after that.
@@ -102,7 +101,6 @@ namespace Com.Renvivo.Xpos {
 			}
 		}
 
-		static Delegate cb_setSystemDateTime_Ljava_lang_String_I;
 		static Delegate GetSetSystemDateTime_Ljava_lang_String_IHandler ()
 		{
 			if (cb_setSystemDateTime_Ljava_lang_String_I == null)
@@ -138,7 +136,6 @@ namespace Com.Renvivo.Xpos {
 			}
 		}
 
-		static Delegate cb_setTerminalID_Ljava_lang_String_I;
 		static Delegate GetSetTerminalID_Ljava_lang_String_IHandler ()
 		{
 			if (cb_setTerminalID_Ljava_lang_String_I == null)
@@ -177,7 +174,6 @@ namespace Com.Renvivo.Xpos {
 			}
 		}
 
-		static Delegate cb_setTerminalMerchantID_Ljava_lang_String_Ljava_lang_String_I;
 		static Delegate GetSetTerminalMerchantID_Ljava_lang_String_Ljava_lang_String_IHandler ()
 		{
 			if (cb_setTerminalMerchantID_Ljava_lang_String_Ljava_lang_String_I == null)
@@ -208,7 +204,6 @@ namespace Com.Renvivo.Xpos {
 				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setVolume", "(Landroid/content/Context;)V"), __args);
 		}
 
-		static Delegate cb_setVolume_Landroid_content_Context_;
 		static Delegate GetSetVolume_Landroid_content_Context_Handler ()
 		{
 			if (cb_setVolume_Landroid_content_Context_ == null)
@@ -239,7 +234,6 @@ namespace Com.Renvivo.Xpos {
 				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setVolumeFlag", "(Z)V"), __args);
 		}
 
-		static Delegate cb_setVolumeFlag_Z;
 		static Delegate GetSetVolumeFlag_ZHandler ()
 		{
 			if (cb_setVolumeFlag_Z == null)
@@ -269,7 +263,6 @@ namespace Com.Renvivo.Xpos {
 				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "signature", "()V"));
 		}
 
-		static Delegate cb_signature;
 		static Delegate GetSignatureHandler ()
 		{
 			if (cb_signature == null)
@@ -294,7 +287,6 @@ namespace Com.Renvivo.Xpos {
 				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "stopQPos2Mode", "()V"));
 		}
 
-		static Delegate cb_stopQPos2Mode;
 		static Delegate GetStopQPos2ModeHandler ()
 		{
 			if (cb_stopQPos2Mode == null)
@@ -340,7 +332,6 @@ namespace Com.Renvivo.Xpos {
 			}
 		}
 
-		static Delegate cb_syncBuyGasDate_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_I;
 		static Delegate GetSyncBuyGasDate_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_IHandler ()
 		{
 			if (cb_syncBuyGasDate_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_I == null)
@@ -387,7 +378,6 @@ namespace Com.Renvivo.Xpos {
 			}
 		}
 
-		static Delegate cb_syncBuyGasInitializeGasV_ILjava_lang_String_I;
 		static Delegate GetSyncBuyGasInitializeGasV_ILjava_lang_String_IHandler ()
 		{
 			if (cb_syncBuyGasInitializeGasV_ILjava_lang_String_I == null)
@@ -418,7 +408,6 @@ namespace Com.Renvivo.Xpos {
 				return global::Java.Lang.Object.GetObject<global::Java.Util.Hashtable> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "syncBypassPin", "()Ljava/util/Hashtable;")), JniHandleOwnership.TransferLocalRef);
 		}
 
-		static Delegate cb_syncBypassPin;
 		static Delegate GetSyncBypassPinHandler ()
 		{
 			if (cb_syncBypassPin == null)
@@ -465,7 +454,6 @@ namespace Com.Renvivo.Xpos {
 			}
 		}
 
-		static Delegate cb_syncCalcMacDouble_Ljava_lang_String_IZI;
 		static Delegate GetSyncCalcMacDouble_Ljava_lang_String_IZIHandler ()
 		{
 			if (cb_syncCalcMacDouble_Ljava_lang_String_IZI == null)
@@ -510,7 +498,6 @@ namespace Com.Renvivo.Xpos {
 			}
 		}
 
-		static Delegate cb_syncCalcMacSingle_Ljava_lang_String_IZI;
 		static Delegate GetSyncCalcMacSingle_Ljava_lang_String_IZIHandler ()
 		{
 			if (cb_syncCalcMacSingle_Ljava_lang_String_IZI == null)
@@ -524,19 +511,6 @@ namespace Com.Renvivo.Xpos {
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SyncCalcMacSingle (p0, p1, p2, p3));
 			return __ret;
-		}
-
-		/// <summary>
-		/// This follows the same caching rule as the other handlers. The delegate takes only the
-		/// env and receiver pointers and returns a handle, so the method it wraps has no parameters
-		/// and returns a Java object.
-		/// </summary>
-		static Delegate cb_syncCancelPin;
-		static Delegate GetSyncCancelPinHandler ()
-		{
-			if (cb_syncCancelPin == null)
-				cb_syncCancelPin = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_SyncCancelPin);
-			return cb_syncCancelPin;
 		}
     }
 }

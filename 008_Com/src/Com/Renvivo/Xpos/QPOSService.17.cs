@@ -7,14 +7,12 @@ using Java.Util;
 
 
 namespace Com.Renvivo.Xpos {
-	[Register ("com/renvivo/xpos/QPOSService", DoNotGenerateAcw=true)]
 	public partial class QPOSService : Java.Lang.Object {
 		/// <summary>
 		/// Each Java method ID is looked up once, on first use, and kept in a static field. If two
 		/// threads race on the first call, both look up and store the same ID, so the only cost is
 		/// a repeated lookup. Every method below follows this pattern.
 		/// </summary>
-		static IntPtr id_syncGetInstance_Lcom_renvivo_xpos_QPOSService_CommunicationMode_Landroid_content_Context_;
 		/// <summary>
 		/// The empty connector string means no managed override is wired up, because a static Java
 		/// method cannot be overridden. For the same reason this method has no ThresholdType branch
@@ -42,7 +40,6 @@ namespace Com.Renvivo.Xpos {
 /// pointer made from it. It is created the first time the runtime asks for the connector named in
 /// the Register attribute.
 /// </summary>
-static Delegate cb_syncCancelPin;
 #pragma warning disable 0169
 /// <summary>
 /// Warning 0169 is turned off because connectors like this are reached only by name through the
@@ -68,7 +65,6 @@ static IntPtr n_SyncCancelPin (IntPtr jnienv, IntPtr native__this)
 }
 #pragma warning restore 0169
 
-static IntPtr id_syncCancelPin;
 		[Register ("syncCancelPin", "()Ljava/util/Hashtable;", "GetSyncCancelPinHandler")]
 		public virtual unsafe global::Java.Util.Hashtable SyncCancelPin ()
 		{
@@ -83,7 +79,6 @@ static IntPtr id_syncCancelPin;
 			else				return global::Java.Lang.Object.GetObject<Java.Util.Hashtable> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "syncCancelPin", "()Ljava/util/Hashtable;")), JniHandleOwnership.TransferLocalRef);
 		}
 
-static Delegate cb_syncConnectBluetooth_ZILjava_lang_String_;
 #pragma warning disable 0169
 static Delegate GetSyncConnectBluetooth_ZILjava_lang_String_Handler ()
 {
@@ -106,7 +101,6 @@ static bool n_SyncConnectBluetooth_ZILjava_lang_String_ (IntPtr jnienv, IntPtr n
 }
 #pragma warning restore 0169
 
-static IntPtr id_syncConnectBluetooth_ZILjava_lang_String_;
 		[Register ("syncConnectBluetooth", "(ZILjava/lang/String;)Z", "GetSyncConnectBluetooth_ZILjava_lang_String_Handler")]
 		public virtual unsafe bool SyncConnectBluetooth (bool p0, int p1, string p2)
 		{
@@ -132,7 +126,6 @@ static IntPtr id_syncConnectBluetooth_ZILjava_lang_String_;
 			}
 		}
 
-static Delegate cb_syncDisconnectBT;
 #pragma warning disable 0169
 static Delegate GetSyncDisconnectBTHandler ()
 {
@@ -148,7 +141,6 @@ static void n_SyncDisconnectBT (IntPtr jnienv, IntPtr native__this)
 }
 #pragma warning restore 0169
 
-static IntPtr id_syncDisconnectBT;
 		[Register ("syncDisconnectBT", "()V", "GetSyncDisconnectBTHandler")]
 		public virtual unsafe void SyncDisconnectBT ()
 		{
@@ -162,7 +154,6 @@ static IntPtr id_syncDisconnectBT;
 				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "syncDisconnectBT", "()V"));
 		}
 
-static Delegate cb_syncDoEmvApp_Lcom_renvivo_xpos_QPOSService_EmvOption_;
 #pragma warning disable 0169
 static Delegate GetSyncDoEmvApp_Lcom_renvivo_xpos_QPOSService_EmvOption_Handler ()
 {
@@ -181,7 +172,6 @@ static IntPtr n_SyncDoEmvApp_Lcom_renvivo_xpos_QPOSService_EmvOption_ (IntPtr jn
 }
 #pragma warning restore 0169
 
-static IntPtr id_syncDoEmvApp_Lcom_renvivo_xpos_QPOSService_EmvOption_;
 		[Register ("syncDoEmvApp", "(Lcom/renvivo/xpos/QPOSService$EmvOption;)Ljava/util/Hashtable;", "GetSyncDoEmvApp_Lcom_renvivo_xpos_QPOSService_EmvOption_Handler")]
 		public virtual unsafe global::Java.Util.Hashtable SyncDoEmvApp (global::Com.Renvivo.Xpos.QPOSService.EmvOption p0)
 		{
@@ -197,7 +187,6 @@ static IntPtr id_syncDoEmvApp_Lcom_renvivo_xpos_QPOSService_EmvOption_;
 			return __rm;
 		}
 
-static Delegate cb_syncDoTrade_I;
 #pragma warning disable 0169
 static Delegate GetSyncDoTrade_IHandler ()
 {
@@ -216,7 +205,6 @@ static IntPtr n_SyncDoTrade_I (IntPtr jnienv, IntPtr native__this, int p0)
 }
 #pragma warning restore 0169
 
-static IntPtr id_syncDoTrade_I;
 		[Register ("syncDoTrade", "(I)Ljava/util/Hashtable;", "GetSyncDoTrade_IHandler")]
 		public virtual unsafe global::Java.Util.Hashtable SyncDoTrade (int p0)
 		{
@@ -228,7 +216,6 @@ static IntPtr id_syncDoTrade_I;
 			else				return global::Java.Lang.Object.GetObject<Java.Util.Hashtable> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "syncDoTrade", "(I)Ljava/util/Hashtable;"), __args), JniHandleOwnership.TransferLocalRef);
 		}
 
-static Delegate cb_syncGenerateQRCode_Ljava_lang_String_Ljava_lang_String_I;
 #pragma warning disable 0169
 static Delegate GetSyncGenerateQRCode_Ljava_lang_String_Ljava_lang_String_IHandler ()
 {
@@ -246,7 +233,6 @@ static bool n_SyncGenerateQRCode_Ljava_lang_String_Ljava_lang_String_I (IntPtr j
 }
 #pragma warning restore 0169
 
-static IntPtr id_syncGenerateQRCode_Ljava_lang_String_Ljava_lang_String_I;
 		[Register ("syncGenerateQRCode", "(Ljava/lang/String;Ljava/lang/String;I)Z", "GetSyncGenerateQRCode_Ljava_lang_String_Ljava_lang_String_IHandler")]
 		public virtual unsafe bool SyncGenerateQRCode (string p0, string p1, int p2)
 		{
@@ -272,7 +258,6 @@ static IntPtr id_syncGenerateQRCode_Ljava_lang_String_Ljava_lang_String_I;
 			}
 		}
 
-static Delegate cb_syncGetQposId_I;
 #pragma warning disable 0169
 static Delegate GetSyncGetQposId_IHandler ()
 {
@@ -288,7 +273,6 @@ static IntPtr n_SyncGetQposId_I (IntPtr jnienv, IntPtr native__this, int p0)
 }
 #pragma warning restore 0169
 
-static IntPtr id_syncGetQposId_I;
 		[Register ("syncGetQposId", "(I)Ljava/util/Hashtable;", "GetSyncGetQposId_IHandler")]
 		public virtual unsafe global::Java.Util.Hashtable SyncGetQposId (int p0)
 		{
@@ -300,7 +284,6 @@ static IntPtr id_syncGetQposId_I;
 			else				return global::Java.Lang.Object.GetObject<Java.Util.Hashtable> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "syncGetQposId", "(I)Ljava/util/Hashtable;"), __args), JniHandleOwnership.TransferLocalRef);
 		}
 
-static Delegate cb_syncOnlineProcessResult_Ljava_lang_String_;
 #pragma warning disable 0169
 static Delegate GetSyncOnlineProcessResult_Ljava_lang_String_Handler ()
 {
@@ -317,7 +300,6 @@ static IntPtr n_SyncOnlineProcessResult_Ljava_lang_String_ (IntPtr jnienv, IntPt
 }
 #pragma warning restore 0169
 
-static IntPtr id_syncOnlineProcessResult_Ljava_lang_String_;
 		[Register ("syncOnlineProcessResult", "(Ljava/lang/String;)Ljava/util/Hashtable;", "GetSyncOnlineProcessResult_Ljava_lang_String_Handler")]
 		public virtual unsafe global::Java.Util.Hashtable SyncOnlineProcessResult (string p0)
 		{
@@ -336,7 +318,6 @@ static IntPtr id_syncOnlineProcessResult_Ljava_lang_String_;
 			}
 		}
 
-static Delegate cb_syncOpenAudio;
 #pragma warning disable 0169
 static Delegate GetSyncOpenAudioHandler ()
 {
@@ -352,7 +333,6 @@ static bool n_SyncOpenAudio (IntPtr jnienv, IntPtr native__this)
 }
 #pragma warning restore 0169
 
-static IntPtr id_syncOpenAudio;
 		[Register ("syncOpenAudio", "()Z", "GetSyncOpenAudioHandler")]
 		public virtual unsafe bool SyncOpenAudio ()
 		{
@@ -364,7 +344,6 @@ static IntPtr id_syncOpenAudio;
 			else				return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "syncOpenAudio", "()Z"));
 		}
 
-static Delegate cb_syncReadBusinessCard_Ljava_lang_String_Ljava_lang_String_ILjava_lang_String_II;
 #pragma warning disable 0169
 static Delegate GetSyncReadBusinessCard_Ljava_lang_String_Ljava_lang_String_ILjava_lang_String_IIHandler ()
 {
@@ -385,7 +364,6 @@ static IntPtr n_SyncReadBusinessCard_Ljava_lang_String_Ljava_lang_String_ILjava_
 }
 #pragma warning restore 0169
 
-static IntPtr id_syncReadBusinessCard_Ljava_lang_String_Ljava_lang_String_ILjava_lang_String_II;
 		[Register ("syncReadBusinessCard", "(Ljava/lang/String;Ljava/lang/String;ILjava/lang/String;II)Ljava/lang/String;", "GetSyncReadBusinessCard_Ljava_lang_String_Ljava_lang_String_ILjava_lang_String_IIHandler")]
 		public virtual unsafe string SyncReadBusinessCard (string p0, string p1, int p2, string p3, int p4, int p5)
 		{
@@ -420,7 +398,6 @@ static IntPtr id_syncReadBusinessCard_Ljava_lang_String_Ljava_lang_String_ILjava
 			}
 		}
 
-static Delegate cb_syncReadZRCPUCardDelay_I;
 #pragma warning disable 0169
 static Delegate GetSyncReadZRCPUCardDelay_IHandler ()
 {
@@ -436,7 +413,6 @@ static IntPtr n_SyncReadZRCPUCardDelay_I (IntPtr jnienv, IntPtr native__this, in
 }
 #pragma warning restore 0169
 
-static IntPtr id_syncReadZRCPUCardDelay_I;
 		[Register ("syncReadZRCPUCardDelay", "(I)Ljava/util/Hashtable;", "GetSyncReadZRCPUCardDelay_IHandler")]
 		public virtual unsafe global::Java.Util.Hashtable SyncReadZRCPUCardDelay (int p0)
 		{
@@ -448,7 +424,6 @@ static IntPtr id_syncReadZRCPUCardDelay_I;
 			else				return global::Java.Lang.Object.GetObject<Java.Util.Hashtable> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "syncReadZRCPUCardDelay", "(I)Ljava/util/Hashtable;"), __args), JniHandleOwnership.TransferLocalRef);
 		}
 
-static Delegate cb_syncResetCard_III;
 #pragma warning disable 0169
 static Delegate GetSyncResetCard_IIIHandler ()
 {
@@ -464,7 +439,6 @@ static int n_SyncResetCard_III (IntPtr jnienv, IntPtr native__this, int p0, int 
 }
 #pragma warning restore 0169
 
-static IntPtr id_syncResetCard_III;
 		/// <summary>
 		/// Signature (III)I: three int arguments and an int result. No references are created, so
 		/// this method has no try/finally.
@@ -484,7 +458,6 @@ static IntPtr id_syncResetCard_III;
 			else				return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "syncResetCard", "(III)I"), __args);
 		}
 
-static Delegate cb_syncSelectEmvApp_I;
 #pragma warning disable 0169
 static Delegate GetSyncSelectEmvApp_IHandler ()
 {
@@ -500,7 +473,6 @@ static IntPtr n_SyncSelectEmvApp_I (IntPtr jnienv, IntPtr native__this, int p0)
 }
 #pragma warning restore 0169
 
-static IntPtr id_syncSelectEmvApp_I;
 		[Register ("syncSelectEmvApp", "(I)Ljava/util/Hashtable;", "GetSyncSelectEmvApp_IHandler")]
 		public virtual unsafe global::Java.Util.Hashtable SyncSelectEmvApp (int p0)
 		{

@@ -4,7 +4,6 @@ using Java.Interop;
 namespace Com.Renvivo.Xpos
 {
     // Metadata.xml XPath class reference: path="/api/package[@name='com.renvivo.xpos']/class[@name='QPOSService']"
-    [global::Android.Runtime.Register("com/renvivo/xpos/QPOSService", DoNotGenerateAcw = true)]
 	public partial class QPOSService : global::Java.Lang.Object
 	{
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.renvivo.xpos']/class[@name='QPOSService']/method[@name='dataInterchange' and count(parameter)=2 and parameter[1][@type='byte[]'] and parameter[2][@type='int']]"

@@ -617,611 +617,91 @@ namespace Syvavio.Pro.Sdk.External
 		}
 
 		static Delegate cb_onCardSwiped_Ljava_lang_String_;
-		#pragma warning restore 0169
-		static Delegate GetOnCardSwiped_Ljava_lang_String_Handler ()
-		{
-			if (cb_onCardSwiped_Ljava_lang_String_ == null)
-				cb_onCardSwiped_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_OnCardSwiped_Ljava_lang_String_);
-			return cb_onCardSwiped_Ljava_lang_String_;
-		}
-
-		static void n_OnCardSwiped_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
-		{
-			global::Syvavio.Pro.Sdk.External.PaymentController.ReaderHelper __this = global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.ReaderHelper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			// A null Java string from the reader gives a null p0 in the override.
-			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			__this.OnCardSwiped (p0);
-		}
 
 		static IntPtr id_onBatteryStatus_I;
-		// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController.ReaderHelper']/method[@name='onBatteryStatus' and count(parameter)=1 and parameter[1][@type='int']]"
-		[Register ("onBatteryStatus", "(I)V", "GetOnBatteryStatus_IHandler")]
-		public virtual unsafe void OnBatteryStatus (int p0)
-		{
-			if (id_onBatteryStatus_I == IntPtr.Zero)
-				id_onBatteryStatus_I = JNIEnv.GetMethodID (class_ref, "onBatteryStatus", "(I)V");
-			JValue* __args = stackalloc JValue [1];
-			// An int travels by value in the JValue, with nothing to release.
-			__args [0] = new JValue (p0);
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) (this)).Handle, id_onBatteryStatus_I, __args);
-			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) (this)).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onBatteryStatus", "(I)V"), __args);
-		}
 
 		static IntPtr id_onCardSwiped_Ljava_lang_String_;
-		// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController.ReaderHelper']/method[@name='onCardSwiped' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-		[Register ("onCardSwiped", "(Ljava/lang/String;)V", "GetOnCardSwiped_Ljava_lang_String_Handler")]
-		public virtual unsafe void OnCardSwiped (string p0)
-		{
-			if (id_onCardSwiped_Ljava_lang_String_ == IntPtr.Zero)
-				id_onCardSwiped_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onCardSwiped", "(Ljava/lang/String;)V");
-			// The swiped-card string becomes a local reference that is released in the finally
-			// block below.
-			IntPtr native_p0 = JNIEnv.NewString (p0);
-			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_p0);
-				if (((object) this).GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) (this)).Handle, id_onCardSwiped_Ljava_lang_String_, __args);
-				else
-					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) (this)).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onCardSwiped", "(Ljava/lang/String;)V"), __args);
-			} finally {
-				// Released even if onCardSwiped throws.
-				JNIEnv.DeleteLocalRef (native_p0);
-			}
-		}
 
 		static Delegate cb_onConnectionChanged_Z;
-#pragma warning disable 0169
-		static Delegate GetOnConnectionChanged_ZHandler ()
-		{
-			if (cb_onConnectionChanged_Z == null)
-				cb_onConnectionChanged_Z = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, bool>) n_OnConnectionChanged_Z);
-			return cb_onConnectionChanged_Z;
-		}
-
-		/// <summary>
-		/// The boolean arrives by value, and only native__this needs a lookup.
-		/// </summary>
-		static void n_OnConnectionChanged_Z (IntPtr jnienv, IntPtr native__this, bool p0)
-		{
-			global::Syvavio.Pro.Sdk.External.PaymentController.ReaderHelper __this = global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.ReaderHelper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			__this.OnConnectionChanged (p0);
-		}
 #pragma warning restore 0169
 
 		static IntPtr id_onConnectionChanged_Z;
-		// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController.ReaderHelper']/method[@name='onConnectionChanged' and count(parameter)=1 and parameter[1][@type='boolean']]"
-		[Register ("onConnectionChanged", "(Z)V", "GetOnConnectionChanged_ZHandler")]
-		public virtual unsafe void OnConnectionChanged (bool p0)
-		{
-			if (id_onConnectionChanged_Z == IntPtr.Zero)
-				id_onConnectionChanged_Z = JNIEnv.GetMethodID (class_ref, "onConnectionChanged", "(Z)V");
-			JValue* __args = stackalloc JValue [1];
-			// A boolean travels by value, so this call needs no cleanup.
-			__args [0] = new JValue (p0);
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) (this)).Handle, id_onConnectionChanged_Z, __args);
-			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) (this)).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onConnectionChanged", "(Z)V"), __args);
-		}
 
 		static Delegate cb_onEMVFinished_Lru_syvavio_hardware_reader_ReaderListener_TransactionResult_Ljava_lang_String_;
-#pragma warning disable 0169
-		static Delegate GetOnEMVFinished_Lru_syvavio_hardware_reader_ReaderListener_TransactionResult_Ljava_lang_String_Handler ()
-		{
-			if (cb_onEMVFinished_Lru_syvavio_hardware_reader_ReaderListener_TransactionResult_Ljava_lang_String_ == null)
-				cb_onEMVFinished_Lru_syvavio_hardware_reader_ReaderListener_TransactionResult_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr>) n_OnEMVFinished_Lru_syvavio_hardware_reader_ReaderListener_TransactionResult_Ljava_lang_String_);
-			return cb_onEMVFinished_Lru_syvavio_hardware_reader_ReaderListener_TransactionResult_Ljava_lang_String_;
-		}
-
-		static void n_OnEMVFinished_Lru_syvavio_hardware_reader_ReaderListener_TransactionResult_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
-		{
-			global::Syvavio.Pro.Sdk.External.PaymentController.ReaderHelper __this = global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.ReaderHelper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			// The TransactionResult reference belongs to the calling frame, so it is wrapped
-			// without being released here.
-			var p0 = global::Java.Lang.Object.GetObject<global::RU.Syvavio.Hardware.Reader.IReaderListenerTransactionResult> (native_p0, JniHandleOwnership.DoNotTransfer);
-			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
-			__this.OnEMVFinished (p0, p1);
-		}
 #pragma warning restore 0169
 
 		static IntPtr id_onEMVFinished_Lru_syvavio_hardware_reader_ReaderListener_TransactionResult_Ljava_lang_String_;
-		// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController.ReaderHelper']/method[@name='onEMVFinished' and count(parameter)=2 and parameter[1][@type='ru.syvavio.hardware.reader.ReaderListener.TransactionResult'] and parameter[2][@type='java.lang.String']]"
-		[Register ("onEMVFinished", "(Lru/syvavio/hardware/reader/ReaderListener$TransactionResult;Ljava/lang/String;)V", "GetOnEMVFinished_Lru_syvavio_hardware_reader_ReaderListener_TransactionResult_Ljava_lang_String_Handler")]
-		public virtual unsafe void OnEMVFinished (global::RU.Syvavio.Hardware.Reader.IReaderListenerTransactionResult p0, string p1)
-		{
-			if (id_onEMVFinished_Lru_syvavio_hardware_reader_ReaderListener_TransactionResult_Ljava_lang_String_ == IntPtr.Zero)
-				id_onEMVFinished_Lru_syvavio_hardware_reader_ReaderListener_TransactionResult_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onEMVFinished", "(Lru/syvavio/hardware/reader/ReaderListener$TransactionResult;Ljava/lang/String;)V");
-			IntPtr native_p1 = JNIEnv.NewString (p1);
-			try {
-				JValue* __args = stackalloc JValue [2];
-				// p0 is already a Java object, so its handle goes straight into the JValue. Only
-				// the string made from p1 needs a local reference freed afterwards.
-				__args [0] = new JValue (p0);
-				__args [1] = new JValue (native_p1);
-				if (((object) this).GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) (this)).Handle, id_onEMVFinished_Lru_syvavio_hardware_reader_ReaderListener_TransactionResult_Ljava_lang_String_, __args);
-				else
-					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) (this)).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onEMVFinished", "(Lru/syvavio/hardware/reader/ReaderListener$TransactionResult;Ljava/lang/String;)V"), __args);
-			} finally {
-				// Frees the string made from p1 even when onEMVFinished throws.
-				JNIEnv.DeleteLocalRef (native_p1);
-			}
-		}
 
 		static Delegate cb_onEMVInserted;
-#pragma warning disable 0169
-		static Delegate GetOnEMVInsertedHandler ()
-		{
-			if (cb_onEMVInserted == null)
-				cb_onEMVInserted = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_OnEMVInserted);
-			return cb_onEMVInserted;
-		}
-
-		static void n_OnEMVInserted (IntPtr jnienv, IntPtr native__this)
-		{
-			global::Syvavio.Pro.Sdk.External.PaymentController.ReaderHelper __this = global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.ReaderHelper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			// A call with no arguments needs no conversion; the override runs on the object bound
-			// to native__this.
-			__this.OnEMVInserted ();
-		}
 #pragma warning restore 0169
 
 		static IntPtr id_onEMVInserted;
-		// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController.ReaderHelper']/method[@name='onEMVInserted' and count(parameter)=0]"
-		[Register ("onEMVInserted", "()V", "GetOnEMVInsertedHandler")]
-		public virtual unsafe void OnEMVInserted ()
-		{
-			if (id_onEMVInserted == IntPtr.Zero)
-				id_onEMVInserted = JNIEnv.GetMethodID (class_ref, "onEMVInserted", "()V");
-			// Direct calls use the cached ID, and subclass calls go non-virtually to the Java
-			// body.
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) (this)).Handle, id_onEMVInserted);
-			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) (this)).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onEMVInserted", "()V"));
-		}
 
 		static Delegate cb_onError;
 		static IntPtr id_onError;
 
 		static Delegate cb_onEvent_Lru_syvavio_hardware_reader_ReaderListener_ReaderEvent_;
-#pragma warning disable 0169
-		static Delegate GetOnEvent_Lru_syvavio_hardware_reader_ReaderListener_ReaderEvent_Handler ()
-		{
-			if (cb_onEvent_Lru_syvavio_hardware_reader_ReaderListener_ReaderEvent_ == null)
-				cb_onEvent_Lru_syvavio_hardware_reader_ReaderListener_ReaderEvent_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_OnEvent_Lru_syvavio_hardware_reader_ReaderListener_ReaderEvent_);
-			return cb_onEvent_Lru_syvavio_hardware_reader_ReaderListener_ReaderEvent_;
-		}
-
-		static void n_OnEvent_Lru_syvavio_hardware_reader_ReaderListener_ReaderEvent_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
-		{
-			global::Syvavio.Pro.Sdk.External.PaymentController.ReaderHelper __this = global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.ReaderHelper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			// Java.Lang.Enum.GetValue gives the managed form of the enum argument. The cast throws
-			// InvalidCastException if that value does not implement IReaderListenerReaderEvent.
-			global::RU.Syvavio.Hardware.Reader.IReaderListenerReaderEvent p0 = (global::RU.Syvavio.Hardware.Reader.IReaderListenerReaderEvent) global::Java.Lang.Enum.GetValue (native_p0);
-			__this.OnEvent (p0);
-		}
 #pragma warning restore 0169
 
 		static IntPtr id_onEvent_Lru_syvavio_hardware_reader_ReaderListener_ReaderEvent_;
-		// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController.ReaderHelper']/method[@name='onEvent' and count(parameter)=1 and parameter[1][@type='ru.syvavio.hardware.reader.ReaderListener.ReaderEvent']]"
-		[Register ("onEvent", "(Lru/syvavio/hardware/reader/ReaderListener$ReaderEvent;)V", "GetOnEvent_Lru_syvavio_hardware_reader_ReaderListener_ReaderEvent_Handler")]
-		public virtual unsafe void OnEvent (global::RU.Syvavio.Hardware.Reader.IReaderListenerReaderEvent p0)
-		{
-			if (id_onEvent_Lru_syvavio_hardware_reader_ReaderListener_ReaderEvent_ == IntPtr.Zero)
-				id_onEvent_Lru_syvavio_hardware_reader_ReaderListener_ReaderEvent_ = JNIEnv.GetMethodID (class_ref, "onEvent", "(Lru/syvavio/hardware/reader/ReaderListener$ReaderEvent;)V");
-			JValue* __args = stackalloc JValue [1];
-			// The enum is passed by its handle. The caller still owns it, and it is not released
-			// here.
-			__args [0] = new JValue (p0);
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) (this)).Handle, id_onEvent_Lru_syvavio_hardware_reader_ReaderListener_ReaderEvent_, __args);
-			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) (this)).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onEvent", "(Lru/syvavio/hardware/reader/ReaderListener$ReaderEvent;)V"), __args);
-		}
 
 		static Delegate cb_onNFCDetected;
-#pragma warning disable 0169
-		static Delegate GetOnNFCDetectedHandler ()
-		{
-			if (cb_onNFCDetected == null)
-				cb_onNFCDetected = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_OnNFCDetected);
-			return cb_onNFCDetected;
-		}
-
-		static void n_OnNFCDetected (IntPtr jnienv, IntPtr native__this)
-		{
-			global::Syvavio.Pro.Sdk.External.PaymentController.ReaderHelper __this = global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.ReaderHelper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			__this.OnNFCDetected ();
-		}
 #pragma warning restore 0169
 
 		static IntPtr id_onNFCDetected;
-		// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController.ReaderHelper']/method[@name='onNFCDetected' and count(parameter)=0]"
-		[Register ("onNFCDetected", "()V", "GetOnNFCDetectedHandler")]
-		public virtual unsafe void OnNFCDetected ()
-		{
-			if (id_onNFCDetected == IntPtr.Zero)
-				id_onNFCDetected = JNIEnv.GetMethodID (class_ref, "onNFCDetected", "()V");
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) (this)).Handle, id_onNFCDetected);
-			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) (this)).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onNFCDetected", "()V"));
-		}
 
 		static Delegate cb_onPinEntered_Ljava_lang_String_;
-#pragma warning disable 0169
-		static Delegate GetOnPinEntered_Ljava_lang_String_Handler ()
-		{
-			if (cb_onPinEntered_Ljava_lang_String_ == null)
-				cb_onPinEntered_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_OnPinEntered_Ljava_lang_String_);
-			return cb_onPinEntered_Ljava_lang_String_;
-		}
-
-		static void n_OnPinEntered_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
-		{
-			global::Syvavio.Pro.Sdk.External.PaymentController.ReaderHelper __this = global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.ReaderHelper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			// The PIN string is copied into a managed string, and the Java reference remains the
-			// caller's.
-			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			__this.OnPinEntered (p0);
-		}
 #pragma warning restore 0169
 
 		static IntPtr id_onPinEntered_Ljava_lang_String_;
-		// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController.ReaderHelper']/method[@name='onPinEntered' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-		[Register ("onPinEntered", "(Ljava/lang/String;)V", "GetOnPinEntered_Ljava_lang_String_Handler")]
-		public virtual unsafe void OnPinEntered (string p0)
-		{
-			if (id_onPinEntered_Ljava_lang_String_ == IntPtr.Zero)
-				id_onPinEntered_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onPinEntered", "(Ljava/lang/String;)V");
-			// Creates a local reference for the PIN string. The finally block below always deletes
-			// it.
-			IntPtr native_p0 = JNIEnv.NewString (p0);
-			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_p0);
-				if (((object) this).GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) (this)).Handle, id_onPinEntered_Ljava_lang_String_, __args);
-				else
-					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) (this)).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onPinEntered", "(Ljava/lang/String;)V"), __args);
-			} finally {
-				// Deletes the PIN string's local reference even if the Java call throws.
-				JNIEnv.DeleteLocalRef (native_p0);
-			}
-		}
 
 		static Delegate cb_onPinPadPressed_Lru_syvavio_hardware_reader_ReaderListener_PinPadKeyCode_;
-		#pragma warning disable 0169
-		static Delegate GetOnPinPadPressed_Lru_syvavio_hardware_reader_ReaderListener_PinPadKeyCode_Handler ()
-		{
-			if (cb_onPinPadPressed_Lru_syvavio_hardware_reader_ReaderListener_PinPadKeyCode_ == null)
-				cb_onPinPadPressed_Lru_syvavio_hardware_reader_ReaderListener_PinPadKeyCode_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_OnPinPadPressed_Lru_syvavio_hardware_reader_ReaderListener_PinPadKeyCode_);
-			return cb_onPinPadPressed_Lru_syvavio_hardware_reader_ReaderListener_PinPadKeyCode_;
-		}
-
-		static void n_OnPinPadPressed_Lru_syvavio_hardware_reader_ReaderListener_PinPadKeyCode_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
-		{
-			global::Syvavio.Pro.Sdk.External.PaymentController.ReaderHelper __this = global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.ReaderHelper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			// Converted the same way as the OnEvent argument. A value that does not implement
-			// IReaderListenerPinPadKeyCode makes the cast throw.
-			global::RU.Syvavio.Hardware.Reader.IReaderListenerPinPadKeyCode p0 = (global::RU.Syvavio.Hardware.Reader.IReaderListenerPinPadKeyCode) global::Java.Lang.Enum.GetValue (native_p0);
-			__this.OnPinPadPressed (p0);
-		}
 
 		static IntPtr id_onPinPadPressed_Lru_syvavio_hardware_reader_ReaderListener_PinPadKeyCode_;
-		// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController.ReaderHelper']/method[@name='onPinPadPressed' and count(parameter)=1 and parameter[1][@type='ru.syvavio.hardware.reader.ReaderListener.PinPadKeyCode']]"
-		[Register ("onPinPadPressed", "(Lru/syvavio/hardware/reader/ReaderListener$PinPadKeyCode;)V", "GetOnPinPadPressed_Lru_syvavio_hardware_reader_ReaderListener_PinPadKeyCode_Handler")]
-		public virtual unsafe void OnPinPadPressed (global::RU.Syvavio.Hardware.Reader.IReaderListenerPinPadKeyCode p0)
-		{
-			if (id_onPinPadPressed_Lru_syvavio_hardware_reader_ReaderListener_PinPadKeyCode_ == IntPtr.Zero)
-				id_onPinPadPressed_Lru_syvavio_hardware_reader_ReaderListener_PinPadKeyCode_ = JNIEnv.GetMethodID (class_ref, "onPinPadPressed", "(Lru/syvavio/hardware/reader/ReaderListener$PinPadKeyCode;)V");
-			JValue* __args = stackalloc JValue [1];
-			// The key code is passed by its handle and is not released here.
-			__args [0] = new JValue (p0);
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) (this)).Handle, id_onPinPadPressed_Lru_syvavio_hardware_reader_ReaderListener_PinPadKeyCode_, __args);
-			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) (this)).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onPinPadPressed", "(Lru/syvavio/hardware/reader/ReaderListener$PinPadKeyCode;)V"), __args);
-		}
 
 		static Delegate cb_onPinRequest;
-		#pragma warning restore 0169
-		static Delegate GetOnPinRequestHandler ()
-		{
-			if (cb_onPinRequest == null)
-				cb_onPinRequest = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_OnPinRequest);
-			return cb_onPinRequest;
-		}
-
-		static void n_OnPinRequest (IntPtr jnienv, IntPtr native__this)
-		{
-			global::Syvavio.Pro.Sdk.External.PaymentController.ReaderHelper __this = global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.ReaderHelper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			__this.OnPinRequest ();
-		}
 
 		static IntPtr id_onPinRequest;
-		// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController.ReaderHelper']/method[@name='onPinRequest' and count(parameter)=0]"
-		[Register ("onPinRequest", "()V", "GetOnPinRequestHandler")]
-		public virtual unsafe void OnPinRequest ()
-		{
-			if (id_onPinRequest == IntPtr.Zero)
-				id_onPinRequest = JNIEnv.GetMethodID (class_ref, "onPinRequest", "()V");
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) (this)).Handle, id_onPinRequest);
-			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) (this)).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onPinRequest", "()V"));
-		}
 
 		static Delegate cb_onPinTimeout;
-#pragma warning disable 0169
-		static Delegate GetOnPinTimeoutHandler ()
-		{
-			if (cb_onPinTimeout == null)
-				cb_onPinTimeout = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_OnPinTimeout);
-			return cb_onPinTimeout;
-		}
-
-		static void n_OnPinTimeout (IntPtr jnienv, IntPtr native__this)
-		{
-			global::Syvavio.Pro.Sdk.External.PaymentController.ReaderHelper __this = global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.ReaderHelper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			__this.OnPinTimeout ();
-		}
 #pragma warning restore 0169
 
 		static IntPtr id_onPinTimeout;
-		// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController.ReaderHelper']/method[@name='onPinTimeout' and count(parameter)=0]"
-		[Register ("onPinTimeout", "()V", "GetOnPinTimeoutHandler")]
-		public virtual unsafe void OnPinTimeout ()
-		{
-			if (id_onPinTimeout == IntPtr.Zero)
-				id_onPinTimeout = JNIEnv.GetMethodID (class_ref, "onPinTimeout", "()V");
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) (this)).Handle, id_onPinTimeout);
-			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) (this)).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onPinTimeout", "()V"));
-		}
 
 		static Delegate cb_onProcessOnline_Ljava_lang_String_;
-#pragma warning disable 0169
-		static Delegate GetOnProcessOnline_Ljava_lang_String_Handler ()
-		{
-			if (cb_onProcessOnline_Ljava_lang_String_ == null)
-				cb_onProcessOnline_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_OnProcessOnline_Ljava_lang_String_);
-			return cb_onProcessOnline_Ljava_lang_String_;
-		}
-
-		static void n_OnProcessOnline_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_cardToken)
-		{
-			global::Syvavio.Pro.Sdk.External.PaymentController.ReaderHelper __this = global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.ReaderHelper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			// A null token from Java gives a null cardToken.
-			string cardToken = JNIEnv.GetString (native_cardToken, JniHandleOwnership.DoNotTransfer);
-			__this.OnProcessOnline (cardToken);
-		}
 #pragma warning restore 0169
 
 		static IntPtr id_onProcessOnline_Ljava_lang_String_;
-		// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController.ReaderHelper']/method[@name='onProcessOnline' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-		[Register ("onProcessOnline", "(Ljava/lang/String;)V", "GetOnProcessOnline_Ljava_lang_String_Handler")]
-		public virtual unsafe void OnProcessOnline (string cardToken)
-		{
-			if (id_onProcessOnline_Ljava_lang_String_ == IntPtr.Zero)
-				id_onProcessOnline_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onProcessOnline", "(Ljava/lang/String;)V");
-			// The token becomes a Java local reference owned by this method.
-			IntPtr native_cardToken = JNIEnv.NewString (cardToken);
-			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_cardToken);
-				if (((object) this).GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) (this)).Handle, id_onProcessOnline_Ljava_lang_String_, __args);
-				else
-					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) (this)).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onProcessOnline", "(Ljava/lang/String;)V"), __args);
-			} finally {
-				// Frees the token's local reference on every path out of the call.
-				JNIEnv.DeleteLocalRef (native_cardToken);
-			}
-		}
 
 		static Delegate cb_onSelectApplication_Ljava_util_List_;
-#pragma warning disable 0169
-		static Delegate GetOnSelectApplication_Ljava_util_List_Handler ()
-		{
-			if (cb_onSelectApplication_Ljava_util_List_ == null)
-				cb_onSelectApplication_Ljava_util_List_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_OnSelectApplication_Ljava_util_List_);
-			return cb_onSelectApplication_Ljava_util_List_;
-		}
-
-		static void n_OnSelectApplication_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
-		{
-			global::Syvavio.Pro.Sdk.External.PaymentController.ReaderHelper __this = global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.ReaderHelper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			// DoNotTransfer leaves the caller's local reference for the Java frame to release. The
-			// wrapper does not delete it.
-			global::System.Collections.Generic.IList<string> p0 = global::Android.Runtime.JavaList<string>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
-			__this.OnSelectApplication (p0);
-		}
 #pragma warning restore 0169
 
 		static IntPtr id_onSelectApplication_Ljava_util_List_;
-		// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController.ReaderHelper']/method[@name='onSelectApplication' and count(parameter)=1 and parameter[1][@type='java.util.List']]"
-		[Register ("onSelectApplication", "(Ljava/util/List;)V", "GetOnSelectApplication_Ljava_util_List_Handler")]
-		public virtual unsafe void OnSelectApplication (global::System.Collections.Generic.IList<string> p0)
-		{
-			if (id_onSelectApplication_Ljava_util_List_ == IntPtr.Zero)
-				id_onSelectApplication_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "onSelectApplication", "(Ljava/util/List;)V");
-			// The managed list is copied into a new Java list held by a local reference that this
-			// method owns. A null p0 gives no Java list.
-			IntPtr native_p0 = JavaList<string>.ToLocalJniHandle (p0);
-			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_p0);
-				if (((object) this).GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) (this)).Handle, id_onSelectApplication_Ljava_util_List_, __args);
-				else
-					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) (this)).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onSelectApplication", "(Ljava/util/List;)V"), __args);
-			} finally {
-				// Matches ToLocalJniHandle: with a null list there is nothing to copy back or
-				// delete. This block runs even when the Java call throws.
-				if (p0 != null) {
-					// Copies any changes the Java side made to the list back into p0, then deletes
-					// the local reference.
-					JavaList<string>.WriteBackAndDelete (p0, native_p0);
-				}
-			}
-		}
 
 		static Delegate cb_onStartInit;
-#pragma warning disable 0169
-		static Delegate GetOnStartInitHandler ()
-		{
-			if (cb_onStartInit == null)
-				cb_onStartInit = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_OnStartInit);
-			return cb_onStartInit;
-		}
-
-		static void n_OnStartInit (IntPtr jnienv, IntPtr native__this)
-		{
-			global::Syvavio.Pro.Sdk.External.PaymentController.ReaderHelper __this = global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.ReaderHelper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			__this.OnStartInit ();
-		}
 #pragma warning restore 0169
 
 		static IntPtr id_onStartInit;
-		// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController.ReaderHelper']/method[@name='onStartInit' and count(parameter)=0]"
-		[Register ("onStartInit", "()V", "GetOnStartInitHandler")]
-		public virtual unsafe void OnStartInit ()
-		{
-			if (id_onStartInit == IntPtr.Zero)
-				id_onStartInit = JNIEnv.GetMethodID (class_ref, "onStartInit", "()V");
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) (this)).Handle, id_onStartInit);
-			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) (this)).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onStartInit", "()V"));
-		}
 
 		static Delegate cb_onStopInit_Z;
-#pragma warning disable 0169
-		static Delegate GetOnStopInit_ZHandler ()
-		{
-			if (cb_onStopInit_Z == null)
-				cb_onStopInit_Z = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, bool>) n_OnStopInit_Z);
-			return cb_onStopInit_Z;
-		}
-
-		static void n_OnStopInit_Z (IntPtr jnienv, IntPtr native__this, bool p0)
-		{
-			global::Syvavio.Pro.Sdk.External.PaymentController.ReaderHelper __this = global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.ReaderHelper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			__this.OnStopInit (p0);
-		}
 #pragma warning restore 0169
 
 		static IntPtr id_onStopInit_Z;
-		// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController.ReaderHelper']/method[@name='onStopInit' and count(parameter)=1 and parameter[1][@type='boolean']]"
-		[Register ("onStopInit", "(Z)V", "GetOnStopInit_ZHandler")]
-		public virtual unsafe void OnStopInit (bool p0)
-		{
-			if (id_onStopInit_Z == IntPtr.Zero)
-				id_onStopInit_Z = JNIEnv.GetMethodID (class_ref, "onStopInit", "(Z)V");
-			JValue* __args = stackalloc JValue [1];
-			// The boolean stop flag travels by value, with no reference to release.
-			__args [0] = new JValue (p0);
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) (this)).Handle, id_onStopInit_Z, __args);
-			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) (this)).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onStopInit", "(Z)V"), __args);
-		}
 
 		static Delegate cb_onWaitingForCard;
-#pragma warning disable 0169
-		static Delegate GetOnWaitingForCardHandler ()
-		{
-			if (cb_onWaitingForCard == null)
-				cb_onWaitingForCard = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_OnWaitingForCard);
-			return cb_onWaitingForCard;
-		}
-
-		static void n_OnWaitingForCard (IntPtr jnienv, IntPtr native__this)
-		{
-			global::Syvavio.Pro.Sdk.External.PaymentController.ReaderHelper __this = global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.ReaderHelper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			__this.OnWaitingForCard ();
-		}
 #pragma warning restore 0169
 
 		static IntPtr id_onWaitingForCard;
-		// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController.ReaderHelper']/method[@name='onWaitingForCard' and count(parameter)=0]"
-		[Register ("onWaitingForCard", "()V", "GetOnWaitingForCardHandler")]
-		public virtual unsafe void OnWaitingForCard ()
-		{
-			if (id_onWaitingForCard == IntPtr.Zero)
-				id_onWaitingForCard = JNIEnv.GetMethodID (class_ref, "onWaitingForCard", "()V");
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) (this)).Handle, id_onWaitingForCard);
-			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) (this)).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onWaitingForCard", "()V"));
-		}
 
 		static Delegate cb_onWaitingForCardCanceled;
-#pragma warning disable 0169
-		static Delegate GetOnWaitingForCardCanceledHandler ()
-		{
-			if (cb_onWaitingForCardCanceled == null)
-				cb_onWaitingForCardCanceled = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_OnWaitingForCardCanceled);
-			return cb_onWaitingForCardCanceled;
-		}
-
-		static void n_OnWaitingForCardCanceled (IntPtr jnienv, IntPtr native__this)
-		{
-			global::Syvavio.Pro.Sdk.External.PaymentController.ReaderHelper __this = global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.ReaderHelper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			__this.OnWaitingForCardCanceled ();
-		}
 #pragma warning restore 0169
 
 		static IntPtr id_onWaitingForCardCanceled;
-		// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController.ReaderHelper']/method[@name='onWaitingForCardCanceled' and count(parameter)=0]"
-		[Register ("onWaitingForCardCanceled", "()V", "GetOnWaitingForCardCanceledHandler")]
-		public virtual unsafe void OnWaitingForCardCanceled ()
-		{
-			if (id_onWaitingForCardCanceled == IntPtr.Zero)
-				id_onWaitingForCardCanceled = JNIEnv.GetMethodID (class_ref, "onWaitingForCardCanceled", "()V");
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) (this)).Handle, id_onWaitingForCardCanceled);
-			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) (this)).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onWaitingForCardCanceled", "()V"));
-		}
 
 		static Delegate cb_pause;
-#pragma warning disable 0169
-		static Delegate GetPauseHandler ()
-		{
-			if (cb_pause == null)
-				cb_pause = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_Pause);
-			return cb_pause;
-		}
-
-		static void n_Pause (IntPtr jnienv, IntPtr native__this)
-		{
-			// Forwards pause to the managed override on the object bound to native__this.
-			global::Syvavio.Pro.Sdk.External.PaymentController.ReaderHelper __this = global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.ReaderHelper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			__this.Pause ();
-		}
 #pragma warning restore 0169
 
 		static IntPtr id_pause;
-		// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController.ReaderHelper']/method[@name='pause' and count(parameter)=0]"
-		[Register ("pause", "()V", "GetPauseHandler")]
-		public virtual unsafe void Pause ()
-		{
-			if (id_pause == IntPtr.Zero)
-				id_pause = JNIEnv.GetMethodID (class_ref, "pause", "()V");
-			// As with the other members, a subclass's base call reaches the Java pause of this
-			// class instead of recursing into the override.
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) (this)).Handle, id_pause);
-			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) (this)).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "pause", "()V"));
-		}
 
 		static Delegate cb_requestInsertCard;
 		static IntPtr id_requestInsertCard;

@@ -3,9 +3,7 @@ using Android.Runtime;
 
 namespace Syvavio.Pro.Sdk.External {
 	// Metadata.xml XPath class reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController']"
-	[global::Android.Runtime.Register("syvavio/pro/sdk/external/PaymentController", DoNotGenerateAcw=true)]
 	public partial class PaymentController : global::Java.Lang.Object {
-		[global::Android.Runtime.Register ("syvavio/pro/sdk/external/PaymentController$ReaderHelper", DoNotGenerateAcw=true)]
 		// Metadata.xml XPath class reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController']/class[@name='ReaderHelper']"
 		public partial class ReaderHelper : global::Java.Lang.Object, global::RU.Syvavio.Hardware.Reader.IReaderListener {
 			// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController']/class[@name='ReaderHelper']/method[@name='OnBatteryStatus' and count(parameter)=1 and parameter[1][@type='int']]"

@@ -5,9 +5,7 @@ using Android.Runtime;
 
 namespace Org.Apache.Commons.Lang.Text {
 	// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.commons.lang.text']/class[@name='StrBuilder']"
-	[global::Android.Runtime.Register ("org/apache/commons/lang/text/StrBuilder", DoNotGenerateAcw=true)]
 	public partial class StrBuilder : global::Java.Lang.Object, global::Java.Lang.ICloneable {
-		static IntPtr id_charAt_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.apache.commons.lang.text']/class[@name='StrBuilder']/method[@name='charAt' and count(parameter)=1 and parameter[1][@type='int']]"
 		[Register ("charAt", "(I)C", "GetCharAt_IHandler")]
 		public unsafe virtual char CharAt (int p0)
@@ -34,7 +32,6 @@ namespace Org.Apache.Commons.Lang.Text {
 		/// This holds the Java-to-managed callback delegate. Keeping it static stops it from being
 		/// collected while native code holds a pointer to it.
 		/// </summary>
-		static Delegate cb_clear;
 		/// <summary>
 		/// This handler is bound by name through the Register attribute on Clear. The delegate is
 		/// created once and kept in a static so the callback stays reachable for as long as Java
@@ -62,7 +59,6 @@ namespace Org.Apache.Commons.Lang.Text {
 			return JNIEnv.ToLocalJniHandle (__this.Clear ());
 		}
 
-		static IntPtr id_clear;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.apache.commons.lang.text']/class[@name='StrBuilder']/method[@name='clear' and count(parameter)=0]"
 		[Register ("clear", "()Lorg/apache/commons/lang/text/StrBuilder;", "GetClearHandler")]
 		public virtual global::Org.Apache.Commons.Lang.Text.StrBuilder Clear ()
@@ -78,7 +74,6 @@ namespace Org.Apache.Commons.Lang.Text {
 				return global::Java.Lang.Object.GetObject<global::Org.Apache.Commons.Lang.Text.StrBuilder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "clear", "()Lorg/apache/commons/lang/text/StrBuilder;")), JniHandleOwnership.TransferLocalRef);
 		}
 
-		static Delegate cb_clone;
 		static Delegate GetCloneHandler ()
 		{
 			if (cb_clone == null)
@@ -96,7 +91,6 @@ namespace Org.Apache.Commons.Lang.Text {
 			return JNIEnv.ToLocalJniHandle (__this.Clone ());
 		}
 
-		static IntPtr id_clone;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.apache.commons.lang.text']/class[@name='StrBuilder']/method[@name='clone' and count(parameter)=0]"
 		[Register ("clone", "()Ljava/lang/Object;", "GetCloneHandler")]
 		public virtual global::Java.Lang.Object Clone ()
@@ -111,7 +105,6 @@ namespace Org.Apache.Commons.Lang.Text {
 				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "clone", "()Ljava/lang/Object;")), JniHandleOwnership.TransferLocalRef);
 		}
 
-		static Delegate cb_contains_C;
 		static Delegate GetContains_CHandler ()
 		{
 			if (cb_contains_C == null)
@@ -129,7 +122,6 @@ namespace Org.Apache.Commons.Lang.Text {
 			return __this.Contains (p0);
 		}
 
-		static IntPtr id_contains_C;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.apache.commons.lang.text']/class[@name='StrBuilder']/method[@name='contains' and count(parameter)=1 and parameter[1][@type='char']]"
 		[Register ("contains", "(C)Z", "GetContains_CHandler")]
 		public unsafe virtual bool Contains (char p0)
@@ -146,7 +138,6 @@ namespace Org.Apache.Commons.Lang.Text {
 				return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "contains", "(C)Z"), __args);
 		}
 
-		static Delegate cb_contains_Ljava_lang_String_;
 		static Delegate GetContains_Ljava_lang_String_Handler ()
 		{
 			if (cb_contains_Ljava_lang_String_ == null)
@@ -167,7 +158,6 @@ namespace Org.Apache.Commons.Lang.Text {
 			return __this.Contains (p0);
 		}
 
-		static IntPtr id_contains_Ljava_lang_String_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.apache.commons.lang.text']/class[@name='StrBuilder']/method[@name='contains' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[Register ("contains", "(Ljava/lang/String;)Z", "GetContains_Ljava_lang_String_Handler")]
 		public unsafe virtual bool Contains (string p0)
@@ -194,7 +184,6 @@ namespace Org.Apache.Commons.Lang.Text {
 			}
 		}
 
-		static Delegate cb_contains_Lorg_apache_commons_lang_text_StrMatcher_;
 		static Delegate GetContains_Lorg_apache_commons_lang_text_StrMatcher_Handler ()
 		{
 			if (cb_contains_Lorg_apache_commons_lang_text_StrMatcher_ == null)
@@ -215,7 +204,6 @@ namespace Org.Apache.Commons.Lang.Text {
 			return __this.Contains (p0);
 		}
 
-		static IntPtr id_contains_Lorg_apache_commons_lang_text_StrMatcher_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.apache.commons.lang.text']/class[@name='StrBuilder']/method[@name='contains' and count(parameter)=1 and parameter[1][@type='org.apache.commons.lang.text.StrMatcher']]"
 		[Register ("contains", "(Lorg/apache/commons/lang/text/StrMatcher;)Z", "GetContains_Lorg_apache_commons_lang_text_StrMatcher_Handler")]
 		public unsafe virtual bool Contains (global::Org.Apache.Commons.Lang.Text.StrMatcher p0)
@@ -232,7 +220,6 @@ namespace Org.Apache.Commons.Lang.Text {
 				return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "contains", "(Lorg/apache/commons/lang/text/StrMatcher;)Z"), __args);
 		}
 
-		static Delegate cb_delete_II;
 		static Delegate GetDelete_IIHandler ()
 		{
 			if (cb_delete_II == null)
@@ -250,7 +237,6 @@ namespace Org.Apache.Commons.Lang.Text {
 			return JNIEnv.ToLocalJniHandle (__this.Delete (p0, p1));
 		}
 
-		static IntPtr id_delete_II;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.apache.commons.lang.text']/class[@name='StrBuilder']/method[@name='delete' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
 		[Register ("delete", "(II)Lorg/apache/commons/lang/text/StrBuilder;", "GetDelete_IIHandler")]
 		public unsafe virtual global::Org.Apache.Commons.Lang.Text.StrBuilder Delete (int p0, int p1)
@@ -270,7 +256,6 @@ namespace Org.Apache.Commons.Lang.Text {
 				return global::Java.Lang.Object.GetObject<global::Org.Apache.Commons.Lang.Text.StrBuilder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "delete", "(II)Lorg/apache/commons/lang/text/StrBuilder;"), __args), JniHandleOwnership.TransferLocalRef);
 		}
 
-		static Delegate cb_deleteAll_C;
 		static Delegate GetDeleteAll_CHandler ()
 		{
 			if (cb_deleteAll_C == null)
@@ -288,7 +273,6 @@ namespace Org.Apache.Commons.Lang.Text {
 			return JNIEnv.ToLocalJniHandle (__this.DeleteAll (p0));
 		}
 
-		static IntPtr id_deleteAll_C;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.apache.commons.lang.text']/class[@name='StrBuilder']/method[@name='deleteAll' and count(parameter)=1 and parameter[1][@type='char']]"
 		[Register ("deleteAll", "(C)Lorg/apache/commons/lang/text/StrBuilder;", "GetDeleteAll_CHandler")]
 		public unsafe virtual global::Org.Apache.Commons.Lang.Text.StrBuilder DeleteAll (char p0)
@@ -303,7 +287,6 @@ namespace Org.Apache.Commons.Lang.Text {
 				return global::Java.Lang.Object.GetObject<global::Org.Apache.Commons.Lang.Text.StrBuilder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "deleteAll", "(C)Lorg/apache/commons/lang/text/StrBuilder;"), __args), JniHandleOwnership.TransferLocalRef);
 		}
 
-		static Delegate cb_deleteAll_Ljava_lang_String_;
 		static Delegate GetDeleteAll_Ljava_lang_String_Handler ()
 		{
 			if (cb_deleteAll_Ljava_lang_String_ == null)
@@ -322,7 +305,6 @@ namespace Org.Apache.Commons.Lang.Text {
 			return JNIEnv.ToLocalJniHandle (__this.DeleteAll (p0));
 		}
 
-		static IntPtr id_deleteAll_Ljava_lang_String_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.apache.commons.lang.text']/class[@name='StrBuilder']/method[@name='deleteAll' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[Register ("deleteAll", "(Ljava/lang/String;)Lorg/apache/commons/lang/text/StrBuilder;", "GetDeleteAll_Ljava_lang_String_Handler")]
 		public unsafe virtual global::Org.Apache.Commons.Lang.Text.StrBuilder DeleteAll (string p0)
@@ -346,7 +328,6 @@ namespace Org.Apache.Commons.Lang.Text {
 			}
 		}
 
-		static Delegate cb_deleteAll_Lorg_apache_commons_lang_text_StrMatcher_;
 		static Delegate GetDeleteAll_Lorg_apache_commons_lang_text_StrMatcher_Handler ()
 		{
 			if (cb_deleteAll_Lorg_apache_commons_lang_text_StrMatcher_ == null)
@@ -365,7 +346,6 @@ namespace Org.Apache.Commons.Lang.Text {
 			return JNIEnv.ToLocalJniHandle (__this.DeleteAll (p0));
 		}
 
-		static IntPtr id_deleteAll_Lorg_apache_commons_lang_text_StrMatcher_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.apache.commons.lang.text']/class[@name='StrBuilder']/method[@name='deleteAll' and count(parameter)=1 and parameter[1][@type='org.apache.commons.lang.text.StrMatcher']]"
 		[Register ("deleteAll", "(Lorg/apache/commons/lang/text/StrMatcher;)Lorg/apache/commons/lang/text/StrBuilder;", "GetDeleteAll_Lorg_apache_commons_lang_text_StrMatcher_Handler")]
 		public unsafe virtual global::Org.Apache.Commons.Lang.Text.StrBuilder DeleteAll (global::Org.Apache.Commons.Lang.Text.StrMatcher p0)
@@ -380,7 +360,6 @@ namespace Org.Apache.Commons.Lang.Text {
 				return global::Java.Lang.Object.GetObject<global::Org.Apache.Commons.Lang.Text.StrBuilder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "deleteAll", "(Lorg/apache/commons/lang/text/StrMatcher;)Lorg/apache/commons/lang/text/StrBuilder;"), __args), JniHandleOwnership.TransferLocalRef);
 		}
 
-		static Delegate cb_deleteCharAt_I;
 		static Delegate GetDeleteCharAt_IHandler ()
 		{
 			if (cb_deleteCharAt_I == null)
@@ -398,7 +377,6 @@ namespace Org.Apache.Commons.Lang.Text {
 			return JNIEnv.ToLocalJniHandle (__this.DeleteCharAt (p0));
 		}
 
-		static IntPtr id_deleteCharAt_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.apache.commons.lang.text']/class[@name='StrBuilder']/method[@name='deleteCharAt' and count(parameter)=1 and parameter[1][@type='int']]"
 		[Register ("deleteCharAt", "(I)Lorg/apache/commons/lang/text/StrBuilder;", "GetDeleteCharAt_IHandler")]
 		public unsafe virtual global::Org.Apache.Commons.Lang.Text.StrBuilder DeleteCharAt (int p0)
@@ -415,7 +393,6 @@ namespace Org.Apache.Commons.Lang.Text {
 				return global::Java.Lang.Object.GetObject<global::Org.Apache.Commons.Lang.Text.StrBuilder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "deleteCharAt", "(I)Lorg/apache/commons/lang/text/StrBuilder;"), __args), JniHandleOwnership.TransferLocalRef);
 		}
 
-		static Delegate cb_deleteFirst_C;
 		static Delegate GetDeleteFirst_CHandler ()
 		{
 			if (cb_deleteFirst_C == null)
@@ -433,7 +410,6 @@ namespace Org.Apache.Commons.Lang.Text {
 			return JNIEnv.ToLocalJniHandle (__this.DeleteFirst (p0));
 		}
 
-		static IntPtr id_deleteFirst_C;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.apache.commons.lang.text']/class[@name='StrBuilder']/method[@name='deleteFirst' and count(parameter)=1 and parameter[1][@type='char']]"
 		[Register ("deleteFirst", "(C)Lorg/apache/commons/lang/text/StrBuilder;", "GetDeleteFirst_CHandler")]
 		public unsafe virtual global::Org.Apache.Commons.Lang.Text.StrBuilder DeleteFirst (char p0)
@@ -448,7 +424,6 @@ namespace Org.Apache.Commons.Lang.Text {
 				return global::Java.Lang.Object.GetObject<global::Org.Apache.Commons.Lang.Text.StrBuilder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "deleteFirst", "(C)Lorg/apache/commons/lang/text/StrBuilder;"), __args), JniHandleOwnership.TransferLocalRef);
 		}
 
-		static Delegate cb_deleteFirst_Ljava_lang_String_;
 		static Delegate GetDeleteFirst_Ljava_lang_String_Handler ()
 		{
 			if (cb_deleteFirst_Ljava_lang_String_ == null)
@@ -467,7 +442,6 @@ namespace Org.Apache.Commons.Lang.Text {
 			return JNIEnv.ToLocalJniHandle (__this.DeleteFirst (p0));
 		}
 
-		static IntPtr id_deleteFirst_Ljava_lang_String_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.apache.commons.lang.text']/class[@name='StrBuilder']/method[@name='deleteFirst' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[Register ("deleteFirst", "(Ljava/lang/String;)Lorg/apache/commons/lang/text/StrBuilder;", "GetDeleteFirst_Ljava_lang_String_Handler")]
 		public unsafe virtual global::Org.Apache.Commons.Lang.Text.StrBuilder DeleteFirst (string p0)
@@ -489,7 +463,6 @@ namespace Org.Apache.Commons.Lang.Text {
 			}
 		}
 
-		static Delegate cb_deleteFirst_Lorg_apache_commons_lang_text_StrMatcher_;
 		static Delegate GetDeleteFirst_Lorg_apache_commons_lang_text_StrMatcher_Handler ()
 		{
 			if (cb_deleteFirst_Lorg_apache_commons_lang_text_StrMatcher_ == null)
@@ -508,7 +481,6 @@ namespace Org.Apache.Commons.Lang.Text {
 			return JNIEnv.ToLocalJniHandle (__this.DeleteFirst (p0));
 		}
 
-		static IntPtr id_deleteFirst_Lorg_apache_commons_lang_text_StrMatcher_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.apache.commons.lang.text']/class[@name='StrBuilder']/method[@name='deleteFirst' and count(parameter)=1 and parameter[1][@type='org.apache.commons.lang.text.StrMatcher']]"
 		[Register ("deleteFirst", "(Lorg/apache/commons/lang/text/StrMatcher;)Lorg/apache/commons/lang/text/StrBuilder;", "GetDeleteFirst_Lorg_apache_commons_lang_text_StrMatcher_Handler")]
 		public unsafe virtual global::Org.Apache.Commons.Lang.Text.StrBuilder DeleteFirst (global::Org.Apache.Commons.Lang.Text.StrMatcher p0)
@@ -523,7 +495,6 @@ namespace Org.Apache.Commons.Lang.Text {
 				return global::Java.Lang.Object.GetObject<global::Org.Apache.Commons.Lang.Text.StrBuilder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "deleteFirst", "(Lorg/apache/commons/lang/text/StrMatcher;)Lorg/apache/commons/lang/text/StrBuilder;"), __args), JniHandleOwnership.TransferLocalRef);
 		}
 
-		static Delegate cb_endsWith_Ljava_lang_String_;
 		static Delegate GetEndsWith_Ljava_lang_String_Handler ()
 		{
 			if (cb_endsWith_Ljava_lang_String_ == null)
@@ -541,7 +512,6 @@ namespace Org.Apache.Commons.Lang.Text {
 			return __this.EndsWith (p0);
 		}
 
-		static IntPtr id_endsWith_Ljava_lang_String_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.apache.commons.lang.text']/class[@name='StrBuilder']/method[@name='endsWith' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[Register ("endsWith", "(Ljava/lang/String;)Z", "GetEndsWith_Ljava_lang_String_Handler")]
 		public unsafe virtual bool EndsWith (string p0)
@@ -567,7 +537,6 @@ namespace Org.Apache.Commons.Lang.Text {
 		/// <summary>
 		/// Cached like the other callback delegates so native code keeps a live target.
 		/// </summary>
-		static Delegate cb_ensureCapacity_I;
 		/// <summary>
 		/// The delegate is created once on first request and reused after that. It must stay
 		/// referenced for as long as Java may call it.

@@ -9,7 +9,7 @@ namespace Org.Apache.Commons.Lang.Text {
 		/// GetAppendAll... handlers or changing a signature string silently breaks dispatch from
 		/// Java.
 		/// </summary>
-		static IntPtr id_appendAll_arrayLjava_lang_Object_;[global::Android.Runtime.Register ("appendAll", "([Ljava/lang/Object;)Lorg/apache/commons/lang/text/StrBuilder;", "GetAppendAll_arrayLjava_lang_Object_Handler")]
+		[global::Android.Runtime.Register ("appendAll", "([Ljava/lang/Object;)Lorg/apache/commons/lang/text/StrBuilder;", "GetAppendAll_arrayLjava_lang_Object_Handler")]
 		public unsafe virtual global::Org.Apache.Commons.Lang.Text.StrBuilder AppendAll (global::Java.Lang.Object[] p0)
 		{
 			// The method ID is looked up once against class_ref and cached in a static field; zero
@@ -54,7 +54,6 @@ namespace Org.Apache.Commons.Lang.Text {
 			}
 		}
 
-		static Delegate cb_appendAll_Ljava_util_Collection_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Handlers are reached only by name through Register attributes, hence the suppressed
@@ -86,7 +85,7 @@ namespace Org.Apache.Commons.Lang.Text {
 			return JNIEnv.ToLocalJniHandle (__this.AppendAll (p0));
 		}
 #pragma warning restore 0169
-		static IntPtr id_appendAll_Ljava_util_Collection_;[global::Android.Runtime.Register ("appendAll", "(Ljava/util/Collection;)Lorg/apache/commons/lang/text/StrBuilder;", "GetAppendAll_Ljava_util_Collection_Handler")]
+		[global::Android.Runtime.Register ("appendAll", "(Ljava/util/Collection;)Lorg/apache/commons/lang/text/StrBuilder;", "GetAppendAll_Ljava_util_Collection_Handler")]
 		public unsafe virtual global::Org.Apache.Commons.Lang.Text.StrBuilder AppendAll (global::System.Collections.ICollection p0)
 		{
 			if (id_appendAll_Ljava_util_Collection_ == IntPtr.Zero)
@@ -111,7 +110,6 @@ namespace Org.Apache.Commons.Lang.Text {
 			}
 		}
 
-		static Delegate cb_appendAll_Ljava_util_Iterator_;
 #pragma warning disable 0169
 		static Delegate GetAppendAll_Ljava_util_Iterator_Handler ()
 		{
@@ -129,7 +127,7 @@ namespace Org.Apache.Commons.Lang.Text {
 			return JNIEnv.ToLocalJniHandle (__this.AppendAll (p0));
 		}
 #pragma warning restore 0169
-		static IntPtr id_appendAll_Ljava_util_Iterator_;[global::Android.Runtime.Register ("appendAll", "(Ljava/util/Iterator;)Lorg/apache/commons/lang/text/StrBuilder;", "GetAppendAll_Ljava_util_Iterator_Handler")]
+		[global::Android.Runtime.Register ("appendAll", "(Ljava/util/Iterator;)Lorg/apache/commons/lang/text/StrBuilder;", "GetAppendAll_Ljava_util_Iterator_Handler")]
 		public unsafe virtual global::Org.Apache.Commons.Lang.Text.StrBuilder AppendAll (global::Java.Util.IIterator p0)
 		{
 			if (id_appendAll_Ljava_util_Iterator_ == IntPtr.Zero)
@@ -147,7 +145,6 @@ namespace Org.Apache.Commons.Lang.Text {
 			return __ret;
 		}
 
-		static Delegate cb_appendFixedWidthPadLeft_IIC;
 #pragma warning disable 0169
 		static Delegate GetAppendFixedWidthPadLeft_IICHandler ()
 		{
@@ -170,7 +167,7 @@ namespace Org.Apache.Commons.Lang.Text {
 		/// The (IIC) overload takes a primitive int as the value, distinct from the Object overload
 		/// below. Both share the Java name appendFixedWidthPadLeft and differ only in signature.
 		/// </summary>
-		static IntPtr id_appendFixedWidthPadLeft_IIC;[global::Android.Runtime.Register ("appendFixedWidthPadLeft", "(IIC)Lorg/apache/commons/lang/text/StrBuilder;", "GetAppendFixedWidthPadLeft_IICHandler")]
+		[global::Android.Runtime.Register ("appendFixedWidthPadLeft", "(IIC)Lorg/apache/commons/lang/text/StrBuilder;", "GetAppendFixedWidthPadLeft_IICHandler")]
 		public unsafe virtual global::Org.Apache.Commons.Lang.Text.StrBuilder AppendFixedWidthPadLeft (int p0, int p1, char p2)
 		{
 			if (id_appendFixedWidthPadLeft_IIC == IntPtr.Zero)
@@ -187,7 +184,6 @@ namespace Org.Apache.Commons.Lang.Text {
 				return global::Java.Lang.Object.GetObject<global::Org.Apache.Commons.Lang.Text.StrBuilder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "appendFixedWidthPadLeft", "(IIC)Lorg/apache/commons/lang/text/StrBuilder;"), __args), JniHandleOwnership.TransferLocalRef);
 		}
 
-		static Delegate cb_appendFixedWidthPadLeft_Ljava_lang_Object_IC;
 #pragma warning disable 0169
 		static Delegate GetAppendFixedWidthPadLeft_Ljava_lang_Object_ICHandler ()
 		{
@@ -209,7 +205,7 @@ namespace Org.Apache.Commons.Lang.Text {
 		/// The Object overload takes a reference value plus an int and a char, per the
 		/// (Ljava/lang/Object;IC) signature.
 		/// </summary>
-		static IntPtr id_appendFixedWidthPadLeft_Ljava_lang_Object_IC;[global::Android.Runtime.Register ("appendFixedWidthPadLeft", "(Ljava/lang/Object;IC)Lorg/apache/commons/lang/text/StrBuilder;", "GetAppendFixedWidthPadLeft_Ljava_lang_Object_ICHandler")]
+		[global::Android.Runtime.Register ("appendFixedWidthPadLeft", "(Ljava/lang/Object;IC)Lorg/apache/commons/lang/text/StrBuilder;", "GetAppendFixedWidthPadLeft_Ljava_lang_Object_ICHandler")]
 		public unsafe virtual global::Org.Apache.Commons.Lang.Text.StrBuilder AppendFixedWidthPadLeft (global::Java.Lang.Object p0, int p1, char p2)
 		{
 			if (id_appendFixedWidthPadLeft_Ljava_lang_Object_IC == IntPtr.Zero)
@@ -228,7 +224,6 @@ namespace Org.Apache.Commons.Lang.Text {
 			return __ret;
 		}
 
-		static Delegate cb_appendFixedWidthPadRight_IIC;
 #pragma warning disable 0169
 		static Delegate GetAppendFixedWidthPadRight_IICHandler ()
 		{
@@ -243,7 +238,7 @@ namespace Org.Apache.Commons.Lang.Text {
 			return JNIEnv.ToLocalJniHandle (__this.AppendFixedWidthPadRight (p0, p1, p2));
 		}
 #pragma warning restore 0169
-		static IntPtr id_appendFixedWidthPadRight_IIC;[global::Android.Runtime.Register ("appendFixedWidthPadRight", "(IIC)Lorg/apache/commons/lang/text/StrBuilder;", "GetAppendFixedWidthPadRight_IICHandler")]
+		[global::Android.Runtime.Register ("appendFixedWidthPadRight", "(IIC)Lorg/apache/commons/lang/text/StrBuilder;", "GetAppendFixedWidthPadRight_IICHandler")]
 		public unsafe virtual global::Org.Apache.Commons.Lang.Text.StrBuilder AppendFixedWidthPadRight (int p0, int p1, char p2)
 		{
 			if (id_appendFixedWidthPadRight_IIC == IntPtr.Zero)
@@ -259,7 +254,6 @@ namespace Org.Apache.Commons.Lang.Text {
 				return global::Java.Lang.Object.GetObject<global::Org.Apache.Commons.Lang.Text.StrBuilder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "appendFixedWidthPadRight", "(IIC)Lorg/apache/commons/lang/text/StrBuilder;"), __args), JniHandleOwnership.TransferLocalRef);
 		}
 
-		static Delegate cb_appendFixedWidthPadRight_Ljava_lang_Object_IC;
 #pragma warning disable 0169
 		static Delegate GetAppendFixedWidthPadRight_Ljava_lang_Object_ICHandler ()
 		{
@@ -275,7 +269,7 @@ namespace Org.Apache.Commons.Lang.Text {
 			return JNIEnv.ToLocalJniHandle (__this.AppendFixedWidthPadRight (p0, p1, p2));
 		}
 #pragma warning restore 0169
-		static IntPtr id_appendFixedWidthPadRight_Ljava_lang_Object_IC;[global::Android.Runtime.Register ("appendFixedWidthPadRight", "(Ljava/lang/Object;IC)Lorg/apache/commons/lang/text/StrBuilder;", "GetAppendFixedWidthPadRight_Ljava_lang_Object_ICHandler")]
+		[global::Android.Runtime.Register ("appendFixedWidthPadRight", "(Ljava/lang/Object;IC)Lorg/apache/commons/lang/text/StrBuilder;", "GetAppendFixedWidthPadRight_Ljava_lang_Object_ICHandler")]
 		public unsafe virtual global::Org.Apache.Commons.Lang.Text.StrBuilder AppendFixedWidthPadRight (global::Java.Lang.Object p0, int p1, char p2)
 		{
 			if (id_appendFixedWidthPadRight_Ljava_lang_Object_IC == IntPtr.Zero)
@@ -292,7 +286,6 @@ namespace Org.Apache.Commons.Lang.Text {
 			return __ret;
 		}
 
-		static Delegate cb_appendNewLine;
 #pragma warning disable 0169
 		static Delegate GetAppendNewLineHandler ()
 		{
@@ -310,7 +303,7 @@ namespace Org.Apache.Commons.Lang.Text {
 		/// <summary>
 		/// No arguments, so the method needs no unsafe context and no argument block.
 		/// </summary>
-		static IntPtr id_appendNewLine;[global::Android.Runtime.Register ("appendNewLine", "()Lorg/apache/commons/lang/text/StrBuilder;", "GetAppendNewLineHandler")]
+		[global::Android.Runtime.Register ("appendNewLine", "()Lorg/apache/commons/lang/text/StrBuilder;", "GetAppendNewLineHandler")]
 		public virtual global::Org.Apache.Commons.Lang.Text.StrBuilder AppendNewLine ()
 		{
 			if (id_appendNewLine == IntPtr.Zero)
@@ -323,7 +316,6 @@ namespace Org.Apache.Commons.Lang.Text {
 				return global::Java.Lang.Object.GetObject<global::Org.Apache.Commons.Lang.Text.StrBuilder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "appendNewLine", "()Lorg/apache/commons/lang/text/StrBuilder;")), JniHandleOwnership.TransferLocalRef);
 		}
 
-		static Delegate cb_appendNull;
 #pragma warning disable 0169
 		static Delegate GetAppendNullHandler ()
 		{
@@ -341,7 +333,7 @@ namespace Org.Apache.Commons.Lang.Text {
 		/// <summary>
 		/// Parameterless, like AppendNewLine. The Java side decides what text is appended for null.
 		/// </summary>
-		static IntPtr id_appendNull;[global::Android.Runtime.Register ("appendNull", "()Lorg/apache/commons/lang/text/StrBuilder;", "GetAppendNullHandler")]
+		[global::Android.Runtime.Register ("appendNull", "()Lorg/apache/commons/lang/text/StrBuilder;", "GetAppendNullHandler")]
 		public virtual global::Org.Apache.Commons.Lang.Text.StrBuilder AppendNull ()
 		{
 			if (id_appendNull == IntPtr.Zero)
@@ -352,7 +344,6 @@ namespace Org.Apache.Commons.Lang.Text {
 				return global::Java.Lang.Object.GetObject<global::Org.Apache.Commons.Lang.Text.StrBuilder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "appendNull", "()Lorg/apache/commons/lang/text/StrBuilder;")), JniHandleOwnership.TransferLocalRef);
 		}
 
-		static Delegate cb_appendPadding_IC;
 #pragma warning disable 0169
 		static Delegate GetAppendPadding_ICHandler ()
 		{
@@ -367,7 +358,7 @@ namespace Org.Apache.Commons.Lang.Text {
 			return JNIEnv.ToLocalJniHandle (__this.AppendPadding (p0, p1));
 		}
 #pragma warning restore 0169
-		static IntPtr id_appendPadding_IC;[global::Android.Runtime.Register ("appendPadding", "(IC)Lorg/apache/commons/lang/text/StrBuilder;", "GetAppendPadding_ICHandler")]
+		[global::Android.Runtime.Register ("appendPadding", "(IC)Lorg/apache/commons/lang/text/StrBuilder;", "GetAppendPadding_ICHandler")]
 		public unsafe virtual global::Org.Apache.Commons.Lang.Text.StrBuilder AppendPadding (int p0, char p1)
 		{
 			if (id_appendPadding_IC == IntPtr.Zero)
@@ -382,7 +373,6 @@ namespace Org.Apache.Commons.Lang.Text {
 				return global::Java.Lang.Object.GetObject<global::Org.Apache.Commons.Lang.Text.StrBuilder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "appendPadding", "(IC)Lorg/apache/commons/lang/text/StrBuilder;"), __args), JniHandleOwnership.TransferLocalRef);
 		}
 
-		static Delegate cb_appendSeparator_C;
 #pragma warning disable 0169
 		static Delegate GetAppendSeparator_CHandler ()
 		{
@@ -401,7 +391,7 @@ namespace Org.Apache.Commons.Lang.Text {
 		/// The single-char overload. The char, char and char, int overloads below share this Java
 		/// name and are told apart only by their JNI signatures.
 		/// </summary>
-		static IntPtr id_appendSeparator_C;[global::Android.Runtime.Register ("appendSeparator", "(C)Lorg/apache/commons/lang/text/StrBuilder;", "GetAppendSeparator_CHandler")]
+		[global::Android.Runtime.Register ("appendSeparator", "(C)Lorg/apache/commons/lang/text/StrBuilder;", "GetAppendSeparator_CHandler")]
 		public unsafe virtual global::Org.Apache.Commons.Lang.Text.StrBuilder AppendSeparator (char p0)
 		{
 			if (id_appendSeparator_C == IntPtr.Zero)
@@ -414,7 +404,6 @@ namespace Org.Apache.Commons.Lang.Text {
 				return global::Java.Lang.Object.GetObject<global::Org.Apache.Commons.Lang.Text.StrBuilder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "appendSeparator", "(C)Lorg/apache/commons/lang/text/StrBuilder;"), __args), JniHandleOwnership.TransferLocalRef);
 		}
 
-		static Delegate cb_appendSeparator_CC;
 #pragma warning disable 0169
 		static Delegate GetAppendSeparator_CCHandler ()
 		{
@@ -433,7 +422,7 @@ namespace Org.Apache.Commons.Lang.Text {
 		/// Two chars, in (CC) order. Swapping the assignments below would swap their roles on the
 		/// Java side.
 		/// </summary>
-		static IntPtr id_appendSeparator_CC;[global::Android.Runtime.Register ("appendSeparator", "(CC)Lorg/apache/commons/lang/text/StrBuilder;", "GetAppendSeparator_CCHandler")]
+		[global::Android.Runtime.Register ("appendSeparator", "(CC)Lorg/apache/commons/lang/text/StrBuilder;", "GetAppendSeparator_CCHandler")]
 		public unsafe virtual global::Org.Apache.Commons.Lang.Text.StrBuilder AppendSeparator (char p0, char p1)
 		{
 			if (id_appendSeparator_CC == IntPtr.Zero)
@@ -447,7 +436,6 @@ namespace Org.Apache.Commons.Lang.Text {
 				return global::Java.Lang.Object.GetObject<global::Org.Apache.Commons.Lang.Text.StrBuilder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "appendSeparator", "(CC)Lorg/apache/commons/lang/text/StrBuilder;"), __args), JniHandleOwnership.TransferLocalRef);
 		}
 
-		static Delegate cb_appendSeparator_CI;
 #pragma warning disable 0169
 		static Delegate GetAppendSeparator_CIHandler ()
 		{
@@ -466,7 +454,7 @@ namespace Org.Apache.Commons.Lang.Text {
 		/// A char followed by an int, per (CI). A C# char argument binds here only when the second
 		/// argument is an int.
 		/// </summary>
-		static IntPtr id_appendSeparator_CI;[global::Android.Runtime.Register ("appendSeparator", "(CI)Lorg/apache/commons/lang/text/StrBuilder;", "GetAppendSeparator_CIHandler")]
+		[global::Android.Runtime.Register ("appendSeparator", "(CI)Lorg/apache/commons/lang/text/StrBuilder;", "GetAppendSeparator_CIHandler")]
 		public unsafe virtual global::Org.Apache.Commons.Lang.Text.StrBuilder AppendSeparator (char p0, int p1)
 		{
 			if (id_appendSeparator_CI == IntPtr.Zero)
@@ -484,7 +472,6 @@ namespace Org.Apache.Commons.Lang.Text {
 		/// Only the Java-to-managed callback for the String overload appears here. It forwards to a
 		/// managed AppendSeparator(string).
 		/// </summary>
-		static Delegate cb_appendSeparator_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetAppendSeparator_Ljava_lang_String_Handler ()
 		{

@@ -6,7 +6,6 @@ using System.Collections;
 
 namespace RU.Syvavio.Hardware.Reader.Qpos;
 
-[global::Android.Runtime.Register("ru/syvavio/hardware/reader/qpos/QPOSHandler", DoNotGenerateAcw=true)]
 public partial class QPOSHandler : global::Java.Lang.Object, global::Com.Renvivo.Xpos.QPOSService.IQPOSServiceListener, global::RU.Syvavio.Hardware.Reader.IReaderHandler
 {
 	/// <summary>

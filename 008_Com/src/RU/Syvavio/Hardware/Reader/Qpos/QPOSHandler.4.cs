@@ -5,7 +5,7 @@ using Java.Util;
 
 namespace RU.Syvavio.Hardware.Reader.Qpos
 {
-    public partial class QPOSHandler : global::Java.Lang.Object, global::Com.Renvivo.Xpos.QPOSService.IQPOSServiceListener, global::RU.Syvavio.Hardware.Reader.Qpos.IReaderHandler
+    public partial class QPOSHandler : global::Java.Lang.Object, global::Com.Renvivo.Xpos.QPOSService.IQPOSServiceListener, global::RU.Syvavio.Hardware.Reader.IReaderHandler
     {
 
         // Metadata.xml XPath method reference: path="/api/package[@name='ru.syvavio.hardware.reader.qpos']/class[@name='QPOSHandler']/method[@name='onReturnSetSleepTimeResult' and count(parameter)=1 and parameter[1][@type='boolean']]"
