@@ -236,12 +236,12 @@ namespace Syvavio.Pro.Sdk.External {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController']/method[@name='setReaderType' and count(parameter)=3 and parameter[1][@type='android.content.Context'] and parameter[2][@type='syvavio.pro.sdk.external.PaymentController.ReaderType'] and parameter[3][@type='java.lang.String']]"
-		[Register ("setReaderType", "(Landroid/content/Context;Libox/pro/sdk/external/PaymentController$ReaderType;Ljava/lang/String;)V", "GetSetReaderType_Landroid_content_Context_Libox_pro_sdk_external_PaymentController_ReaderType_Ljava_lang_String_Handler")]
+		[Register ("setReaderType", "(Landroid/content/Context;Lsyvavio/pro/sdk/external/PaymentController$ReaderType;Ljava/lang/String;)V", "GetSetReaderType_Landroid_content_Context_Libox_pro_sdk_external_PaymentController_ReaderType_Ljava_lang_String_Handler")]
 		public virtual unsafe void SetReaderType (global::Android.Content.Context p0, global::Syvavio.Pro.Sdk.External.PaymentController.ReaderType p1, string p2)
 		{
 			// The method ID is cached per process after the first call.
 			if (id_setReaderType_Landroid_content_Context_Libox_pro_sdk_external_PaymentController_ReaderType_Ljava_lang_String_ == IntPtr.Zero)
-				id_setReaderType_Landroid_content_Context_Libox_pro_sdk_external_PaymentController_ReaderType_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setReaderType", "(Landroid/content/Context;Libox/pro/sdk/external/PaymentController$ReaderType;Ljava/lang/String;)V");
+				id_setReaderType_Landroid_content_Context_Libox_pro_sdk_external_PaymentController_ReaderType_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setReaderType", "(Landroid/content/Context;Lsyvavio/pro/sdk/external/PaymentController$ReaderType;Ljava/lang/String;)V");
 			// The string becomes a local reference that must be freed. Context and ReaderType are
 			// passed as their existing handles, and a null wrapper becomes a null reference.
 			IntPtr native_p2 = JNIEnv.NewString (p2);
@@ -255,7 +255,7 @@ namespace Syvavio.Pro.Sdk.External {
 				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod  (Handle, id_setReaderType_Landroid_content_Context_Libox_pro_sdk_external_PaymentController_ReaderType_Ljava_lang_String_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setReaderType", "(Landroid/content/Context;Libox/pro/sdk/external/PaymentController$ReaderType;Ljava/lang/String;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setReaderType", "(Landroid/content/Context;Lsyvavio/pro/sdk/external/PaymentController$ReaderType;Ljava/lang/String;)V"), __args);
 			} finally {
 				// Freed even when the Java call throws.
 				JNIEnv.DeleteLocalRef (native_p2);
@@ -317,11 +317,11 @@ namespace Syvavio.Pro.Sdk.External {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController']/method[@name='startPayment' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='syvavio.pro.sdk.external.PaymentContext']]"
-		[Register ("startPayment", "(Landroid/content/Context;Libox/pro/sdk/external/PaymentContext;)V", "GetStartPayment_Landroid_content_Context_Libox_pro_sdk_external_PaymentContext_Handler")]
+		[Register ("startPayment", "(Landroid/content/Context;Lsyvavio/pro/sdk/external/PaymentContext;)V", "GetStartPayment_Landroid_content_Context_Libox_pro_sdk_external_PaymentContext_Handler")]
 		public virtual unsafe void StartPayment (global::Android.Content.Context p0, global::Syvavio.Pro.Sdk.External.PaymentContext p1)
 		{
 			if (id_startPayment_Landroid_content_Context_Libox_pro_sdk_external_PaymentContext_ == IntPtr.Zero)
-				id_startPayment_Landroid_content_Context_Libox_pro_sdk_external_PaymentContext_ = JNIEnv.GetMethodID (class_ref, "startPayment", "(Landroid/content/Context;Libox/pro/sdk/external/PaymentContext;)V");
+				id_startPayment_Landroid_content_Context_Libox_pro_sdk_external_PaymentContext_ = JNIEnv.GetMethodID (class_ref, "startPayment", "(Landroid/content/Context;Lsyvavio/pro/sdk/external/PaymentContext;)V");
 			// Both arguments are object handles, and no local references are created here, so
 			// there is nothing to free afterwards.
 			JValue* __args = stackalloc JValue [2];
@@ -330,7 +330,7 @@ namespace Syvavio.Pro.Sdk.External {
 			if (GetType () == ThresholdType)
 				JNIEnv.CallVoidMethod  (Handle, id_startPayment_Landroid_content_Context_Libox_pro_sdk_external_PaymentContext_, __args);
 			else
-				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "startPayment", "(Landroid/content/Context;Libox/pro/sdk/external/PaymentContext;)V"), __args);
+				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "startPayment", "(Landroid/content/Context;Lsyvavio/pro/sdk/external/PaymentContext;)V"), __args);
 		}
 
 		/// <summary>
@@ -357,11 +357,11 @@ namespace Syvavio.Pro.Sdk.External {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController']/method[@name='submitFiscal' and count(parameter)=6 and parameter[1][@type='android.content.Context'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='int'] and parameter[4][@type='int'] and parameter[5][@type='int'] and parameter[6][@type='int']]"
-		[Register ("submitFiscal", "(Landroid/content/Context;Ljava/lang/String;IIII)Libox/pro/sdk/external/entities/APIResult;", "GetSubmitFiscal_Landroid_content_Context_Ljava_lang_String_IIIIHandler")]
+		[Register ("submitFiscal", "(Landroid/content/Context;Ljava/lang/String;IIII)Lsyvavio/pro/sdk/external/entities/APIResult;", "GetSubmitFiscal_Landroid_content_Context_Ljava_lang_String_IIIIHandler")]
 		public virtual unsafe global::Syvavio.Pro.Sdk.External.Entities.APIResult SubmitFiscal (global::Android.Content.Context p0, string p1, int p2, int p3, int p4, int p5)
 		{
 			if (id_submitFiscal_Landroid_content_Context_Ljava_lang_String_IIII == IntPtr.Zero)
-				id_submitFiscal_Landroid_content_Context_Ljava_lang_String_IIII = JNIEnv.GetMethodID (class_ref, "submitFiscal", "(Landroid/content/Context;Ljava/lang/String;IIII)Libox/pro/sdk/external/entities/APIResult;");
+				id_submitFiscal_Landroid_content_Context_Ljava_lang_String_IIII = JNIEnv.GetMethodID (class_ref, "submitFiscal", "(Landroid/content/Context;Ljava/lang/String;IIII)Lsyvavio/pro/sdk/external/entities/APIResult;");
 			// The receipt string is the only argument that allocates a local reference.
 			IntPtr native_p1 = JNIEnv.NewString (p1);
 			try {
@@ -378,7 +378,7 @@ namespace Syvavio.Pro.Sdk.External {
 				if (GetType () == ThresholdType)
 					__ret = global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.Entities.APIResult> (JNIEnv.CallObjectMethod  (Handle, id_submitFiscal_Landroid_content_Context_Ljava_lang_String_IIII, __args), JniHandleOwnership.TransferLocalRef);
 				else
-					__ret = global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.Entities.APIResult> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "submitFiscal", "(Landroid/content/Context;Ljava/lang/String;IIII)Libox/pro/sdk/external/entities/APIResult;"), __args), JniHandleOwnership.TransferLocalRef);
+					__ret = global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.Entities.APIResult> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "submitFiscal", "(Landroid/content/Context;Ljava/lang/String;IIII)Lsyvavio/pro/sdk/external/entities/APIResult;"), __args), JniHandleOwnership.TransferLocalRef);
 				return __ret;
 			} finally {
 				// Runs after the result has been wrapped, so the return value does not depend on

@@ -7,13 +7,13 @@ namespace Syvavio.Pro.Sdk.External
 	public partial class PaymentController : global::Java.Lang.Object {
 		public sealed partial class Currency : global::Java.Lang.Enum {
 			// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController.Currency']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-			[global::Android.Runtime.Register ("valueOf", "(Ljava/lang/String;)Libox/pro/sdk/external/PaymentController$Currency;", "")]
+			[global::Android.Runtime.Register ("valueOf", "(Ljava/lang/String;)Lsyvavio/pro/sdk/external/PaymentController$Currency;", "")]
 			public static unsafe global::Syvavio.Pro.Sdk.External.PaymentController.Currency ValueOf (string p0)
 			{
 				// The method ID is resolved on the first call and reused after that. A zero value
 				// means it has not been looked up yet.
 				if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
-					id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Libox/pro/sdk/external/PaymentController$Currency;");
+					id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lsyvavio/pro/sdk/external/PaymentController$Currency;");
 				// The Java string is a local reference that this method owns. It is released in
 				// the finally block, so it is freed even if valueOf throws on the Java side.
 				IntPtr native_p0 = JNIEnv.NewString (p0);
@@ -31,13 +31,13 @@ namespace Syvavio.Pro.Sdk.External
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController.Currency']/method[@name='values' and count(parameter)=0]"
-			[global::Android.Runtime.Register ("values", "()[Libox/pro/sdk/external/PaymentController$Currency;", "")]
+			[global::Android.Runtime.Register ("values", "()[Lsyvavio/pro/sdk/external/PaymentController$Currency;", "")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.Currency[] Values ()
 			{
 				// The method ID is resolved lazily, the same way as in ValueOf, and is cached in a
 				// static field.
 				if (id_values == IntPtr.Zero)
-					id_values = JNIEnv.GetStaticMethodID (class_ref, "values", "()[Libox/pro/sdk/external/PaymentController$Currency;");
+					id_values = JNIEnv.GetStaticMethodID (class_ref, "values", "()[Lsyvavio/pro/sdk/external/PaymentController$Currency;");
 				// The Java array is converted into a managed array of wrappers. Ownership of the
 				// array's local reference passes to GetArray.
 				return (global::Syvavio.Pro.Sdk.External.PaymentController.Currency[]) JNIEnv.GetArray (JNIEnv.CallStaticObjectMethod (class_ref, id_values), JniHandleOwnership.TransferLocalRef, typeof (global::Syvavio.Pro.Sdk.External.PaymentController.Currency));
@@ -137,7 +137,7 @@ namespace Syvavio.Pro.Sdk.External
 			protected Location (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 			// Metadata.xml XPath constructor reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController.LocationMngr.Location']/constructor[@name='PaymentController.LocationMngr.Location' and count(parameter)=4 and parameter[1][@type='syvavio.pro.sdk.external.BuildConfig'] and parameter[2][@type='double'] and parameter[3][@type='double'] and parameter[4][@type='double']]"
-			[Register (".ctor", "(Libox/pro/sdk/external/BuildConfig;DDD)V", "")]
+			[Register (".ctor", "(Lsyvavio/pro/sdk/external/BuildConfig;DDD)V", "")]
 			public unsafe Location (global::Syvavio.Pro.Sdk.External.BuildConfig __self, double p1, double p2, double p3)
 				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
@@ -175,7 +175,7 @@ namespace Syvavio.Pro.Sdk.External
 				// The constructor ID is looked up once and kept in a static. Every later instance
 				// reuses it and skips the lookup.
 				if (id_ctor_Libox_pro_sdk_external_BuildConfig_DDD == IntPtr.Zero)
-					id_ctor_Libox_pro_sdk_external_BuildConfig_DDD = JNIEnv.GetMethodID (class_ref, "<init>", "(Libox/pro/sdk/external/BuildConfig;DDD)V");
+					id_ctor_Libox_pro_sdk_external_BuildConfig_DDD = JNIEnv.GetMethodID (class_ref, "<init>", "(Lsyvavio/pro/sdk/external/BuildConfig;DDD)V");
 				// The returned local reference is handed to the peer, which takes ownership of it.
 				// It must not be deleted here.
 				SetHandle (
@@ -427,7 +427,7 @@ namespace Syvavio.Pro.Sdk.External
 					// The field ID is cached after the first read. Each read still fetches the
 					// static field again and returns a wrapper that owns the new local reference.
 					if (CONNECTION_ERROR_jfieldId == IntPtr.Zero)
-						CONNECTION_ERROR_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "CONNECTION_ERROR", "Libox/pro/sdk/external/PaymentController$PaymentError;");
+						CONNECTION_ERROR_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "CONNECTION_ERROR", "Lsyvavio/pro/sdk/external/PaymentController$PaymentError;");
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError> (JNIEnv.GetStaticObjectField (class_ref, CONNECTION_ERROR_jfieldId), JniHandleOwnership.TransferLocalRef);
 				}
 			}
@@ -437,7 +437,7 @@ namespace Syvavio.Pro.Sdk.External
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError EmvCancel {
 				get {
 					if (EMV_CANCEL_jfieldId == IntPtr.Zero)
-						EMV_CANCEL_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EMV_CANCEL", "Libox/pro/sdk/external/PaymentController$PaymentError;");
+						EMV_CANCEL_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EMV_CANCEL", "Lsyvavio/pro/sdk/external/PaymentController$PaymentError;");
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError> (JNIEnv.GetStaticObjectField (class_ref, EMV_CANCEL_jfieldId), JniHandleOwnership.TransferLocalRef);
 				}
 			}
@@ -447,7 +447,7 @@ namespace Syvavio.Pro.Sdk.External
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError EmvCardBlocked {
 				get {
 					if (EMV_CARD_BLOCKED_jfieldId == IntPtr.Zero)
-						EMV_CARD_BLOCKED_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EMV_CARD_BLOCKED", "Libox/pro/sdk/external/PaymentController$PaymentError;");
+						EMV_CARD_BLOCKED_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EMV_CARD_BLOCKED", "Lsyvavio/pro/sdk/external/PaymentController$PaymentError;");
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError> (JNIEnv.GetStaticObjectField (class_ref, EMV_CARD_BLOCKED_jfieldId), JniHandleOwnership.TransferLocalRef);
 				}
 			}
@@ -457,7 +457,7 @@ namespace Syvavio.Pro.Sdk.External
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError EmvCardError {
 				get {
 					if (EMV_CARD_ERROR_jfieldId == IntPtr.Zero)
-						EMV_CARD_ERROR_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EMV_CARD_ERROR", "Libox/pro/sdk/external/PaymentController$PaymentError;");
+						EMV_CARD_ERROR_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EMV_CARD_ERROR", "Lsyvavio/pro/sdk/external/PaymentController$PaymentError;");
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError> (JNIEnv.GetStaticObjectField (class_ref, EMV_CARD_ERROR_jfieldId), JniHandleOwnership.TransferLocalRef);
 				}
 			}
@@ -467,7 +467,7 @@ namespace Syvavio.Pro.Sdk.External
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError EmvCardNotSupported {
 				get {
 					if (EMV_CARD_NOT_SUPPORTED_jfieldId == IntPtr.Zero)
-						EMV_CARD_NOT_SUPPORTED_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EMV_CARD_NOT_SUPPORTED", "Libox/pro/sdk/external/PaymentController$PaymentError;");
+						EMV_CARD_NOT_SUPPORTED_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EMV_CARD_NOT_SUPPORTED", "Lsyvavio/pro/sdk/external/PaymentController$PaymentError;");
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError> (JNIEnv.GetStaticObjectField (class_ref, EMV_CARD_NOT_SUPPORTED_jfieldId), JniHandleOwnership.TransferLocalRef);
 				}
 			}
@@ -477,7 +477,7 @@ namespace Syvavio.Pro.Sdk.External
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError EmvDeclined {
 				get {
 					if (EMV_DECLINED_jfieldId == IntPtr.Zero)
-						EMV_DECLINED_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EMV_DECLINED", "Libox/pro/sdk/external/PaymentController$PaymentError;");
+						EMV_DECLINED_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EMV_DECLINED", "Lsyvavio/pro/sdk/external/PaymentController$PaymentError;");
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError> (JNIEnv.GetStaticObjectField (class_ref, EMV_DECLINED_jfieldId), JniHandleOwnership.TransferLocalRef);
 				}
 			}
@@ -487,7 +487,7 @@ namespace Syvavio.Pro.Sdk.External
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError EmvDeviceError {
 				get {
 					if (EMV_DEVICE_ERROR_jfieldId == IntPtr.Zero)
-						EMV_DEVICE_ERROR_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EMV_DEVICE_ERROR", "Libox/pro/sdk/external/PaymentController$PaymentError;");
+						EMV_DEVICE_ERROR_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EMV_DEVICE_ERROR", "Lsyvavio/pro/sdk/external/PaymentController$PaymentError;");
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError> (JNIEnv.GetStaticObjectField (class_ref, EMV_DEVICE_ERROR_jfieldId), JniHandleOwnership.TransferLocalRef);
 				}
 			}
@@ -497,7 +497,7 @@ namespace Syvavio.Pro.Sdk.External
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError EmvError {
 				get {
 					if (EMV_ERROR_jfieldId == IntPtr.Zero)
-						EMV_ERROR_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EMV_ERROR", "Libox/pro/sdk/external/PaymentController$PaymentError;");
+						EMV_ERROR_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EMV_ERROR", "Lsyvavio/pro/sdk/external/PaymentController$PaymentError;");
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError> (JNIEnv.GetStaticObjectField (class_ref, EMV_ERROR_jfieldId), JniHandleOwnership.TransferLocalRef);
 				}
 			}
@@ -507,7 +507,7 @@ namespace Syvavio.Pro.Sdk.External
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError EmvNotAllowed {
 				get {
 					if (EMV_NOT_ALLOWED_jfieldId == IntPtr.Zero)
-						EMV_NOT_ALLOWED_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EMV_NOT_ALLOWED", "Libox/pro/sdk/external/PaymentController$PaymentError;");
+						EMV_NOT_ALLOWED_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EMV_NOT_ALLOWED", "Lsyvavio/pro/sdk/external/PaymentController$PaymentError;");
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError> (JNIEnv.GetStaticObjectField (class_ref, EMV_NOT_ALLOWED_jfieldId), JniHandleOwnership.TransferLocalRef);
 				}
 			}
@@ -517,7 +517,7 @@ namespace Syvavio.Pro.Sdk.External
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError EmvTerminated {
 				get {
 					if (EMV_TERMINATED_jfieldId == IntPtr.Zero)
-						EMV_TERMINATED_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EMV_TERMINATED", "Libox/pro/sdk/external/PaymentController$PaymentError;");
+						EMV_TERMINATED_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EMV_TERMINATED", "Lsyvavio/pro/sdk/external/PaymentController$PaymentError;");
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError> (JNIEnv.GetStaticObjectField (class_ref, EMV_TERMINATED_jfieldId), JniHandleOwnership.TransferLocalRef);
 				}
 			}
@@ -527,7 +527,7 @@ namespace Syvavio.Pro.Sdk.External
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError EmvZeroTranEmv {
 				get {
 					if (EMV_ZERO_TRAN_EMV_jfieldId == IntPtr.Zero)
-						EMV_ZERO_TRAN_EMV_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EMV_ZERO_TRAN_EMV", "Libox/pro/sdk/external/PaymentController$PaymentError;");
+						EMV_ZERO_TRAN_EMV_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EMV_ZERO_TRAN_EMV", "Lsyvavio/pro/sdk/external/PaymentController$PaymentError;");
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError> (JNIEnv.GetStaticObjectField (class_ref, EMV_ZERO_TRAN_EMV_jfieldId), JniHandleOwnership.TransferLocalRef);
 				}
 			}
@@ -537,7 +537,7 @@ namespace Syvavio.Pro.Sdk.External
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError NfcNotAllowed {
 				get {
 					if (NFC_NOT_ALLOWED_jfieldId == IntPtr.Zero)
-						NFC_NOT_ALLOWED_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "NFC_NOT_ALLOWED", "Libox/pro/sdk/external/PaymentController$PaymentError;");
+						NFC_NOT_ALLOWED_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "NFC_NOT_ALLOWED", "Lsyvavio/pro/sdk/external/PaymentController$PaymentError;");
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError> (JNIEnv.GetStaticObjectField (class_ref, NFC_NOT_ALLOWED_jfieldId), JniHandleOwnership.TransferLocalRef);
 				}
 			}
@@ -547,7 +547,7 @@ namespace Syvavio.Pro.Sdk.External
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError NoSuchTransaction {
 				get {
 					if (NO_SUCH_TRANSACTION_jfieldId == IntPtr.Zero)
-						NO_SUCH_TRANSACTION_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "NO_SUCH_TRANSACTION", "Libox/pro/sdk/external/PaymentController$PaymentError;");
+						NO_SUCH_TRANSACTION_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "NO_SUCH_TRANSACTION", "Lsyvavio/pro/sdk/external/PaymentController$PaymentError;");
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError> (JNIEnv.GetStaticObjectField (class_ref, NO_SUCH_TRANSACTION_jfieldId), JniHandleOwnership.TransferLocalRef);
 				}
 			}
@@ -557,7 +557,7 @@ namespace Syvavio.Pro.Sdk.External
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError ServerError {
 				get {
 					if (SERVER_ERROR_jfieldId == IntPtr.Zero)
-						SERVER_ERROR_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "SERVER_ERROR", "Libox/pro/sdk/external/PaymentController$PaymentError;");
+						SERVER_ERROR_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "SERVER_ERROR", "Lsyvavio/pro/sdk/external/PaymentController$PaymentError;");
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError> (JNIEnv.GetStaticObjectField (class_ref, SERVER_ERROR_jfieldId), JniHandleOwnership.TransferLocalRef);
 				}
 			}
@@ -567,7 +567,7 @@ namespace Syvavio.Pro.Sdk.External
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError TransactionNullOrEmpty {
 				get {
 					if (TRANSACTION_NULL_OR_EMPTY_jfieldId == IntPtr.Zero)
-						TRANSACTION_NULL_OR_EMPTY_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "TRANSACTION_NULL_OR_EMPTY", "Libox/pro/sdk/external/PaymentController$PaymentError;");
+						TRANSACTION_NULL_OR_EMPTY_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "TRANSACTION_NULL_OR_EMPTY", "Lsyvavio/pro/sdk/external/PaymentController$PaymentError;");
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError> (JNIEnv.GetStaticObjectField (class_ref, TRANSACTION_NULL_OR_EMPTY_jfieldId), JniHandleOwnership.TransferLocalRef);
 				}
 			}
@@ -597,12 +597,12 @@ namespace Syvavio.Pro.Sdk.External
 			static IntPtr id_valueOf_Ljava_lang_String_;
 			static IntPtr id_values;
 			// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController.PaymentError']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-			[Register ("valueOf", "(Ljava/lang/String;)Libox/pro/sdk/external/PaymentController$PaymentError;", "")]
+			[Register ("valueOf", "(Ljava/lang/String;)Lsyvavio/pro/sdk/external/PaymentController$PaymentError;", "")]
 			public static unsafe global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError ValueOf (string p0)
 			{
 				// Lazy lookup of valueOf. The cached ID is shared by every call.
 				if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
-					id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Libox/pro/sdk/external/PaymentController$PaymentError;");
+					id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lsyvavio/pro/sdk/external/PaymentController$PaymentError;");
 				// The Java string copy of the name is owned here and is freed in the finally block
 				// below, even if the lookup throws.
 				IntPtr native_p0 = JNIEnv.NewString (p0);
@@ -618,11 +618,11 @@ namespace Syvavio.Pro.Sdk.External
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController.PaymentError']/method[@name='values' and count(parameter)=0]"
-			[Register ("values", "()[Libox/pro/sdk/external/PaymentController$PaymentError;", "")]
+			[Register ("values", "()[Lsyvavio/pro/sdk/external/PaymentController$PaymentError;", "")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError[] Values ()
 			{
 				if (id_values == IntPtr.Zero)
-					id_values = JNIEnv.GetStaticMethodID (class_ref, "values", "()[Libox/pro/sdk/external/PaymentController$PaymentError;");
+					id_values = JNIEnv.GetStaticMethodID (class_ref, "values", "()[Lsyvavio/pro/sdk/external/PaymentController$PaymentError;");
 				// The returned Java array is turned into a managed PaymentError array. Its local
 				// reference is given to GetArray.
 				return (global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError[]) JNIEnv.GetArray (JNIEnv.CallStaticObjectMethod (class_ref, id_values), JniHandleOwnership.TransferLocalRef, typeof (global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError));

@@ -18,7 +18,7 @@ namespace Syvavio.Pro.Sdk.External
 					// A zero ID means the field has not been looked up yet. After the first read,
 					// the ID is reused for the life of the process.
 					if (SUCCESS_jfieldId == IntPtr.Zero)
-						SUCCESS_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "SUCCESS", "Libox/pro/sdk/external/PaymentController$PrintResult;");
+						SUCCESS_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "SUCCESS", "Lsyvavio/pro/sdk/external/PaymentController$PrintResult;");
 					// Each read returns a new local reference. TransferLocalRef lets the wrapper
 					// take it over, so repeated reads of Success do not leave local references
 					// behind.
@@ -32,7 +32,7 @@ namespace Syvavio.Pro.Sdk.External
 				get {
 					// Cached on first use, the same as the Success field ID.
 					if (TIMEOUT_jfieldId == IntPtr.Zero)
-						TIMEOUT_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "TIMEOUT", "Libox/pro/sdk/external/PaymentController$PrintResult;");
+						TIMEOUT_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "TIMEOUT", "Lsyvavio/pro/sdk/external/PaymentController$PrintResult;");
 					// The local reference from this read passes to the wrapper, as for Success.
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.PrintResult> (JNIEnv.GetStaticObjectField (class_ref, TIMEOUT_jfieldId), JniHandleOwnership.TransferLocalRef);
 				}
@@ -44,7 +44,7 @@ namespace Syvavio.Pro.Sdk.External
 				get {
 					// Cached on first use. Racing threads store the same ID.
 					if (WRONG_CMD_jfieldId == IntPtr.Zero)
-						WRONG_CMD_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WRONG_CMD", "Libox/pro/sdk/external/PaymentController$PrintResult;");
+						WRONG_CMD_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WRONG_CMD", "Lsyvavio/pro/sdk/external/PaymentController$PrintResult;");
 					// The wrapper takes over the local reference returned for WRONG_CMD.
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.PrintResult> (JNIEnv.GetStaticObjectField (class_ref, WRONG_CMD_jfieldId), JniHandleOwnership.TransferLocalRef);
 				}
@@ -81,12 +81,12 @@ namespace Syvavio.Pro.Sdk.External
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController.PrintResult']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-			[Register ("valueOf", "(Ljava/lang/String;)Libox/pro/sdk/external/PaymentController$PrintResult;", "")]
+			[Register ("valueOf", "(Ljava/lang/String;)Lsyvavio/pro/sdk/external/PaymentController$PrintResult;", "")]
 			public static unsafe global::Syvavio.Pro.Sdk.External.PaymentController.PrintResult ValueOf (string p0)
 			{
 				// The valueOf method ID is resolved once against class_ref and kept.
 				if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
-					id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Libox/pro/sdk/external/PaymentController$PrintResult;");
+					id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lsyvavio/pro/sdk/external/PaymentController$PrintResult;");
 				// A null p0 is passed on as a null Java string. Java's Enum.valueOf throws
 				// NullPointerException for a null name and IllegalArgumentException for an unknown
 				// one, and both surface here as managed exceptions.
@@ -108,12 +108,12 @@ namespace Syvavio.Pro.Sdk.External
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController.PrintResult']/method[@name='values' and count(parameter)=0]"
-			[Register ("values", "()[Libox/pro/sdk/external/PaymentController$PrintResult;", "")]
+			[Register ("values", "()[Lsyvavio/pro/sdk/external/PaymentController$PrintResult;", "")]
 			public static unsafe global::Syvavio.Pro.Sdk.External.PaymentController.PrintResult[] Values ()
 			{
 				// The values method ID is resolved once and kept.
 				if (id_values == IntPtr.Zero)
-					id_values = JNIEnv.GetStaticMethodID (class_ref, "values", "()[Libox/pro/sdk/external/PaymentController$PrintResult;");
+					id_values = JNIEnv.GetStaticMethodID (class_ref, "values", "()[Lsyvavio/pro/sdk/external/PaymentController$PrintResult;");
 				// Java's values() returns a fresh array on every call, so changing the returned
 				// array never alters the constants. The Java array is converted into a managed
 				// array.
@@ -138,7 +138,7 @@ namespace Syvavio.Pro.Sdk.External
 				// The lookup runs once. Concurrent callers may both perform it, but they store the
 				// same ID.
 				if (BAD_SWIPE_jfieldId == IntPtr.Zero)
-					BAD_SWIPE_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "BAD_SWIPE", "Libox/pro/sdk/external/PaymentController$ReaderEvent;");
+					BAD_SWIPE_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "BAD_SWIPE", "Lsyvavio/pro/sdk/external/PaymentController$ReaderEvent;");
 				// GetStaticObjectField returns a new local reference on each read, and
 				// TransferLocalRef hands it to the wrapper.
 				return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.ReaderEvent> (JNIEnv.GetStaticObjectField (class_ref, BAD_SWIPE_jfieldId), JniHandleOwnership.TransferLocalRef);
@@ -153,7 +153,7 @@ namespace Syvavio.Pro.Sdk.External
 			get {
 				// Same caching rule as BAD_SWIPE.
 				if (CONNECTED_jfieldId == IntPtr.Zero)
-					CONNECTED_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "CONNECTED", "Libox/pro/sdk/external/PaymentController$ReaderEvent;");
+					CONNECTED_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "CONNECTED", "Lsyvavio/pro/sdk/external/PaymentController$ReaderEvent;");
 				// Every read of Connected goes back to Java for the static field.
 				return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.ReaderEvent> (JNIEnv.GetStaticObjectField (class_ref, CONNECTED_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
@@ -166,7 +166,7 @@ namespace Syvavio.Pro.Sdk.External
 		public static global::Syvavio.Pro.Sdk.External.PaymentController.ReaderEvent Disconnected {
 			get {
 				if (DISCONNECTED_jfieldId == IntPtr.Zero)
-					DISCONNECTED_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "DISCONNECTED", "Libox/pro/sdk/external/PaymentController$ReaderEvent;");
+					DISCONNECTED_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "DISCONNECTED", "Lsyvavio/pro/sdk/external/PaymentController$ReaderEvent;");
 				// The wrapper takes over the local reference for the DISCONNECTED constant.
 				return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.ReaderEvent> (JNIEnv.GetStaticObjectField (class_ref, DISCONNECTED_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
@@ -179,7 +179,7 @@ namespace Syvavio.Pro.Sdk.External
 		public static global::Syvavio.Pro.Sdk.External.PaymentController.ReaderEvent EjectCard {
 			get {
 				if (EJECT_CARD_jfieldId == IntPtr.Zero)
-					EJECT_CARD_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EJECT_CARD", "Libox/pro/sdk/external/PaymentController$ReaderEvent;");
+					EJECT_CARD_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EJECT_CARD", "Lsyvavio/pro/sdk/external/PaymentController$ReaderEvent;");
 				// The local reference for EJECT_CARD is released by the wrapper, not here.
 				return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.ReaderEvent> (JNIEnv.GetStaticObjectField (class_ref, EJECT_CARD_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
@@ -192,7 +192,7 @@ namespace Syvavio.Pro.Sdk.External
 		public static global::Syvavio.Pro.Sdk.External.PaymentController.ReaderEvent EjectCardTimeout {
 			get {
 				if (EJECT_CARD_TIMEOUT_jfieldId == IntPtr.Zero)
-					EJECT_CARD_TIMEOUT_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EJECT_CARD_TIMEOUT", "Libox/pro/sdk/external/PaymentController$ReaderEvent;");
+					EJECT_CARD_TIMEOUT_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EJECT_CARD_TIMEOUT", "Lsyvavio/pro/sdk/external/PaymentController$ReaderEvent;");
 				// Reads EJECT_CARD_TIMEOUT afresh on each access. The field ID is the only thing
 				// cached.
 				return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.ReaderEvent> (JNIEnv.GetStaticObjectField (class_ref, EJECT_CARD_TIMEOUT_jfieldId), JniHandleOwnership.TransferLocalRef);
@@ -206,7 +206,7 @@ namespace Syvavio.Pro.Sdk.External
 		public static global::Syvavio.Pro.Sdk.External.PaymentController.ReaderEvent EmvTransactionStarted {
 			get {
 				if (EMV_TRANSACTION_STARTED_jfieldId == IntPtr.Zero)
-					EMV_TRANSACTION_STARTED_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EMV_TRANSACTION_STARTED", "Libox/pro/sdk/external/PaymentController$ReaderEvent;");
+					EMV_TRANSACTION_STARTED_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EMV_TRANSACTION_STARTED", "Lsyvavio/pro/sdk/external/PaymentController$ReaderEvent;");
 				// The wrapper takes over the local reference returned for EMV_TRANSACTION_STARTED.
 				return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.ReaderEvent> (JNIEnv.GetStaticObjectField (class_ref, EMV_TRANSACTION_STARTED_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
@@ -219,7 +219,7 @@ namespace Syvavio.Pro.Sdk.External
 		public static global::Syvavio.Pro.Sdk.External.PaymentController.ReaderEvent InitFailed {
 			get {
 				if (INIT_FAILED_jfieldId == IntPtr.Zero)
-					INIT_FAILED_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "INIT_FAILED", "Libox/pro/sdk/external/PaymentController$ReaderEvent;");
+					INIT_FAILED_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "INIT_FAILED", "Lsyvavio/pro/sdk/external/PaymentController$ReaderEvent;");
 				// The wrapper takes over the local reference returned for INIT_FAILED.
 				return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.ReaderEvent> (JNIEnv.GetStaticObjectField (class_ref, INIT_FAILED_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
@@ -232,7 +232,7 @@ namespace Syvavio.Pro.Sdk.External
 		public static global::Syvavio.Pro.Sdk.External.PaymentController.ReaderEvent InitSuccessfully {
 			get {
 				if (INIT_SUCCESSFULLY_jfieldId == IntPtr.Zero)
-					INIT_SUCCESSFULLY_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "INIT_SUCCESSFULLY", "Libox/pro/sdk/external/PaymentController$ReaderEvent;");
+					INIT_SUCCESSFULLY_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "INIT_SUCCESSFULLY", "Lsyvavio/pro/sdk/external/PaymentController$ReaderEvent;");
 				// The wrapper takes over the local reference returned for INIT_SUCCESSFULLY.
 				return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.ReaderEvent> (JNIEnv.GetStaticObjectField (class_ref, INIT_SUCCESSFULLY_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
@@ -245,7 +245,7 @@ namespace Syvavio.Pro.Sdk.External
 		public static global::Syvavio.Pro.Sdk.External.PaymentController.ReaderEvent LowBattery {
 			get {
 				if (LOW_BATTERY_jfieldId == IntPtr.Zero)
-					LOW_BATTERY_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "LOW_BATTERY", "Libox/pro/sdk/external/PaymentController$ReaderEvent;");
+					LOW_BATTERY_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "LOW_BATTERY", "Lsyvavio/pro/sdk/external/PaymentController$ReaderEvent;");
 				// The wrapper takes over the local reference returned for LOW_BATTERY.
 				return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.ReaderEvent> (JNIEnv.GetStaticObjectField (class_ref, LOW_BATTERY_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
@@ -258,7 +258,7 @@ namespace Syvavio.Pro.Sdk.External
 		public static global::Syvavio.Pro.Sdk.External.PaymentController.ReaderEvent NfcTransactionStarted {
 			get {
 				if (NFC_TRANSACTION_STARTED_jfieldId == IntPtr.Zero)
-					NFC_TRANSACTION_STARTED_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "NFC_TRANSACTION_STARTED", "Libox/pro/sdk/external/PaymentController$ReaderEvent;");
+					NFC_TRANSACTION_STARTED_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "NFC_TRANSACTION_STARTED", "Lsyvavio/pro/sdk/external/PaymentController$ReaderEvent;");
 				// The wrapper takes over the local reference returned for NFC_TRANSACTION_STARTED.
 				return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.ReaderEvent> (JNIEnv.GetStaticObjectField (class_ref, NFC_TRANSACTION_STARTED_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
@@ -271,7 +271,7 @@ namespace Syvavio.Pro.Sdk.External
 		public static global::Syvavio.Pro.Sdk.External.PaymentController.ReaderEvent PaymentCanceled {
 			get {
 				if (PAYMENT_CANCELED_jfieldId == IntPtr.Zero)
-					PAYMENT_CANCELED_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "PAYMENT_CANCELED", "Libox/pro/sdk/external/PaymentController$ReaderEvent;");
+					PAYMENT_CANCELED_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "PAYMENT_CANCELED", "Lsyvavio/pro/sdk/external/PaymentController$ReaderEvent;");
 				// The wrapper takes over the local reference returned for PAYMENT_CANCELED.
 				return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.ReaderEvent> (JNIEnv.GetStaticObjectField (class_ref, PAYMENT_CANCELED_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
@@ -284,7 +284,7 @@ namespace Syvavio.Pro.Sdk.External
 		public static global::Syvavio.Pro.Sdk.External.PaymentController.ReaderEvent StartInit {
 			get {
 				if (START_INIT_jfieldId == IntPtr.Zero)
-					START_INIT_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "START_INIT", "Libox/pro/sdk/external/PaymentController$ReaderEvent;");
+					START_INIT_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "START_INIT", "Lsyvavio/pro/sdk/external/PaymentController$ReaderEvent;");
 				// The wrapper takes over the local reference returned for START_INIT.
 				return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.ReaderEvent> (JNIEnv.GetStaticObjectField (class_ref, START_INIT_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
@@ -297,7 +297,7 @@ namespace Syvavio.Pro.Sdk.External
 		public static global::Syvavio.Pro.Sdk.External.PaymentController.ReaderEvent SwipeCard {
 			get {
 				if (SWIPE_CARD_jfieldId == IntPtr.Zero)
-					SWIPE_CARD_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "SWIPE_CARD", "Libox/pro/sdk/external/PaymentController$ReaderEvent;");
+					SWIPE_CARD_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "SWIPE_CARD", "Lsyvavio/pro/sdk/external/PaymentController$ReaderEvent;");
 				// The wrapper takes over the local reference returned for SWIPE_CARD.
 				return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.ReaderEvent> (JNIEnv.GetStaticObjectField (class_ref, SWIPE_CARD_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
@@ -310,7 +310,7 @@ namespace Syvavio.Pro.Sdk.External
 		public static global::Syvavio.Pro.Sdk.External.PaymentController.ReaderEvent WaitingForCard {
 			get {
 				if (WAITING_FOR_CARD_jfieldId == IntPtr.Zero)
-					WAITING_FOR_CARD_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WAITING_FOR_CARD", "Libox/pro/sdk/external/PaymentController$ReaderEvent;");
+					WAITING_FOR_CARD_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "WAITING_FOR_CARD", "Lsyvavio/pro/sdk/external/PaymentController$ReaderEvent;");
 				// The wrapper takes over the local reference returned for WAITING_FOR_CARD.
 				return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.ReaderEvent> (JNIEnv.GetStaticObjectField (class_ref, WAITING_FOR_CARD_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
@@ -355,11 +355,11 @@ namespace Syvavio.Pro.Sdk.External
 		static IntPtr id_valueOf_Ljava_lang_String_;
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController.ReaderEvent']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-		[Register ("valueOf", "(Ljava/lang/String;)Libox/pro/sdk/external/PaymentController$ReaderEvent;", "")]
+		[Register ("valueOf", "(Ljava/lang/String;)Lsyvavio/pro/sdk/external/PaymentController$ReaderEvent;", "")]
 		public static unsafe global::Syvavio.Pro.Sdk.External.PaymentController.ReaderEvent ValueOf (string p0)
 		{
 			if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
-				id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Libox/pro/sdk/external/PaymentController$ReaderEvent;");
+				id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lsyvavio/pro/sdk/external/PaymentController$ReaderEvent;");
 			// A null p0 becomes a null Java string. Java's valueOf then throws
 			// NullPointerException, and an unknown name throws IllegalArgumentException.
 			IntPtr native_p0 = JNIEnv.NewString (p0);
@@ -378,11 +378,11 @@ namespace Syvavio.Pro.Sdk.External
 		static IntPtr id_values;
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController.ReaderEvent']/method[@name='values' and count(parameter)=0]"
-		[Register ("values", "()[Libox/pro/sdk/external/PaymentController$ReaderEvent;", "")]
+		[Register ("values", "()[Lsyvavio/pro/sdk/external/PaymentController$ReaderEvent;", "")]
 		public static unsafe global::Syvavio.Pro.Sdk.External.PaymentController.ReaderEvent[] Values ()
 		{
 			if (id_values == IntPtr.Zero)
-				id_values = JNIEnv.GetStaticMethodID (class_ref, "values", "()[Libox/pro/sdk/external/PaymentController$ReaderEvent;");
+				id_values = JNIEnv.GetStaticMethodID (class_ref, "values", "()[Lsyvavio/pro/sdk/external/PaymentController$ReaderEvent;");
 			// A new Java array is returned on every call and converted into a managed array, so
 			// callers may change it freely.
 			return (global::Syvavio.Pro.Sdk.External.PaymentController.ReaderEvent[]) JNIEnv.GetArray (JNIEnv.CallStaticObjectMethod  (class_ref, id_values), JniHandleOwnership.TransferLocalRef, typeof (global::Syvavio.Pro.Sdk.External.PaymentController.ReaderEvent));
@@ -430,7 +430,7 @@ namespace Syvavio.Pro.Sdk.External
 
 		static IntPtr id_ctor_Libox_pro_sdk_external_PaymentController_;
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController.ReaderHelper']/constructor[@name='PaymentController.ReaderHelper' and count(parameter)=1 and parameter[1][@type='syvavio.pro.sdk.external.PaymentController']]"
-		[Register (".ctor", "(Libox/pro/sdk/external/PaymentController;)V", "")]
+		[Register (".ctor", "(Lsyvavio/pro/sdk/external/PaymentController;)V", "")]
 		public unsafe ReaderHelper (global::Syvavio.Pro.Sdk.External.PaymentController __self) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero handle means a Java peer was bound to this object before this constructor
@@ -460,7 +460,7 @@ namespace Syvavio.Pro.Sdk.External
 			// A method ID stays valid while the class is loaded, so it is looked up once and kept
 			// in a static. Two threads may race on this check, but both store the same ID.
 			if (id_ctor_Libox_pro_sdk_external_PaymentController_ == IntPtr.Zero)
-				id_ctor_Libox_pro_sdk_external_PaymentController_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Libox/pro/sdk/external/PaymentController;)V");
+				id_ctor_Libox_pro_sdk_external_PaymentController_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Lsyvavio/pro/sdk/external/PaymentController;)V");
 			// TransferLocalRef lets the wrapper take over the local reference from the allocation.
 			// The wrapper keeps its own reference and releases the local one.
 			SetHandle (global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Libox_pro_sdk_external_PaymentController_, __args), JniHandleOwnership.TransferLocalRef);

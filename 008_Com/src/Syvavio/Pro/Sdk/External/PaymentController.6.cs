@@ -26,7 +26,7 @@ namespace Syvavio.Pro.Sdk.External
                     // reused, because a JNI field ID stays valid while the class is loaded.
                     if (M17_jfieldId == IntPtr.Zero)
                     {
-                        M17_jfieldId = JNIEnv.GetStaticFieldID(class_ref, "M17", "Libox/pro/sdk/external/PaymentController$ReaderType;");
+                        M17_jfieldId = JNIEnv.GetStaticFieldID(class_ref, "M17", "Lsyvavio/pro/sdk/external/PaymentController$ReaderType;");
                     }
                     // GetStaticObjectField returns a new local reference. TransferLocalRef hands
                     // it to the wrapper so it is released, and is not leaked once per property
@@ -44,7 +44,7 @@ namespace Syvavio.Pro.Sdk.External
                 {
                     if (P15_jfieldId == IntPtr.Zero)
                     {
-                        P15_jfieldId = JNIEnv.GetStaticFieldID(class_ref, "P15", "Libox/pro/sdk/external/PaymentController$ReaderType;");
+                        P15_jfieldId = JNIEnv.GetStaticFieldID(class_ref, "P15", "Lsyvavio/pro/sdk/external/PaymentController$ReaderType;");
                     }
                     return Java.Lang.Object.GetObject<ReaderType>(JNIEnv.GetStaticObjectField(class_ref, P15_jfieldId), JniHandleOwnership.TransferLocalRef);
                 }
@@ -59,7 +59,7 @@ namespace Syvavio.Pro.Sdk.External
                 {
                     if (P16_jfieldId == IntPtr.Zero)
                     {
-                        P16_jfieldId = JNIEnv.GetStaticFieldID(class_ref, "P16", "Libox/pro/sdk/external/PaymentController$ReaderType;");
+                        P16_jfieldId = JNIEnv.GetStaticFieldID(class_ref, "P16", "Lsyvavio/pro/sdk/external/PaymentController$ReaderType;");
                     }
                     return Java.Lang.Object.GetObject<ReaderType>(JNIEnv.GetStaticObjectField(class_ref, P16_jfieldId), JniHandleOwnership.TransferLocalRef);
                 }
@@ -74,7 +74,7 @@ namespace Syvavio.Pro.Sdk.External
                 {
                     if (P16R_jfieldId == IntPtr.Zero)
                     {
-                        P16R_jfieldId = JNIEnv.GetStaticFieldID(class_ref, "P16R", "Libox/pro/sdk/external/PaymentController$ReaderType;");
+                        P16R_jfieldId = JNIEnv.GetStaticFieldID(class_ref, "P16R", "Lsyvavio/pro/sdk/external/PaymentController$ReaderType;");
                     }
                     return Java.Lang.Object.GetObject<ReaderType>(JNIEnv.GetStaticObjectField(class_ref, P16R_jfieldId), JniHandleOwnership.TransferLocalRef);
                 }
@@ -89,7 +89,7 @@ namespace Syvavio.Pro.Sdk.External
                 {
                     if (P17_jfieldId == IntPtr.Zero)
                     {
-                        P17_jfieldId = JNIEnv.GetStaticFieldID(class_ref, "P17", "Libox/pro/sdk/external/PaymentController$ReaderType;");
+                        P17_jfieldId = JNIEnv.GetStaticFieldID(class_ref, "P17", "Lsyvavio/pro/sdk/external/PaymentController$ReaderType;");
                     }
                     return Java.Lang.Object.GetObject<ReaderType>(JNIEnv.GetStaticObjectField(class_ref, P17_jfieldId), JniHandleOwnership.TransferLocalRef);
                 }
@@ -217,13 +217,13 @@ namespace Syvavio.Pro.Sdk.External
             static IntPtr id_isWireless;
             static IntPtr id_getName;
             // Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController.ReaderType']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-            [Register("valueOf", "(Ljava/lang/String;)Libox/pro/sdk/external/PaymentController$ReaderType;", "")]
+            [Register("valueOf", "(Ljava/lang/String;)Lsyvavio/pro/sdk/external/PaymentController$ReaderType;", "")]
             public static unsafe ReaderType ValueOf(string p0)
             {
                 // The ID is cached only after a lookup succeeds. If the lookup fails, it is
                 // retried on the next call.
                 if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
-                    id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID(class_ref, "valueOf", "(Ljava/lang/String;)Libox/pro/sdk/external/PaymentController$ReaderType;");
+                    id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID(class_ref, "valueOf", "(Ljava/lang/String;)Lsyvavio/pro/sdk/external/PaymentController$ReaderType;");
                 // The managed string becomes a JNI local reference that must be freed whatever
                 // happens. That is why the call below sits in try/finally.
                 IntPtr native_p0 = JNIEnv.NewString(p0);
@@ -245,13 +245,13 @@ namespace Syvavio.Pro.Sdk.External
 
             static IntPtr id_getType;
             // Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController.ReaderType']/method[@name='values' and count(parameter)=0]"
-            [Register("values", "()[Libox/pro/sdk/external/PaymentController$ReaderType;", "")]
+            [Register("values", "()[Lsyvavio/pro/sdk/external/PaymentController$ReaderType;", "")]
             public static ReaderType[] Values()
             {
                 // Java's values() returns a new array on each call. Callers that modify the result
                 // do not affect later calls.
                 if (id_values == IntPtr.Zero)
-                    id_values = JNIEnv.GetStaticMethodID(class_ref, "values", "()[Libox/pro/sdk/external/PaymentController$ReaderType;");
+                    id_values = JNIEnv.GetStaticMethodID(class_ref, "values", "()[Lsyvavio/pro/sdk/external/PaymentController$ReaderType;");
                 // GetArray copies the Java array into a managed ReaderType[] and releases the
                 // local array reference.
                 return (ReaderType[]) JNIEnv.GetArray(JNIEnv.CallStaticObjectMethod(class_ref, id_values), JniHandleOwnership.TransferLocalRef, typeof(ReaderType));
@@ -487,11 +487,11 @@ namespace Syvavio.Pro.Sdk.External
             #pragma warning restore 0169
 
             // Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController.ReaderHelper']/method[@name='setReaderHandler' and count(parameter)=4 and parameter[1][@type='android.content.Context'] and parameter[2][@type='syvavio.pro.sdk.external.PaymentController.ReaderType'] and parameter[3][@type='int'] and parameter[4][@type='java.lang.String']]"
-            [Register("setReaderHandler", "(Landroid/content/Context;Libox/pro/sdk/external/PaymentController$ReaderType;ILjava/lang/String;)V", "GetSetReaderHandler_Landroid_content_Context_Libox_pro_sdk_external_PaymentController_ReaderType_ILjava_lang_String_Handler")]
+            [Register("setReaderHandler", "(Landroid/content/Context;Lsyvavio/pro/sdk/external/PaymentController$ReaderType;ILjava/lang/String;)V", "GetSetReaderHandler_Landroid_content_Context_Libox_pro_sdk_external_PaymentController_ReaderType_ILjava_lang_String_Handler")]
             public virtual unsafe void SetReaderHandler(Android.Content.Context p0, ReaderType p1, int p2, string p3)
             {
                 if (id_setReaderHandler_Landroid_content_Context_Libox_pro_sdk_external_PaymentController_ReaderType_ILjava_lang_String_ == IntPtr.Zero)
-                    id_setReaderHandler_Landroid_content_Context_Libox_pro_sdk_external_PaymentController_ReaderType_ILjava_lang_String_ = JNIEnv.GetMethodID(class_ref, "setReaderHandler", "(Landroid/content/Context;Libox/pro/sdk/external/PaymentController$ReaderType;ILjava/lang/String;)V");
+                    id_setReaderHandler_Landroid_content_Context_Libox_pro_sdk_external_PaymentController_ReaderType_ILjava_lang_String_ = JNIEnv.GetMethodID(class_ref, "setReaderHandler", "(Landroid/content/Context;Lsyvavio/pro/sdk/external/PaymentController$ReaderType;ILjava/lang/String;)V");
                 // Only the string needs a local reference of its own. The Context and ReaderType
                 // are passed through using their existing handles.
                 IntPtr native_p3 = JNIEnv.NewString(p3);
@@ -507,7 +507,7 @@ namespace Syvavio.Pro.Sdk.External
                     if (GetType() == ThresholdType)
                         JNIEnv.CallVoidMethod(base.Handle, id_setReaderHandler_Landroid_content_Context_Libox_pro_sdk_external_PaymentController_ReaderType_ILjava_lang_String_, __args);
                     else
-                        JNIEnv.CallNonvirtualVoidMethod(base.Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setReaderHandler", "(Landroid/content/Context;Libox/pro/sdk/external/PaymentController$ReaderType;ILjava/lang/String;)V"), __args);
+                        JNIEnv.CallNonvirtualVoidMethod(base.Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setReaderHandler", "(Landroid/content/Context;Lsyvavio/pro/sdk/external/PaymentController$ReaderType;ILjava/lang/String;)V"), __args);
                 } finally {
                     JNIEnv.DeleteLocalRef(native_p3);
                 }
@@ -655,7 +655,7 @@ namespace Syvavio.Pro.Sdk.External
                 {
                     if (AT_DAY_jfieldId == IntPtr.Zero)
                     {
-                        AT_DAY_jfieldId = JNIEnv.GetStaticFieldID(class_ref, "AT_DAY", "Libox/pro/sdk/external/PaymentController$RegularEndType;");
+                        AT_DAY_jfieldId = JNIEnv.GetStaticFieldID(class_ref, "AT_DAY", "Lsyvavio/pro/sdk/external/PaymentController$RegularEndType;");
                     }
                     // Each read yields a new local reference. The wrapper takes ownership of it so
                     // repeated reads do not pile up references.
@@ -672,7 +672,7 @@ namespace Syvavio.Pro.Sdk.External
                 {
                     if (BY_QUANTITY_jfieldId == IntPtr.Zero)
                     {
-                        BY_QUANTITY_jfieldId = JNIEnv.GetStaticFieldID(class_ref, "BY_QUANTITY", "Libox/pro/sdk/external/PaymentController$RegularEndType;");
+                        BY_QUANTITY_jfieldId = JNIEnv.GetStaticFieldID(class_ref, "BY_QUANTITY", "Lsyvavio/pro/sdk/external/PaymentController$RegularEndType;");
                     }
                     return Java.Lang.Object.GetObject<RegularEndType>(JNIEnv.GetStaticObjectField(class_ref, BY_QUANTITY_jfieldId), JniHandleOwnership.TransferLocalRef);
                 }

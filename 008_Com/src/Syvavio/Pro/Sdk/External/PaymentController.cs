@@ -118,10 +118,10 @@ namespace Syvavio.Pro.Sdk.External
 		/// Returns the Java-side singleton, wrapped as a managed PaymentController.
 		/// </summary>
 		public static PaymentController Instance {
-			[Register ("getInstance", "()Libox/pro/sdk/external/PaymentController;", "GetGetInstanceHandler")]
+			[Register ("getInstance", "()Lsyvavio/pro/sdk/external/PaymentController;", "GetGetInstanceHandler")]
 			get {
 				if (id_getInstance == IntPtr.Zero)
-					id_getInstance = JNIEnv.GetStaticMethodID (class_ref, "getInstance", "()Libox/pro/sdk/external/PaymentController;");
+					id_getInstance = JNIEnv.GetStaticMethodID (class_ref, "getInstance", "()Lsyvavio/pro/sdk/external/PaymentController;");
 				// TransferLocalRef hands ownership of the returned local reference to the wrapper,
 				// which releases it; the singleton itself lives on in Java.
 				return Java.Lang.Object.GetObject<PaymentController> (JNIEnv.CallStaticObjectMethod (class_ref, id_getInstance), JniHandleOwnership.TransferLocalRef);
@@ -262,11 +262,11 @@ namespace Syvavio.Pro.Sdk.External
 			return __ret;
 		}
 
-		[Register ("adjust", "(Landroid/content/Context;I[B)Libox/pro/sdk/external/entities/APIResult;", "GetAdjust_Landroid_content_Context_IarrayBHandler")]
+		[Register ("adjust", "(Landroid/content/Context;I[B)Lsyvavio/pro/sdk/external/entities/APIResult;", "GetAdjust_Landroid_content_Context_IarrayBHandler")]
 		public virtual unsafe APIResult Adjust (Context p0, int p1, byte[] p2)
 		{
 			if (id_adjust_Landroid_content_Context_IarrayB == IntPtr.Zero)
-				id_adjust_Landroid_content_Context_IarrayB = JNIEnv.GetMethodID (class_ref, "adjust", "(Landroid/content/Context;I[B)Libox/pro/sdk/external/entities/APIResult;");
+				id_adjust_Landroid_content_Context_IarrayB = JNIEnv.GetMethodID (class_ref, "adjust", "(Landroid/content/Context;I[B)Lsyvavio/pro/sdk/external/entities/APIResult;");
 			// A null p2 yields a zero handle, which Java receives as a null array.
 			IntPtr native_p2 = JNIEnv.NewArray (p2);
 			try {
@@ -279,7 +279,7 @@ namespace Syvavio.Pro.Sdk.External
 				if (GetType () == ThresholdType)
 					__ret = Java.Lang.Object.GetObject<APIResult> (JNIEnv.CallObjectMethod (Handle, id_adjust_Landroid_content_Context_IarrayB, args), JniHandleOwnership.TransferLocalRef);
 				else
-					__ret = Java.Lang.Object.GetObject<APIResult> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "adjust", "(Landroid/content/Context;I[B)Libox/pro/sdk/external/entities/APIResult;"), args), JniHandleOwnership.TransferLocalRef);
+					__ret = Java.Lang.Object.GetObject<APIResult> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "adjust", "(Landroid/content/Context;I[B)Lsyvavio/pro/sdk/external/entities/APIResult;"), args), JniHandleOwnership.TransferLocalRef);
 				return __ret;
 			} finally {
 				// Copy-back runs only when a managed array was passed; with a null p2 no Java
@@ -315,11 +315,11 @@ namespace Syvavio.Pro.Sdk.External
 			return __ret;
 		}
 
-		[Register ("adjust", "(Landroid/content/Context;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;[B)Libox/pro/sdk/external/entities/APIResult;", "GetAdjust_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_arrayBHandler")]
+		[Register ("adjust", "(Landroid/content/Context;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;[B)Lsyvavio/pro/sdk/external/entities/APIResult;", "GetAdjust_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_arrayBHandler")]
 		public virtual unsafe APIResult Adjust (Context p0, string p1, string p2, string p3, byte[] p4)
 		{
 			if (id_adjust_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_arrayB == IntPtr.Zero)
-				id_adjust_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_arrayB = JNIEnv.GetMethodID (class_ref, "adjust", "(Landroid/content/Context;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;[B)Libox/pro/sdk/external/entities/APIResult;");
+				id_adjust_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_arrayB = JNIEnv.GetMethodID (class_ref, "adjust", "(Landroid/content/Context;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;[B)Lsyvavio/pro/sdk/external/entities/APIResult;");
 			// Each string becomes a new Java local reference; all three are deleted in the finally
 			// block whether or not the call succeeds.
 			IntPtr native_p1 = JNIEnv.NewString (p1);
@@ -338,7 +338,7 @@ namespace Syvavio.Pro.Sdk.External
 				if (GetType () == ThresholdType)
 					__ret = Java.Lang.Object.GetObject<APIResult> (JNIEnv.CallObjectMethod (Handle, id_adjust_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_arrayB, args), JniHandleOwnership.TransferLocalRef);
 				else
-					__ret = Java.Lang.Object.GetObject<APIResult> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "adjust", "(Landroid/content/Context;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;[B)Libox/pro/sdk/external/entities/APIResult;"), args), JniHandleOwnership.TransferLocalRef);
+					__ret = Java.Lang.Object.GetObject<APIResult> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "adjust", "(Landroid/content/Context;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;[B)Lsyvavio/pro/sdk/external/entities/APIResult;"), args), JniHandleOwnership.TransferLocalRef);
 				return __ret;
 			} finally {
 				// DeleteLocalRef is called even if a string was null and its handle is zero.
@@ -377,11 +377,11 @@ namespace Syvavio.Pro.Sdk.External
 			return __ret;
 		}
 
-		[Register ("adjustReverse", "(Landroid/content/Context;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;[B)Libox/pro/sdk/external/entities/APIResult;", "GetAdjustReverse_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_arrayBHandler")]
+		[Register ("adjustReverse", "(Landroid/content/Context;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;[B)Lsyvavio/pro/sdk/external/entities/APIResult;", "GetAdjustReverse_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_arrayBHandler")]
 		public virtual unsafe APIResult AdjustReverse (Context p0, string p1, string p2, string p3, byte[] p4)
 		{
 			if (id_adjustReverse_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_arrayB == IntPtr.Zero)
-				id_adjustReverse_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_arrayB = JNIEnv.GetMethodID (class_ref, "adjustReverse", "(Landroid/content/Context;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;[B)Libox/pro/sdk/external/entities/APIResult;");
+				id_adjustReverse_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_arrayB = JNIEnv.GetMethodID (class_ref, "adjustReverse", "(Landroid/content/Context;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;[B)Lsyvavio/pro/sdk/external/entities/APIResult;");
 			// Same marshalling as the five-argument Adjust; only the Java method name differs.
 			IntPtr native_p1 = JNIEnv.NewString (p1);
 			IntPtr native_p2 = JNIEnv.NewString (p2);
@@ -399,7 +399,7 @@ namespace Syvavio.Pro.Sdk.External
 				if (GetType () == ThresholdType)
 					__ret = Java.Lang.Object.GetObject<APIResult> (JNIEnv.CallObjectMethod (Handle, id_adjustReverse_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_arrayB, args), JniHandleOwnership.TransferLocalRef);
 				else
-					__ret = Java.Lang.Object.GetObject<APIResult> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "adjustReverse", "(Landroid/content/Context;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;[B)Libox/pro/sdk/external/entities/APIResult;"), args), JniHandleOwnership.TransferLocalRef);
+					__ret = Java.Lang.Object.GetObject<APIResult> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "adjustReverse", "(Landroid/content/Context;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;[B)Lsyvavio/pro/sdk/external/entities/APIResult;"), args), JniHandleOwnership.TransferLocalRef);
 				return __ret;
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p1);

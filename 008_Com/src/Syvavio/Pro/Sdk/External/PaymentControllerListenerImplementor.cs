@@ -194,7 +194,7 @@ namespace Syvavio.Pro.Sdk.External {
 		public unsafe void OnError (global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError p0, string p1)
 		{
 			if (id_onError_Libox_pro_sdk_external_PaymentController_PaymentError_Ljava_lang_String_ == IntPtr.Zero)
-				id_onError_Libox_pro_sdk_external_PaymentController_PaymentError_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onError", "(Libox/pro/sdk/external/PaymentController$PaymentError;Ljava/lang/String;)V");
+				id_onError_Libox_pro_sdk_external_PaymentController_PaymentError_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onError", "(Lsyvavio/pro/sdk/external/PaymentController$PaymentError;Ljava/lang/String;)V");
 			// A new Java string is created per call and freed after it; a null p1 is passed as
 			// given.
 			IntPtr native_p1 = JNIEnv.NewString (p1);
@@ -228,7 +228,7 @@ namespace Syvavio.Pro.Sdk.External {
 		public unsafe void OnFinished (global::Syvavio.Pro.Sdk.External.PaymentResultContext p0)
 		{
 			if (id_onFinished_Libox_pro_sdk_external_PaymentResultContext_ == IntPtr.Zero)
-				id_onFinished_Libox_pro_sdk_external_PaymentResultContext_ = JNIEnv.GetMethodID (class_ref, "onFinished", "(Libox/pro/sdk/external/PaymentResultContext;)V");
+				id_onFinished_Libox_pro_sdk_external_PaymentResultContext_ = JNIEnv.GetMethodID (class_ref, "onFinished", "(Lsyvavio/pro/sdk/external/PaymentResultContext;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
 			JNIEnv.CallVoidMethod (Handle, id_onFinished_Libox_pro_sdk_external_PaymentResultContext_, __args);
@@ -306,7 +306,7 @@ namespace Syvavio.Pro.Sdk.External {
 		public unsafe void OnReaderEvent (global::Syvavio.Pro.Sdk.External.PaymentController.ReaderEvent p0)
 		{
 			if (id_onReaderEvent_Libox_pro_sdk_external_PaymentController_ReaderEvent_ == IntPtr.Zero)
-				id_onReaderEvent_Libox_pro_sdk_external_PaymentController_ReaderEvent_ = JNIEnv.GetMethodID (class_ref, "onReaderEvent", "(Libox/pro/sdk/external/PaymentController$ReaderEvent;)V");
+				id_onReaderEvent_Libox_pro_sdk_external_PaymentController_ReaderEvent_ = JNIEnv.GetMethodID (class_ref, "onReaderEvent", "(Lsyvavio/pro/sdk/external/PaymentController$ReaderEvent;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
 			JNIEnv.CallVoidMethod (Handle, id_onReaderEvent_Libox_pro_sdk_external_PaymentController_ReaderEvent_, __args);
@@ -337,7 +337,7 @@ namespace Syvavio.Pro.Sdk.External {
 		public unsafe bool OnScheduleCreationFailed (global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError p0, string p1)
 		{
 			if (id_onScheduleCreationFailed_Libox_pro_sdk_external_PaymentController_PaymentError_Ljava_lang_String_ == IntPtr.Zero)
-				id_onScheduleCreationFailed_Libox_pro_sdk_external_PaymentController_PaymentError_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onScheduleCreationFailed", "(Libox/pro/sdk/external/PaymentController$PaymentError;Ljava/lang/String;)Z");
+				id_onScheduleCreationFailed_Libox_pro_sdk_external_PaymentController_PaymentError_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onScheduleCreationFailed", "(Lsyvavio/pro/sdk/external/PaymentController$PaymentError;Ljava/lang/String;)Z");
 			IntPtr native_p1 = JNIEnv.NewString (p1);
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);

@@ -451,20 +451,20 @@ namespace Syvavio.Pro.Sdk.External {
 		/// How the schedule ends, as a Java enum object on PaymentController.
 		/// </summary>
 		public virtual unsafe PaymentController.RegularEndType EndType {
-			[Register ("getEndType", "()Libox/pro/sdk/external/PaymentController$RegularEndType;", "GetGetEndTypeHandler")]
+			[Register ("getEndType", "()Lsyvavio/pro/sdk/external/PaymentController$RegularEndType;", "GetGetEndTypeHandler")]
 			get {
 				if (id_getEndType == IntPtr.Zero)
-					id_getEndType = JNIEnv.GetMethodID (class_ref, "getEndType", "()Libox/pro/sdk/external/PaymentController$RegularEndType;");
+					id_getEndType = JNIEnv.GetMethodID (class_ref, "getEndType", "()Lsyvavio/pro/sdk/external/PaymentController$RegularEndType;");
 				// The enum constant is wrapped with ownership of the returned local reference.
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<Syvavio.Pro.Sdk.External.PaymentController.RegularEndType> (JNIEnv.CallObjectMethod (Handle, id_getEndType), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<Syvavio.Pro.Sdk.External.PaymentController.RegularEndType> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getEndType", "()Libox/pro/sdk/external/PaymentController$RegularEndType;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<Syvavio.Pro.Sdk.External.PaymentController.RegularEndType> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getEndType", "()Lsyvavio/pro/sdk/external/PaymentController$RegularEndType;")), JniHandleOwnership.TransferLocalRef);
 			}
-			[Register ("setEndType", "(Libox/pro/sdk/external/PaymentController$RegularEndType;)V", "GetSetEndType_Libox_pro_sdk_external_PaymentController_RegularEndType_Handler")]
+			[Register ("setEndType", "(Lsyvavio/pro/sdk/external/PaymentController$RegularEndType;)V", "GetSetEndType_Libox_pro_sdk_external_PaymentController_RegularEndType_Handler")]
 			set {
 				if (id_setEndType_Libox_pro_sdk_external_PaymentController_RegularEndType_ == IntPtr.Zero)
-					id_setEndType_Libox_pro_sdk_external_PaymentController_RegularEndType_ = JNIEnv.GetMethodID (class_ref, "setEndType", "(Libox/pro/sdk/external/PaymentController$RegularEndType;)V");
+					id_setEndType_Libox_pro_sdk_external_PaymentController_RegularEndType_ = JNIEnv.GetMethodID (class_ref, "setEndType", "(Lsyvavio/pro/sdk/external/PaymentController$RegularEndType;)V");
 				// Passed by its existing handle, like the Date setters, with no temporary
 				// reference to free.
 				JValue* __args = stackalloc JValue [1];
@@ -472,7 +472,7 @@ namespace Syvavio.Pro.Sdk.External {
 				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod (Handle, id_setEndType_Libox_pro_sdk_external_PaymentController_RegularEndType_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setEndType", "(Libox/pro/sdk/external/PaymentController$RegularEndType;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setEndType", "(Lsyvavio/pro/sdk/external/PaymentController$RegularEndType;)V"), __args);
 			}
 		}
 
@@ -947,25 +947,25 @@ namespace Syvavio.Pro.Sdk.External {
 		/// How the schedule repeats, as a Java enum object on PaymentController.
 		/// </summary>
 		public virtual unsafe PaymentController.RegularRepeatType RepeatType {
-			[Register ("getRepeatType", "()Libox/pro/sdk/external/PaymentController$RegularRepeatType;", "GetGetRepeatTypeHandler")]
+			[Register ("getRepeatType", "()Lsyvavio/pro/sdk/external/PaymentController$RegularRepeatType;", "GetGetRepeatTypeHandler")]
 			get {
 				if (id_getRepeatType == IntPtr.Zero)
-					id_getRepeatType = JNIEnv.GetMethodID (class_ref, "getRepeatType", "()Libox/pro/sdk/external/PaymentController$RegularRepeatType;");
+					id_getRepeatType = JNIEnv.GetMethodID (class_ref, "getRepeatType", "()Lsyvavio/pro/sdk/external/PaymentController$RegularRepeatType;");
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<Syvavio.Pro.Sdk.External.PaymentController.RegularRepeatType> (JNIEnv.CallObjectMethod (Handle, id_getRepeatType), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<Syvavio.Pro.Sdk.External.PaymentController.RegularRepeatType> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getRepeatType", "()Libox/pro/sdk/external/PaymentController$RegularRepeatType;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<Syvavio.Pro.Sdk.External.PaymentController.RegularRepeatType> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getRepeatType", "()Lsyvavio/pro/sdk/external/PaymentController$RegularRepeatType;")), JniHandleOwnership.TransferLocalRef);
 			}
-			[Register ("setRepeatType", "(Libox/pro/sdk/external/PaymentController$RegularRepeatType;)V", "GetSetRepeatType_Libox_pro_sdk_external_PaymentController_RegularRepeatType_Handler")]
+			[Register ("setRepeatType", "(Lsyvavio/pro/sdk/external/PaymentController$RegularRepeatType;)V", "GetSetRepeatType_Libox_pro_sdk_external_PaymentController_RegularRepeatType_Handler")]
 			set {
 				if (id_setRepeatType_Libox_pro_sdk_external_PaymentController_RegularRepeatType_ == IntPtr.Zero)
-					id_setRepeatType_Libox_pro_sdk_external_PaymentController_RegularRepeatType_ = JNIEnv.GetMethodID (class_ref, "setRepeatType", "(Libox/pro/sdk/external/PaymentController$RegularRepeatType;)V");
+					id_setRepeatType_Libox_pro_sdk_external_PaymentController_RegularRepeatType_ = JNIEnv.GetMethodID (class_ref, "setRepeatType", "(Lsyvavio/pro/sdk/external/PaymentController$RegularRepeatType;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value);
 				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod (Handle, id_setRepeatType_Libox_pro_sdk_external_PaymentController_RegularRepeatType_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setRepeatType", "(Libox/pro/sdk/external/PaymentController$RegularRepeatType;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setRepeatType", "(Lsyvavio/pro/sdk/external/PaymentController$RegularRepeatType;)V"), __args);
 			}
 		}
 

@@ -23,7 +23,7 @@ namespace Syvavio.Pro.Sdk.External {
 			{
 			}
 
-			[Register (".ctor", "(Ljava/lang/String;Libox/pro/sdk/external/PaymentController$ReverseAction;)V", "")]
+			[Register (".ctor", "(Ljava/lang/String;Lsyvavio/pro/sdk/external/PaymentController$ReverseAction;)V", "")]
 			public unsafe CancelPaymentContext (string p0, PaymentController.ReverseAction p1) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// A non-zero Handle means the Java object already exists, for example when Java
@@ -51,19 +51,19 @@ namespace Syvavio.Pro.Sdk.External {
 						// TransferLocalRef hands the new local reference to SetHandle, which takes
 						// ownership of it. It must not be deleted separately afterwards.
 						SetHandle (
-							JNIEnv.StartCreateInstance (GetType (), "(Ljava/lang/String;Libox/pro/sdk/external/PaymentController$ReverseAction;)V", __args),
+							JNIEnv.StartCreateInstance (GetType (), "(Ljava/lang/String;Lsyvavio/pro/sdk/external/PaymentController$ReverseAction;)V", __args),
 							JniHandleOwnership.TransferLocalRef);
 						// FinishCreateInstance runs the Java constructor on the allocated object,
 						// so it must come after SetHandle. Without it the Java fields would stay
 						// unset.
-						JNIEnv.FinishCreateInstance (Handle, "(Ljava/lang/String;Libox/pro/sdk/external/PaymentController$ReverseAction;)V", __args);
+						JNIEnv.FinishCreateInstance (Handle, "(Ljava/lang/String;Lsyvavio/pro/sdk/external/PaymentController$ReverseAction;)V", __args);
 						return;
 					}
 
 					// The method id is looked up once and cached. If two threads race here, both
 					// write the same id, so no lock is needed.
 					if (id_ctor_Ljava_lang_String_Libox_pro_sdk_external_PaymentController_ReverseAction_ == IntPtr.Zero)
-						id_ctor_Ljava_lang_String_Libox_pro_sdk_external_PaymentController_ReverseAction_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Ljava/lang/String;Libox/pro/sdk/external/PaymentController$ReverseAction;)V");
+						id_ctor_Ljava_lang_String_Libox_pro_sdk_external_PaymentController_ReverseAction_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Ljava/lang/String;Lsyvavio/pro/sdk/external/PaymentController$ReverseAction;)V");
 					SetHandle (
 						JNIEnv.StartCreateInstance (class_ref, id_ctor_Ljava_lang_String_Libox_pro_sdk_external_PaymentController_ReverseAction_, __args),
 						JniHandleOwnership.TransferLocalRef);
@@ -112,22 +112,22 @@ namespace Syvavio.Pro.Sdk.External {
 			}
 
 			public virtual unsafe PaymentController.ReverseAction Action {
-				[Register ("getAction", "()Libox/pro/sdk/external/PaymentController$ReverseAction;", "GetGetActionHandler")]
+				[Register ("getAction", "()Lsyvavio/pro/sdk/external/PaymentController$ReverseAction;", "GetGetActionHandler")]
 				get {
 					if (id_getAction == IntPtr.Zero)
-						id_getAction = JNIEnv.GetMethodID (class_ref, "getAction", "()Libox/pro/sdk/external/PaymentController$ReverseAction;");
+						id_getAction = JNIEnv.GetMethodID (class_ref, "getAction", "()Lsyvavio/pro/sdk/external/PaymentController$ReverseAction;");
 					// Only an instance whose runtime type is exactly this class makes a virtual
 					// Java call. A managed subclass instead calls the Java getAction non-virtually
 					// through ThresholdClass. A virtual call would dispatch to the subclass's Java
 					// wrapper, which calls back into the managed override, which can loop forever.
 					if (GetType () == ThresholdType)
 						return Java.Lang.Object.GetObject<PaymentController.ReverseAction> (JNIEnv.CallObjectMethod (Handle, id_getAction), JniHandleOwnership.TransferLocalRef);
-					return Java.Lang.Object.GetObject<PaymentController.ReverseAction> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getAction", "()Libox/pro/sdk/external/PaymentController$ReverseAction;")), JniHandleOwnership.TransferLocalRef);
+					return Java.Lang.Object.GetObject<PaymentController.ReverseAction> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getAction", "()Lsyvavio/pro/sdk/external/PaymentController$ReverseAction;")), JniHandleOwnership.TransferLocalRef);
 				}
-				[Register ("setAction", "(Libox/pro/sdk/external/PaymentController$ReverseAction;)V", "GetSetAction_Libox_pro_sdk_external_PaymentController_ReverseAction_Handler")]
+				[Register ("setAction", "(Lsyvavio/pro/sdk/external/PaymentController$ReverseAction;)V", "GetSetAction_Libox_pro_sdk_external_PaymentController_ReverseAction_Handler")]
 				set {
 					if (id_setAction_Libox_pro_sdk_external_PaymentController_ReverseAction_ == IntPtr.Zero)
-						id_setAction_Libox_pro_sdk_external_PaymentController_ReverseAction_ = JNIEnv.GetMethodID (class_ref, "setAction", "(Libox/pro/sdk/external/PaymentController$ReverseAction;)V");
+						id_setAction_Libox_pro_sdk_external_PaymentController_ReverseAction_ = JNIEnv.GetMethodID (class_ref, "setAction", "(Lsyvavio/pro/sdk/external/PaymentController$ReverseAction;)V");
 					JValue* __args = stackalloc JValue [1];
 					// Only the object handle of value is passed, so a null value reaches Java as
 					// null. What happens then is up to the Java setter.
@@ -138,7 +138,7 @@ namespace Syvavio.Pro.Sdk.External {
 					}
 					// The method id for the non-virtual path is fetched on every call, not cached.
 					// That costs a lookup for each subclass access.
-					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAction", "(Libox/pro/sdk/external/PaymentController$ReverseAction;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAction", "(Lsyvavio/pro/sdk/external/PaymentController$ReverseAction;)V"), __args);
 				}
 			}
 
@@ -170,25 +170,25 @@ namespace Syvavio.Pro.Sdk.External {
 			}
 
 			public virtual unsafe PaymentController.Currency Currency {
-				[Register ("getCurrency", "()Libox/pro/sdk/external/PaymentController$Currency;", "GetGetCurrencyHandler")]
+				[Register ("getCurrency", "()Lsyvavio/pro/sdk/external/PaymentController$Currency;", "GetGetCurrencyHandler")]
 				get {
 					if (id_getCurrency == IntPtr.Zero)
-						id_getCurrency = JNIEnv.GetMethodID (class_ref, "getCurrency", "()Libox/pro/sdk/external/PaymentController$Currency;");
+						id_getCurrency = JNIEnv.GetMethodID (class_ref, "getCurrency", "()Lsyvavio/pro/sdk/external/PaymentController$Currency;");
 					if (GetType () == ThresholdType)
 						return Java.Lang.Object.GetObject<PaymentController.Currency> (JNIEnv.CallObjectMethod (Handle, id_getCurrency), JniHandleOwnership.TransferLocalRef);
-					return Java.Lang.Object.GetObject<PaymentController.Currency> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCurrency", "()Libox/pro/sdk/external/PaymentController$Currency;")), JniHandleOwnership.TransferLocalRef);
+					return Java.Lang.Object.GetObject<PaymentController.Currency> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCurrency", "()Lsyvavio/pro/sdk/external/PaymentController$Currency;")), JniHandleOwnership.TransferLocalRef);
 				}
-				[Register ("setCurrency", "(Libox/pro/sdk/external/PaymentController$Currency;)V", "GetSetCurrency_Libox_pro_sdk_external_PaymentController_Currency_Handler")]
+				[Register ("setCurrency", "(Lsyvavio/pro/sdk/external/PaymentController$Currency;)V", "GetSetCurrency_Libox_pro_sdk_external_PaymentController_Currency_Handler")]
 				set {
 					if (id_setCurrency_Libox_pro_sdk_external_PaymentController_Currency_ == IntPtr.Zero)
-						id_setCurrency_Libox_pro_sdk_external_PaymentController_Currency_ = JNIEnv.GetMethodID (class_ref, "setCurrency", "(Libox/pro/sdk/external/PaymentController$Currency;)V");
+						id_setCurrency_Libox_pro_sdk_external_PaymentController_Currency_ = JNIEnv.GetMethodID (class_ref, "setCurrency", "(Lsyvavio/pro/sdk/external/PaymentController$Currency;)V");
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (value);
 					if (GetType () == ThresholdType) {
 						JNIEnv.CallVoidMethod (Handle, id_setCurrency_Libox_pro_sdk_external_PaymentController_Currency_, __args);
 						return;
 					}
-					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCurrency", "(Libox/pro/sdk/external/PaymentController$Currency;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCurrency", "(Lsyvavio/pro/sdk/external/PaymentController$Currency;)V"), __args);
 				}
 			}
 
@@ -307,25 +307,25 @@ namespace Syvavio.Pro.Sdk.External {
 			/// A null result from Java is returned as null, not as an empty APIResult.
 			/// </summary>
 			public virtual unsafe Syvavio.Pro.Sdk.External.Entities.APIResult TransactionResult {
-				[Register ("getTransactionResult", "()Libox/pro/sdk/external/entities/APIResult;", "GetGetTransactionResultHandler")]
+				[Register ("getTransactionResult", "()Lsyvavio/pro/sdk/external/entities/APIResult;", "GetGetTransactionResultHandler")]
 				get {
 					if (id_getTransactionResult == IntPtr.Zero)
-						id_getTransactionResult = JNIEnv.GetMethodID (class_ref, "getTransactionResult", "()Libox/pro/sdk/external/entities/APIResult;");
+						id_getTransactionResult = JNIEnv.GetMethodID (class_ref, "getTransactionResult", "()Lsyvavio/pro/sdk/external/entities/APIResult;");
 					if (GetType () == ThresholdType)
 						return Java.Lang.Object.GetObject<Syvavio.Pro.Sdk.External.Entities.APIResult> (JNIEnv.CallObjectMethod (Handle, id_getTransactionResult), JniHandleOwnership.TransferLocalRef);
-					return Java.Lang.Object.GetObject<Syvavio.Pro.Sdk.External.Entities.APIResult> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTransactionResult", "()Libox/pro/sdk/external/entities/APIResult;")), JniHandleOwnership.TransferLocalRef);
+					return Java.Lang.Object.GetObject<Syvavio.Pro.Sdk.External.Entities.APIResult> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTransactionResult", "()Lsyvavio/pro/sdk/external/entities/APIResult;")), JniHandleOwnership.TransferLocalRef);
 				}
-				[Register ("setTransactionResult", "(Libox/pro/sdk/external/entities/APIResult;)V", "GetSetTransactionResult_Libox_pro_sdk_external_entities_APIResult_Handler")]
+				[Register ("setTransactionResult", "(Lsyvavio/pro/sdk/external/entities/APIResult;)V", "GetSetTransactionResult_Libox_pro_sdk_external_entities_APIResult_Handler")]
 				set {
 					if (id_setTransactionResult_Libox_pro_sdk_external_entities_APIResult_ == IntPtr.Zero)
-						id_setTransactionResult_Libox_pro_sdk_external_entities_APIResult_ = JNIEnv.GetMethodID (class_ref, "setTransactionResult", "(Libox/pro/sdk/external/entities/APIResult;)V");
+						id_setTransactionResult_Libox_pro_sdk_external_entities_APIResult_ = JNIEnv.GetMethodID (class_ref, "setTransactionResult", "(Lsyvavio/pro/sdk/external/entities/APIResult;)V");
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (value);
 					if (GetType () == ThresholdType) {
 						JNIEnv.CallVoidMethod (Handle, id_setTransactionResult_Libox_pro_sdk_external_entities_APIResult_, __args);
 						return;
 					}
-					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTransactionResult", "(Libox/pro/sdk/external/entities/APIResult;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTransactionResult", "(Lsyvavio/pro/sdk/external/entities/APIResult;)V"), __args);
 				}
 			}
 
@@ -360,25 +360,25 @@ namespace Syvavio.Pro.Sdk.External {
 			/// A null result from Java is returned as null.
 			/// </summary>
 			public virtual unsafe Syvavio.Pro.Sdk.External.Entities.TransactionItem TransactionToCancel {
-				[Register ("getTransactionToCancel", "()Libox/pro/sdk/external/entities/TransactionItem;", "GetGetTransactionToCancelHandler")]
+				[Register ("getTransactionToCancel", "()Lsyvavio/pro/sdk/external/entities/TransactionItem;", "GetGetTransactionToCancelHandler")]
 				get {
 					if (id_getTransactionToCancel == IntPtr.Zero)
-						id_getTransactionToCancel = JNIEnv.GetMethodID (class_ref, "getTransactionToCancel", "()Libox/pro/sdk/external/entities/TransactionItem;");
+						id_getTransactionToCancel = JNIEnv.GetMethodID (class_ref, "getTransactionToCancel", "()Lsyvavio/pro/sdk/external/entities/TransactionItem;");
 					if (GetType () == ThresholdType)
 						return Java.Lang.Object.GetObject<Syvavio.Pro.Sdk.External.Entities.TransactionItem> (JNIEnv.CallObjectMethod (Handle, id_getTransactionToCancel), JniHandleOwnership.TransferLocalRef);
-					return Java.Lang.Object.GetObject<Syvavio.Pro.Sdk.External.Entities.TransactionItem> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTransactionToCancel", "()Libox/pro/sdk/external/entities/TransactionItem;")), JniHandleOwnership.TransferLocalRef);
+					return Java.Lang.Object.GetObject<Syvavio.Pro.Sdk.External.Entities.TransactionItem> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTransactionToCancel", "()Lsyvavio/pro/sdk/external/entities/TransactionItem;")), JniHandleOwnership.TransferLocalRef);
 				}
-				[Register ("setTransactionToCancel", "(Libox/pro/sdk/external/entities/TransactionItem;)V", "GetSetTransactionToCancel_Libox_pro_sdk_external_entities_TransactionItem_Handler")]
+				[Register ("setTransactionToCancel", "(Lsyvavio/pro/sdk/external/entities/TransactionItem;)V", "GetSetTransactionToCancel_Libox_pro_sdk_external_entities_TransactionItem_Handler")]
 				set {
 					if (id_setTransactionToCancel_Libox_pro_sdk_external_entities_TransactionItem_ == IntPtr.Zero)
-						id_setTransactionToCancel_Libox_pro_sdk_external_entities_TransactionItem_ = JNIEnv.GetMethodID (class_ref, "setTransactionToCancel", "(Libox/pro/sdk/external/entities/TransactionItem;)V");
+						id_setTransactionToCancel_Libox_pro_sdk_external_entities_TransactionItem_ = JNIEnv.GetMethodID (class_ref, "setTransactionToCancel", "(Lsyvavio/pro/sdk/external/entities/TransactionItem;)V");
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (value);
 					if (GetType () == ThresholdType) {
 						JNIEnv.CallVoidMethod (Handle, id_setTransactionToCancel_Libox_pro_sdk_external_entities_TransactionItem_, __args);
 						return;
 					}
-					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTransactionToCancel", "(Libox/pro/sdk/external/entities/TransactionItem;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTransactionToCancel", "(Lsyvavio/pro/sdk/external/entities/TransactionItem;)V"), __args);
 				}
 			}
 		}
@@ -418,7 +418,7 @@ namespace Syvavio.Pro.Sdk.External {
 			/// enclosing PaymentController as a hidden first argument, which is __self. The JSON
 			/// object is passed second.
 			/// </summary>
-			[Register (".ctor", "(Libox/pro/sdk/external/PaymentController;Lorg/json/JSONObject;)V", "")]
+			[Register (".ctor", "(Lsyvavio/pro/sdk/external/PaymentController;Lorg/json/JSONObject;)V", "")]
 			public unsafe Configuration (PaymentController __self, Org.Json.JSONObject p1) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				if (Handle != IntPtr.Zero)
@@ -436,7 +436,7 @@ namespace Syvavio.Pro.Sdk.External {
 				}
 
 				if (id_ctor_Libox_pro_sdk_external_PaymentController_Lorg_json_JSONObject_ == IntPtr.Zero)
-					id_ctor_Libox_pro_sdk_external_PaymentController_Lorg_json_JSONObject_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Libox/pro/sdk/external/PaymentController;Lorg/json/JSONObject;)V");
+					id_ctor_Libox_pro_sdk_external_PaymentController_Lorg_json_JSONObject_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Lsyvavio/pro/sdk/external/PaymentController;Lorg/json/JSONObject;)V");
 				SetHandle (
 					JNIEnv.StartCreateInstance (class_ref, id_ctor_Libox_pro_sdk_external_PaymentController_Lorg_json_JSONObject_, __args),
 					JniHandleOwnership.TransferLocalRef);
@@ -457,7 +457,7 @@ namespace Syvavio.Pro.Sdk.External {
 			public static PaymentController.Currency Rub {
 				get {
 					if (RUB_jfieldId == IntPtr.Zero)
-						RUB_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "RUB", "Libox/pro/sdk/external/PaymentController$Currency;");
+						RUB_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "RUB", "Lsyvavio/pro/sdk/external/PaymentController$Currency;");
 					// Each read goes through JNI and wraps the returned local reference with
 					// TransferLocalRef, so the wrapper owns and releases it. Callers that read
 					// this in a loop pay the JNI cost each time. Only the field id is cached.
@@ -469,7 +469,7 @@ namespace Syvavio.Pro.Sdk.External {
 			public static PaymentController.Currency Vnd {
 				get {
 					if (VND_jfieldId == IntPtr.Zero)
-						VND_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "VND", "Libox/pro/sdk/external/PaymentController$Currency;");
+						VND_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "VND", "Lsyvavio/pro/sdk/external/PaymentController$Currency;");
 					// The same pattern applies as for Rub: the field id is cached, and the value
 					// is fetched and wrapped on every access.
 					return Java.Lang.Object.GetObject<PaymentController.Currency> (JNIEnv.GetStaticObjectField (class_ref, VND_jfieldId), JniHandleOwnership.TransferLocalRef);

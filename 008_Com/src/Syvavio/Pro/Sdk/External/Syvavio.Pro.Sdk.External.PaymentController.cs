@@ -62,11 +62,11 @@ namespace Syvavio.Pro.Sdk.External {
 		/// <summary>
 		/// The history call takes a Context and an int and returns the Java history result object.
 		/// </summary>
-		[global::Android.Runtime.Register ("getHistory", "(Landroid/content/Context;I)Libox/pro/sdk/external/entities/APIGetHistoryResult;", "GetGetHistory_Landroid_content_Context_IHandler")]
+		[global::Android.Runtime.Register ("getHistory", "(Landroid/content/Context;I)Lsyvavio/pro/sdk/external/entities/APIGetHistoryResult;", "GetGetHistory_Landroid_content_Context_IHandler")]
 		public virtual unsafe global::Syvavio.Pro.Sdk.External.Entities.APIGetHistoryResult GetHistory (global::Android.Content.Context? p0, int p1)
 		{
 			if (id_getHistory_Landroid_content_Context_I == IntPtr.Zero)
-				id_getHistory_Landroid_content_Context_I = JNIEnv.GetMethodID (class_ref, "getHistory", "(Landroid/content/Context;I)Libox/pro/sdk/external/entities/APIGetHistoryResult;");
+				id_getHistory_Landroid_content_Context_I = JNIEnv.GetMethodID (class_ref, "getHistory", "(Landroid/content/Context;I)Lsyvavio/pro/sdk/external/entities/APIGetHistoryResult;");
 			try {
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (p0);
@@ -77,7 +77,7 @@ namespace Syvavio.Pro.Sdk.External {
 				if (GetType () == ThresholdType)
 					__ret = global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.Entities.APIGetHistoryResult> (JNIEnv.CallObjectMethod (Handle, id_getHistory_Landroid_content_Context_I, __args), JniHandleOwnership.TransferLocalRef)!;
 				else
-					__ret = global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.Entities.APIGetHistoryResult> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getHistory", "(Landroid/content/Context;I)Libox/pro/sdk/external/entities/APIGetHistoryResult;"), __args), JniHandleOwnership.TransferLocalRef)!;
+					__ret = global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.Entities.APIGetHistoryResult> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getHistory", "(Landroid/content/Context;I)Lsyvavio/pro/sdk/external/entities/APIGetHistoryResult;"), __args), JniHandleOwnership.TransferLocalRef)!;
 				return __ret;
 			} finally {
 			}
@@ -99,11 +99,11 @@ namespace Syvavio.Pro.Sdk.External {
 		}
 #pragma warning restore 0169
 
-		[global::Android.Runtime.Register ("getReaderType", "()Libox/pro/sdk/external/PaymentController$ReaderType;", "GetGetReaderTypeHandler")]
+		[global::Android.Runtime.Register ("getReaderType", "()Lsyvavio/pro/sdk/external/PaymentController$ReaderType;", "GetGetReaderTypeHandler")]
 		public virtual unsafe global::Syvavio.Pro.Sdk.External.PaymentController.ReaderType? GetReaderType ()
 		{
 			if (id_getReaderType == IntPtr.Zero)
-				id_getReaderType = JNIEnv.GetMethodID (class_ref, "getReaderType", "()Libox/pro/sdk/external/PaymentController$ReaderType;");
+				id_getReaderType = JNIEnv.GetMethodID (class_ref, "getReaderType", "()Lsyvavio/pro/sdk/external/PaymentController$ReaderType;");
 			try {
 
 				// GetReaderType returns directly without a temporary. A null Java result becomes a
@@ -112,7 +112,7 @@ namespace Syvavio.Pro.Sdk.External {
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.ReaderType> (JNIEnv.CallObjectMethod (Handle, id_getReaderType), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.ReaderType> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getReaderType", "()Libox/pro/sdk/external/PaymentController$ReaderType;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.ReaderType> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getReaderType", "()Lsyvavio/pro/sdk/external/PaymentController$ReaderType;")), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -136,11 +136,11 @@ namespace Syvavio.Pro.Sdk.External {
 		}
 #pragma warning restore 0169
 
-		[global::Android.Runtime.Register ("getTransactionByID", "(Landroid/content/Context;Ljava/lang/String;)Libox/pro/sdk/external/entities/APIGetHistoryResult;", "GetGetTransactionByID_Landroid_content_Context_Ljava_lang_String_Handler")]
+		[global::Android.Runtime.Register ("getTransactionByID", "(Landroid/content/Context;Ljava/lang/String;)Lsyvavio/pro/sdk/external/entities/APIGetHistoryResult;", "GetGetTransactionByID_Landroid_content_Context_Ljava_lang_String_Handler")]
 		public virtual unsafe global::Syvavio.Pro.Sdk.External.Entities.APIGetHistoryResult GetTransactionByID (global::Android.Content.Context? p0, string? p1)
 		{
 			if (id_getTransactionByID_Landroid_content_Context_Ljava_lang_String_ == IntPtr.Zero)
-				id_getTransactionByID_Landroid_content_Context_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getTransactionByID", "(Landroid/content/Context;Ljava/lang/String;)Libox/pro/sdk/external/entities/APIGetHistoryResult;");
+				id_getTransactionByID_Landroid_content_Context_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getTransactionByID", "(Landroid/content/Context;Ljava/lang/String;)Lsyvavio/pro/sdk/external/entities/APIGetHistoryResult;");
 			// NewString creates a local reference outside the try block. The finally block deletes
 			// it on every exit, including when the Java call throws. Without that delete, repeated
 			// calls would fill the JNI local reference table.
@@ -153,7 +153,7 @@ namespace Syvavio.Pro.Sdk.External {
 				if (GetType () == ThresholdType)
 					__ret = global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.Entities.APIGetHistoryResult> (JNIEnv.CallObjectMethod (Handle, id_getTransactionByID_Landroid_content_Context_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef)!;
 				else
-					__ret = global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.Entities.APIGetHistoryResult> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTransactionByID", "(Landroid/content/Context;Ljava/lang/String;)Libox/pro/sdk/external/entities/APIGetHistoryResult;"), __args), JniHandleOwnership.TransferLocalRef)!;
+					__ret = global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.Entities.APIGetHistoryResult> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTransactionByID", "(Landroid/content/Context;Ljava/lang/String;)Lsyvavio/pro/sdk/external/entities/APIGetHistoryResult;"), __args), JniHandleOwnership.TransferLocalRef)!;
 				return __ret;
 			} finally {
 				// This delete must stay in the finally block. A Java exception would otherwise
@@ -293,11 +293,11 @@ namespace Syvavio.Pro.Sdk.External {
 		}
 #pragma warning restore 0169
 
-		[global::Android.Runtime.Register ("printText", "(Ljava/lang/String;Landroid/text/Layout$Alignment;)Libox/pro/sdk/external/PaymentController$PrintResult;", "GetPrintText_Ljava_lang_String_Landroid_text_Layout_Alignment_Handler")]
+		[global::Android.Runtime.Register ("printText", "(Ljava/lang/String;Landroid/text/Layout$Alignment;)Lsyvavio/pro/sdk/external/PaymentController$PrintResult;", "GetPrintText_Ljava_lang_String_Landroid_text_Layout_Alignment_Handler")]
 		public virtual unsafe global::Syvavio.Pro.Sdk.External.PaymentController.PrintResult PrintText (string? p0, global::Android.Text.Layout.Alignment? p1)
 		{
 			if (id_printText_Ljava_lang_String_Landroid_text_Layout_Alignment_ == IntPtr.Zero)
-				id_printText_Ljava_lang_String_Landroid_text_Layout_Alignment_ = JNIEnv.GetMethodID (class_ref, "printText", "(Ljava/lang/String;Landroid/text/Layout$Alignment;)Libox/pro/sdk/external/PaymentController$PrintResult;");
+				id_printText_Ljava_lang_String_Landroid_text_Layout_Alignment_ = JNIEnv.GetMethodID (class_ref, "printText", "(Ljava/lang/String;Landroid/text/Layout$Alignment;)Lsyvavio/pro/sdk/external/PaymentController$PrintResult;");
 			// The text is converted before the try block, so a failure during conversion leaves
 			// nothing to delete. The finally block then frees this local reference after printing.
 			IntPtr native_p0 = JNIEnv.NewString (p0);
@@ -311,7 +311,7 @@ namespace Syvavio.Pro.Sdk.External {
 				if (GetType () == ThresholdType)
 					__ret = global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.PrintResult> (JNIEnv.CallObjectMethod (Handle, id_printText_Ljava_lang_String_Landroid_text_Layout_Alignment_, __args), JniHandleOwnership.TransferLocalRef)!;
 				else
-					__ret = global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.PrintResult> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "printText", "(Ljava/lang/String;Landroid/text/Layout$Alignment;)Libox/pro/sdk/external/PaymentController$PrintResult;"), __args), JniHandleOwnership.TransferLocalRef)!;
+					__ret = global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.PrintResult> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "printText", "(Ljava/lang/String;Landroid/text/Layout$Alignment;)Lsyvavio/pro/sdk/external/PaymentController$PrintResult;"), __args), JniHandleOwnership.TransferLocalRef)!;
 				return __ret;
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
@@ -344,11 +344,11 @@ namespace Syvavio.Pro.Sdk.External {
 		/// would not allow. The Java signature in this attribute must match the one in GetMethodID
 		/// below character for character. If they differ, the lookup fails at run time.
 		/// </summary>
-		[global::Android.Runtime.Register ("reversePayment", "(Landroid/content/Context;Ljava/lang/String;Libox/pro/sdk/external/PaymentController$ReverseAction;Ljava/lang/Double;Libox/pro/sdk/external/PaymentController$Currency;)V", "GetReversePayment_Landroid_content_Context_Ljava_lang_String_Libox_pro_sdk_external_PaymentController_ReverseAction_Ljava_lang_Double_Libox_pro_sdk_external_PaymentController_Currency_Handler")]
+		[global::Android.Runtime.Register ("reversePayment", "(Landroid/content/Context;Ljava/lang/String;Lsyvavio/pro/sdk/external/PaymentController$ReverseAction;Ljava/lang/Double;Lsyvavio/pro/sdk/external/PaymentController$Currency;)V", "GetReversePayment_Landroid_content_Context_Ljava_lang_String_Libox_pro_sdk_external_PaymentController_ReverseAction_Ljava_lang_Double_Libox_pro_sdk_external_PaymentController_Currency_Handler")]
 		public virtual unsafe void ReversePayment (global::Android.Content.Context? p0, string? p1, global::Syvavio.Pro.Sdk.External.PaymentController.ReverseAction? p2, global::Java.Lang.Double? p3, global::Syvavio.Pro.Sdk.External.PaymentController.Currency? p4)
 		{
 			if (id_reversePayment_Landroid_content_Context_Ljava_lang_String_Libox_pro_sdk_external_PaymentController_ReverseAction_Ljava_lang_Double_Libox_pro_sdk_external_PaymentController_Currency_ == IntPtr.Zero)
-				id_reversePayment_Landroid_content_Context_Ljava_lang_String_Libox_pro_sdk_external_PaymentController_ReverseAction_Ljava_lang_Double_Libox_pro_sdk_external_PaymentController_Currency_ = JNIEnv.GetMethodID (class_ref, "reversePayment", "(Landroid/content/Context;Ljava/lang/String;Libox/pro/sdk/external/PaymentController$ReverseAction;Ljava/lang/Double;Libox/pro/sdk/external/PaymentController$Currency;)V");
+				id_reversePayment_Landroid_content_Context_Ljava_lang_String_Libox_pro_sdk_external_PaymentController_ReverseAction_Ljava_lang_Double_Libox_pro_sdk_external_PaymentController_Currency_ = JNIEnv.GetMethodID (class_ref, "reversePayment", "(Landroid/content/Context;Ljava/lang/String;Lsyvavio/pro/sdk/external/PaymentController$ReverseAction;Ljava/lang/Double;Lsyvavio/pro/sdk/external/PaymentController$Currency;)V");
 			// Only the string argument needs a new local reference. The other four arguments
 			// already hold Java handles owned by their wrappers.
 			IntPtr native_p1 = JNIEnv.NewString (p1);
@@ -365,7 +365,7 @@ namespace Syvavio.Pro.Sdk.External {
 				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod (Handle, id_reversePayment_Landroid_content_Context_Ljava_lang_String_Libox_pro_sdk_external_PaymentController_ReverseAction_Ljava_lang_Double_Libox_pro_sdk_external_PaymentController_Currency_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "reversePayment", "(Landroid/content/Context;Ljava/lang/String;Libox/pro/sdk/external/PaymentController$ReverseAction;Ljava/lang/Double;Libox/pro/sdk/external/PaymentController$Currency;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "reversePayment", "(Landroid/content/Context;Ljava/lang/String;Lsyvavio/pro/sdk/external/PaymentController$ReverseAction;Ljava/lang/Double;Lsyvavio/pro/sdk/external/PaymentController$Currency;)V"), __args);
 			} finally {
 				// Only the string made by NewString above is deleted. The other arguments belong
 				// to their wrapper objects.
@@ -438,18 +438,18 @@ namespace Syvavio.Pro.Sdk.External {
 		/// Java keeps the listener object it receives. The managed listener has to stay alive as
 		/// long as the payment library may call it back.
 		/// </summary>
-		[global::Android.Runtime.Register ("setPaymentControllerListener", "(Libox/pro/sdk/external/PaymentControllerListener;)V", "GetSetPaymentControllerListener_Libox_pro_sdk_external_PaymentControllerListener_Handler")]
+		[global::Android.Runtime.Register ("setPaymentControllerListener", "(Lsyvavio/pro/sdk/external/PaymentControllerListener;)V", "GetSetPaymentControllerListener_Libox_pro_sdk_external_PaymentControllerListener_Handler")]
 		public virtual unsafe void SetPaymentControllerListener (global::Syvavio.Pro.Sdk.External.IPaymentControllerListener? p0)
 		{
 			if (id_setPaymentControllerListener_Libox_pro_sdk_external_PaymentControllerListener_ == IntPtr.Zero)
-				id_setPaymentControllerListener_Libox_pro_sdk_external_PaymentControllerListener_ = JNIEnv.GetMethodID (class_ref, "setPaymentControllerListener", "(Libox/pro/sdk/external/PaymentControllerListener;)V");
+				id_setPaymentControllerListener_Libox_pro_sdk_external_PaymentControllerListener_ = JNIEnv.GetMethodID (class_ref, "setPaymentControllerListener", "(Lsyvavio/pro/sdk/external/PaymentControllerListener;)V");
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
 				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod (Handle, id_setPaymentControllerListener_Libox_pro_sdk_external_PaymentControllerListener_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPaymentControllerListener", "(Libox/pro/sdk/external/PaymentControllerListener;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPaymentControllerListener", "(Lsyvavio/pro/sdk/external/PaymentControllerListener;)V"), __args);
 			} finally {
 			}
 		}

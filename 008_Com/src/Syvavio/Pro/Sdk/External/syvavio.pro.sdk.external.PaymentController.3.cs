@@ -117,13 +117,13 @@ namespace Syvavio.Pro.Sdk.External {
 #pragma warning restore 0169
 
 			static IntPtr id_setListener_Libox_pro_sdk_external_PaymentControllerListener_;
-			[Register ("setListener", "(Libox/pro/sdk/external/PaymentControllerListener;)V", "GetSetListener_Libox_pro_sdk_external_PaymentControllerListener_Handler")]
+			[Register ("setListener", "(Lsyvavio/pro/sdk/external/PaymentControllerListener;)V", "GetSetListener_Libox_pro_sdk_external_PaymentControllerListener_Handler")]
 			public virtual unsafe void SetListener (global::Syvavio.Pro.Sdk.External.IPaymentControllerListener p0)
 			{
 				// The method ID is looked up on first use and reused afterwards; a zero value
 				// means it has not been resolved yet.
 				if (id_setListener_Libox_pro_sdk_external_PaymentControllerListener_ == IntPtr.Zero)
-					id_setListener_Libox_pro_sdk_external_PaymentControllerListener_ = JNIEnv.GetMethodID (class_ref, "setListener", "(Libox/pro/sdk/external/PaymentControllerListener;)V");
+					id_setListener_Libox_pro_sdk_external_PaymentControllerListener_ = JNIEnv.GetMethodID (class_ref, "setListener", "(Lsyvavio/pro/sdk/external/PaymentControllerListener;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
 				// When a managed subclass overrides this method, a virtual call would dispatch
@@ -132,7 +132,7 @@ namespace Syvavio.Pro.Sdk.External {
 				if (((object) this).GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_setListener_Libox_pro_sdk_external_PaymentControllerListener_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setListener", "(Libox/pro/sdk/external/PaymentControllerListener;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setListener", "(Lsyvavio/pro/sdk/external/PaymentControllerListener;)V"), __args);
 			}
 
 			/// <summary>
@@ -157,7 +157,7 @@ namespace Syvavio.Pro.Sdk.External {
 					// Each static field ID is resolved once; the enum value itself is fetched
 					// fresh on every get and returned as a local reference owned by the wrapper.
 					if (CASH_jfieldId == IntPtr.Zero)
-						CASH_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "CASH", "Libox/pro/sdk/external/PaymentController$PaymentInputType;");
+						CASH_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "CASH", "Lsyvavio/pro/sdk/external/PaymentController$PaymentInputType;");
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.PaymentInputType> (JNIEnv.GetStaticObjectField (class_ref, CASH_jfieldId), JniHandleOwnership.TransferLocalRef);
 				}
 			}
@@ -168,7 +168,7 @@ namespace Syvavio.Pro.Sdk.External {
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.PaymentInputType Chip {
 				get {
 					if (CHIP_jfieldId == IntPtr.Zero)
-						CHIP_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "CHIP", "Libox/pro/sdk/external/PaymentController$PaymentInputType;");
+						CHIP_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "CHIP", "Lsyvavio/pro/sdk/external/PaymentController$PaymentInputType;");
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.PaymentInputType> (JNIEnv.GetStaticObjectField (class_ref, CHIP_jfieldId), JniHandleOwnership.TransferLocalRef);
 				}
 			}
@@ -179,7 +179,7 @@ namespace Syvavio.Pro.Sdk.External {
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.PaymentInputType Nfc {
 				get {
 					if (NFC_jfieldId == IntPtr.Zero)
-						NFC_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "NFC", "Libox/pro/sdk/external/PaymentController$PaymentInputType;");
+						NFC_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "NFC", "Lsyvavio/pro/sdk/external/PaymentController$PaymentInputType;");
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.PaymentInputType> (JNIEnv.GetStaticObjectField (class_ref, NFC_jfieldId), JniHandleOwnership.TransferLocalRef);
 				}
 			}
@@ -190,7 +190,7 @@ namespace Syvavio.Pro.Sdk.External {
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.PaymentInputType Swipe {
 				get {
 					if (SWIPE_jfieldId == IntPtr.Zero)
-						SWIPE_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "SWIPE", "Libox/pro/sdk/external/PaymentController$PaymentInputType;");
+						SWIPE_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "SWIPE", "Lsyvavio/pro/sdk/external/PaymentController$PaymentInputType;");
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.PaymentInputType> (JNIEnv.GetStaticObjectField (class_ref, SWIPE_jfieldId), JniHandleOwnership.TransferLocalRef);
 				}
 			}
@@ -219,11 +219,11 @@ namespace Syvavio.Pro.Sdk.External {
 			/// Cached ID of the static valueOf method; zero until the first call.
 			/// </summary>
 			static IntPtr id_valueOf_Ljava_lang_String_;
-			[Register ("valueOf", "(Ljava/lang/String;)Libox/pro/sdk/external/PaymentController$PaymentInputType;", "")]
+			[Register ("valueOf", "(Ljava/lang/String;)Lsyvavio/pro/sdk/external/PaymentController$PaymentInputType;", "")]
 			public static unsafe global::Syvavio.Pro.Sdk.External.PaymentController.PaymentInputType ValueOf (string p0)
 			{
 				if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
-					id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Libox/pro/sdk/external/PaymentController$PaymentInputType;");
+					id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lsyvavio/pro/sdk/external/PaymentController$PaymentInputType;");
 				// The argument string is freed in finally, whether valueOf returns or throws.
 				IntPtr native_p0 = JNIEnv.NewString (p0);
 				try {
@@ -240,11 +240,11 @@ namespace Syvavio.Pro.Sdk.External {
 			/// Cached ID of the static values method; zero until the first call.
 			/// </summary>
 			static IntPtr id_values;
-			[Register ("values", "()[Libox/pro/sdk/external/PaymentController$PaymentInputType;", "")]
+			[Register ("values", "()[Lsyvavio/pro/sdk/external/PaymentController$PaymentInputType;", "")]
 			public static unsafe global::Syvavio.Pro.Sdk.External.PaymentController.PaymentInputType[] Values ()
 			{
 				if (id_values == IntPtr.Zero)
-					id_values = JNIEnv.GetStaticMethodID (class_ref, "values", "()[Libox/pro/sdk/external/PaymentController$PaymentInputType;");
+					id_values = JNIEnv.GetStaticMethodID (class_ref, "values", "()[Lsyvavio/pro/sdk/external/PaymentController$PaymentInputType;");
 				return (global::Syvavio.Pro.Sdk.External.PaymentController.PaymentInputType[]) JNIEnv.GetArray (JNIEnv.CallStaticObjectMethod  (class_ref, id_values), JniHandleOwnership.TransferLocalRef, typeof (global::Syvavio.Pro.Sdk.External.PaymentController.PaymentInputType));
 			}
 		}
@@ -279,7 +279,7 @@ namespace Syvavio.Pro.Sdk.External {
 			/// PaymentWorker.
 			/// </summary>
 			static IntPtr id_ctor_Libox_pro_sdk_external_PaymentController_Landroid_content_Context_Libox_pro_sdk_external_PaymentController_CancelPaymentContext_;
-			[Register (".ctor", "(Libox/pro/sdk/external/PaymentController;Landroid/content/Context;Libox/pro/sdk/external/PaymentController$CancelPaymentContext;)V", "")]
+			[Register (".ctor", "(Lsyvavio/pro/sdk/external/PaymentController;Landroid/content/Context;Lsyvavio/pro/sdk/external/PaymentController$CancelPaymentContext;)V", "")]
 			public unsafe PaymentWorker (global::Syvavio.Pro.Sdk.External.PaymentController __self, global::Android.Content.Context p1, global::Syvavio.Pro.Sdk.External.PaymentController.CancelPaymentContext p2) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// A nonzero handle means the Java side already exists and this constructor is
@@ -295,18 +295,18 @@ namespace Syvavio.Pro.Sdk.External {
 				// built from the declaring type's JNI name instead of using the cached method ID.
 				if (GetType () != typeof (PaymentWorker)) {
 					SetHandle (
-							JNIEnv.StartCreateInstance (GetType (), "(L" + JNIEnv.GetJniName (GetType ().DeclaringType) + ";Landroid/content/Context;Libox/pro/sdk/external/PaymentController$CancelPaymentContext;)V", __args),
+							JNIEnv.StartCreateInstance (GetType (), "(L" + JNIEnv.GetJniName (GetType ().DeclaringType) + ";Landroid/content/Context;Lsyvavio/pro/sdk/external/PaymentController$CancelPaymentContext;)V", __args),
 							JniHandleOwnership.TransferLocalRef);
 					// StartCreateInstance allocates the Java object and FinishCreateInstance runs
 					// its constructor; the handle must be set in between so callbacks during
 					// construction can find this managed instance.
-					JNIEnv.FinishCreateInstance (Handle, "(L" + JNIEnv.GetJniName (GetType ().DeclaringType) + ";Landroid/content/Context;Libox/pro/sdk/external/PaymentController$CancelPaymentContext;)V", __args);
+					JNIEnv.FinishCreateInstance (Handle, "(L" + JNIEnv.GetJniName (GetType ().DeclaringType) + ";Landroid/content/Context;Lsyvavio/pro/sdk/external/PaymentController$CancelPaymentContext;)V", __args);
 					return;
 				}
 
 				// The exact type uses the cached constructor ID on class_ref, resolved once.
 				if (id_ctor_Libox_pro_sdk_external_PaymentController_Landroid_content_Context_Libox_pro_sdk_external_PaymentController_CancelPaymentContext_ == IntPtr.Zero)
-					id_ctor_Libox_pro_sdk_external_PaymentController_Landroid_content_Context_Libox_pro_sdk_external_PaymentController_CancelPaymentContext_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Libox/pro/sdk/external/PaymentController;Landroid/content/Context;Libox/pro/sdk/external/PaymentController$CancelPaymentContext;)V");
+					id_ctor_Libox_pro_sdk_external_PaymentController_Landroid_content_Context_Libox_pro_sdk_external_PaymentController_CancelPaymentContext_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Lsyvavio/pro/sdk/external/PaymentController;Landroid/content/Context;Lsyvavio/pro/sdk/external/PaymentController$CancelPaymentContext;)V");
 				SetHandle (
 						JNIEnv.StartCreateInstance (class_ref, id_ctor_Libox_pro_sdk_external_PaymentController_Landroid_content_Context_Libox_pro_sdk_external_PaymentController_CancelPaymentContext_, __args),
 						JniHandleOwnership.TransferLocalRef);
@@ -318,7 +318,7 @@ namespace Syvavio.Pro.Sdk.External {
 			/// PaymentWorker.
 			/// </summary>
 			static IntPtr id_ctor_Libox_pro_sdk_external_PaymentController_Landroid_content_Context_Libox_pro_sdk_external_PaymentContext_;
-			[Register (".ctor", "(Libox/pro/sdk/external/PaymentController;Landroid/content/Context;Libox/pro/sdk/external/PaymentContext;)V", "")]
+			[Register (".ctor", "(Lsyvavio/pro/sdk/external/PaymentController;Landroid/content/Context;Lsyvavio/pro/sdk/external/PaymentContext;)V", "")]
 			public unsafe PaymentWorker (global::Syvavio.Pro.Sdk.External.PaymentController __self, global::Android.Content.Context p1, global::Syvavio.Pro.Sdk.External.PaymentContext p2) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				if (Handle != IntPtr.Zero)
@@ -332,14 +332,14 @@ namespace Syvavio.Pro.Sdk.External {
 				// third argument instead of a CancelPaymentContext.
 				if (GetType () != typeof (PaymentWorker)) {
 					SetHandle (
-							JNIEnv.StartCreateInstance (GetType (), "(L" + JNIEnv.GetJniName (GetType ().DeclaringType) + ";Landroid/content/Context;Libox/pro/sdk/external/PaymentContext;)V", __args),
+							JNIEnv.StartCreateInstance (GetType (), "(L" + JNIEnv.GetJniName (GetType ().DeclaringType) + ";Landroid/content/Context;Lsyvavio/pro/sdk/external/PaymentContext;)V", __args),
 							JniHandleOwnership.TransferLocalRef);
-					JNIEnv.FinishCreateInstance (Handle, "(L" + JNIEnv.GetJniName (GetType ().DeclaringType) + ";Landroid/content/Context;Libox/pro/sdk/external/PaymentContext;)V", __args);
+					JNIEnv.FinishCreateInstance (Handle, "(L" + JNIEnv.GetJniName (GetType ().DeclaringType) + ";Landroid/content/Context;Lsyvavio/pro/sdk/external/PaymentContext;)V", __args);
 					return;
 				}
 
 				if (id_ctor_Libox_pro_sdk_external_PaymentController_Landroid_content_Context_Libox_pro_sdk_external_PaymentContext_ == IntPtr.Zero)
-					id_ctor_Libox_pro_sdk_external_PaymentController_Landroid_content_Context_Libox_pro_sdk_external_PaymentContext_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Libox/pro/sdk/external/PaymentController;Landroid/content/Context;Libox/pro/sdk/external/PaymentContext;)V");
+					id_ctor_Libox_pro_sdk_external_PaymentController_Landroid_content_Context_Libox_pro_sdk_external_PaymentContext_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Lsyvavio/pro/sdk/external/PaymentController;Landroid/content/Context;Lsyvavio/pro/sdk/external/PaymentContext;)V");
 				SetHandle (
 						JNIEnv.StartCreateInstance (class_ref, id_ctor_Libox_pro_sdk_external_PaymentController_Landroid_content_Context_Libox_pro_sdk_external_PaymentContext_, __args),
 						JniHandleOwnership.TransferLocalRef);
@@ -452,11 +452,11 @@ namespace Syvavio.Pro.Sdk.External {
 #pragma warning restore 0169
 
 			static IntPtr id_setInputType_Libox_pro_sdk_external_PaymentController_PaymentInputType_;
-			[Register ("setInputType", "(Libox/pro/sdk/external/PaymentController$PaymentInputType;)V", "GetSetInputType_Libox_pro_sdk_external_PaymentController_PaymentInputType_Handler")]
+			[Register ("setInputType", "(Lsyvavio/pro/sdk/external/PaymentController$PaymentInputType;)V", "GetSetInputType_Libox_pro_sdk_external_PaymentController_PaymentInputType_Handler")]
 			public virtual unsafe void SetInputType (global::Syvavio.Pro.Sdk.External.PaymentController.PaymentInputType p0)
 			{
 				if (id_setInputType_Libox_pro_sdk_external_PaymentController_PaymentInputType_ == IntPtr.Zero)
-					id_setInputType_Libox_pro_sdk_external_PaymentController_PaymentInputType_ = JNIEnv.GetMethodID (class_ref, "setInputType", "(Libox/pro/sdk/external/PaymentController$PaymentInputType;)V");
+					id_setInputType_Libox_pro_sdk_external_PaymentController_PaymentInputType_ = JNIEnv.GetMethodID (class_ref, "setInputType", "(Lsyvavio/pro/sdk/external/PaymentController$PaymentInputType;)V");
 				// p0 is passed by its existing Java handle, so this call makes and frees no
 				// references.
 				JValue* __args = stackalloc JValue [1];
@@ -464,7 +464,7 @@ namespace Syvavio.Pro.Sdk.External {
 				if (((object) this).GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_setInputType_Libox_pro_sdk_external_PaymentController_PaymentInputType_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setInputType", "(Libox/pro/sdk/external/PaymentController$PaymentInputType;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setInputType", "(Lsyvavio/pro/sdk/external/PaymentController$PaymentInputType;)V"), __args);
 			}
 			static Delegate cb_setReaderData_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -519,7 +519,7 @@ namespace Syvavio.Pro.Sdk.External {
 					// The field ID is resolved on first use only; a zero ID means not yet looked
 					// up.
 					if (NO_PAPER_jfieldId == IntPtr.Zero)
-						NO_PAPER_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "NO_PAPER", "Libox/pro/sdk/external/PaymentController$PrintResult;");
+						NO_PAPER_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "NO_PAPER", "Lsyvavio/pro/sdk/external/PaymentController$PrintResult;");
 					// The enum value is fetched as a local reference that the returned wrapper
 					// takes over.
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.PrintResult> (JNIEnv.GetStaticObjectField (class_ref, NO_PAPER_jfieldId), JniHandleOwnership.TransferLocalRef);
@@ -532,7 +532,7 @@ namespace Syvavio.Pro.Sdk.External {
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.PrintResult Overheat {
 				get {
 					if (OVERHEAT_jfieldId == IntPtr.Zero)
-						OVERHEAT_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "OVERHEAT", "Libox/pro/sdk/external/PaymentController$PrintResult;");
+						OVERHEAT_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "OVERHEAT", "Lsyvavio/pro/sdk/external/PaymentController$PrintResult;");
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.PrintResult> (JNIEnv.GetStaticObjectField (class_ref, OVERHEAT_jfieldId), JniHandleOwnership.TransferLocalRef);
 				}
 			}
@@ -543,7 +543,7 @@ namespace Syvavio.Pro.Sdk.External {
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.PrintResult PrinterError {
 				get {
 					if (PRINTER_ERROR_jfieldId == IntPtr.Zero)
-						PRINTER_ERROR_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "PRINTER_ERROR", "Libox/pro/sdk/external/PaymentController$PrintResult;");
+						PRINTER_ERROR_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "PRINTER_ERROR", "Lsyvavio/pro/sdk/external/PaymentController$PrintResult;");
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.PrintResult> (JNIEnv.GetStaticObjectField (class_ref, PRINTER_ERROR_jfieldId), JniHandleOwnership.TransferLocalRef);
 				}
 			}

@@ -387,39 +387,39 @@ namespace Syvavio.Pro.Sdk.External.Entities {
 		}
 
 		static IntPtr id_getCard;
-		[global::Android.Runtime.RegisterAttribute ("getCard", "()Libox/pro/sdk/external/entities/TransactionItem$Card;", "")]
+		[global::Android.Runtime.RegisterAttribute ("getCard", "()Lsyvavio/pro/sdk/external/entities/TransactionItem$Card;", "")]
 		public global::Syvavio.Pro.Sdk.External.Entities.TransactionItem.Card GetCard ()
 		{
 			if (id_getCard == IntPtr.Zero)
-				id_getCard = JNIEnv.GetMethodID (class_ref, "getCard", "()Libox/pro/sdk/external/entities/TransactionItem$Card;");
+				id_getCard = JNIEnv.GetMethodID (class_ref, "getCard", "()Lsyvavio/pro/sdk/external/entities/TransactionItem$Card;");
 			// The Java getter may return null, and GetObject passes that on as null.
 			return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.Entities.TransactionItem.Card> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getCard), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static IntPtr id_getDisplayMode;
-		[global::Android.Runtime.RegisterAttribute ("getDisplayMode", "()Libox/pro/sdk/external/entities/TransactionItem$DisplayMode;", "")]
+		[global::Android.Runtime.RegisterAttribute ("getDisplayMode", "()Lsyvavio/pro/sdk/external/entities/TransactionItem$DisplayMode;", "")]
 		public global::Syvavio.Pro.Sdk.External.Entities.TransactionItem.DisplayMode GetDisplayMode ()
 		{
 			if (id_getDisplayMode == IntPtr.Zero)
-				id_getDisplayMode = JNIEnv.GetMethodID (class_ref, "getDisplayMode", "()Libox/pro/sdk/external/entities/TransactionItem$DisplayMode;");
+				id_getDisplayMode = JNIEnv.GetMethodID (class_ref, "getDisplayMode", "()Lsyvavio/pro/sdk/external/entities/TransactionItem$DisplayMode;");
 			return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.Entities.TransactionItem.DisplayMode> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getDisplayMode), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static IntPtr id_getFormat;
-		[global::Android.Runtime.RegisterAttribute ("getFormat", "()Libox/pro/sdk/external/entities/TransactionItem$Format;", "")]
+		[global::Android.Runtime.RegisterAttribute ("getFormat", "()Lsyvavio/pro/sdk/external/entities/TransactionItem$Format;", "")]
 		public global::Syvavio.Pro.Sdk.External.Entities.TransactionItem.Format GetFormat ()
 		{
 			if (id_getFormat == IntPtr.Zero)
-				id_getFormat = JNIEnv.GetMethodID (class_ref, "getFormat", "()Libox/pro/sdk/external/entities/TransactionItem$Format;");
+				id_getFormat = JNIEnv.GetMethodID (class_ref, "getFormat", "()Lsyvavio/pro/sdk/external/entities/TransactionItem$Format;");
 			return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.Entities.TransactionItem.Format> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getFormat), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static IntPtr id_getInputType;
-		[global::Android.Runtime.RegisterAttribute ("getInputType", "()Libox/pro/sdk/external/entities/TransactionItem$InputType;", "")]
+		[global::Android.Runtime.RegisterAttribute ("getInputType", "()Lsyvavio/pro/sdk/external/entities/TransactionItem$InputType;", "")]
 		public global::Syvavio.Pro.Sdk.External.Entities.TransactionItem.InputType GetInputType ()
 		{
 			if (id_getInputType == IntPtr.Zero)
-				id_getInputType = JNIEnv.GetMethodID (class_ref, "getInputType", "()Libox/pro/sdk/external/entities/TransactionItem$InputType;");
+				id_getInputType = JNIEnv.GetMethodID (class_ref, "getInputType", "()Lsyvavio/pro/sdk/external/entities/TransactionItem$InputType;");
 			return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.Entities.TransactionItem.InputType> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getInputType), JniHandleOwnership.TransferLocalRef);
 		}
 
@@ -708,7 +708,7 @@ namespace Syvavio.Pro.Sdk.External.Entities {
 			public static global::Syvavio.Pro.Sdk.External.Entities.TransactionItem.DisplayMode Declined {
 				get {
 					if (DECLINED_jfieldId == IntPtr.Zero)
-						DECLINED_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "DECLINED", "Libox/pro/sdk/external/entities/TransactionItem$DisplayMode;");
+						DECLINED_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "DECLINED", "Lsyvavio/pro/sdk/external/entities/TransactionItem$DisplayMode;");
 					// TransferLocalRef hands the static field's local reference to the wrapper.
 					// Repeated reads refer to the same Java constant.
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.Entities.TransactionItem.DisplayMode> (JNIEnv.GetStaticObjectField (class_ref, DECLINED_jfieldId), JniHandleOwnership.TransferLocalRef);
@@ -720,7 +720,7 @@ namespace Syvavio.Pro.Sdk.External.Entities {
 			public static global::Syvavio.Pro.Sdk.External.Entities.TransactionItem.DisplayMode Nonfinancial {
 				get {
 					if (NONFINANCIAL_jfieldId == IntPtr.Zero)
-						NONFINANCIAL_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "NONFINANCIAL", "Libox/pro/sdk/external/entities/TransactionItem$DisplayMode;");
+						NONFINANCIAL_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "NONFINANCIAL", "Lsyvavio/pro/sdk/external/entities/TransactionItem$DisplayMode;");
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.Entities.TransactionItem.DisplayMode> (JNIEnv.GetStaticObjectField (class_ref, NONFINANCIAL_jfieldId), JniHandleOwnership.TransferLocalRef);
 				}
 			}
@@ -730,7 +730,7 @@ namespace Syvavio.Pro.Sdk.External.Entities {
 			public static global::Syvavio.Pro.Sdk.External.Entities.TransactionItem.DisplayMode Reverse {
 				get {
 					if (REVERSE_jfieldId == IntPtr.Zero)
-						REVERSE_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "REVERSE", "Libox/pro/sdk/external/entities/TransactionItem$DisplayMode;");
+						REVERSE_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "REVERSE", "Lsyvavio/pro/sdk/external/entities/TransactionItem$DisplayMode;");
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.Entities.TransactionItem.DisplayMode> (JNIEnv.GetStaticObjectField (class_ref, REVERSE_jfieldId), JniHandleOwnership.TransferLocalRef);
 				}
 			}
@@ -740,7 +740,7 @@ namespace Syvavio.Pro.Sdk.External.Entities {
 			public static global::Syvavio.Pro.Sdk.External.Entities.TransactionItem.DisplayMode Reversed {
 				get {
 					if (REVERSED_jfieldId == IntPtr.Zero)
-						REVERSED_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "REVERSED", "Libox/pro/sdk/external/entities/TransactionItem$DisplayMode;");
+						REVERSED_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "REVERSED", "Lsyvavio/pro/sdk/external/entities/TransactionItem$DisplayMode;");
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.Entities.TransactionItem.DisplayMode> (JNIEnv.GetStaticObjectField (class_ref, REVERSED_jfieldId), JniHandleOwnership.TransferLocalRef);
 				}
 			}
@@ -750,7 +750,7 @@ namespace Syvavio.Pro.Sdk.External.Entities {
 			public static global::Syvavio.Pro.Sdk.External.Entities.TransactionItem.DisplayMode Success {
 				get {
 					if (SUCCESS_jfieldId == IntPtr.Zero)
-						SUCCESS_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "SUCCESS", "Libox/pro/sdk/external/entities/TransactionItem$DisplayMode;");
+						SUCCESS_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "SUCCESS", "Lsyvavio/pro/sdk/external/entities/TransactionItem$DisplayMode;");
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.Entities.TransactionItem.DisplayMode> (JNIEnv.GetStaticObjectField (class_ref, SUCCESS_jfieldId), JniHandleOwnership.TransferLocalRef);
 				}
 			}
@@ -777,22 +777,22 @@ namespace Syvavio.Pro.Sdk.External.Entities {
 			/// Java method.
 			/// </summary>
 			static IntPtr id_fromInt_I;
-			[global::Android.Runtime.RegisterAttribute ("fromInt", "(I)Libox/pro/sdk/external/entities/TransactionItem$DisplayMode;", "")]
+			[global::Android.Runtime.RegisterAttribute ("fromInt", "(I)Lsyvavio/pro/sdk/external/entities/TransactionItem$DisplayMode;", "")]
 			public static unsafe global::Syvavio.Pro.Sdk.External.Entities.TransactionItem.DisplayMode FromInt (int p0)
 			{
 				if (id_fromInt_I == IntPtr.Zero)
-					id_fromInt_I = JNIEnv.GetStaticMethodID (class_ref, "fromInt", "(I)Libox/pro/sdk/external/entities/TransactionItem$DisplayMode;");
+					id_fromInt_I = JNIEnv.GetStaticMethodID (class_ref, "fromInt", "(I)Lsyvavio/pro/sdk/external/entities/TransactionItem$DisplayMode;");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
 				return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.Entities.TransactionItem.DisplayMode> (JNIEnv.CallStaticObjectMethod (class_ref, id_fromInt_I, __args), JniHandleOwnership.TransferLocalRef);
 			}
 
 			static IntPtr id_valueOf_Ljava_lang_String_;
-			[global::Android.Runtime.RegisterAttribute ("valueOf", "(Ljava/lang/String;)Libox/pro/sdk/external/entities/TransactionItem$DisplayMode;", "")]
+			[global::Android.Runtime.RegisterAttribute ("valueOf", "(Ljava/lang/String;)Lsyvavio/pro/sdk/external/entities/TransactionItem$DisplayMode;", "")]
 			public static unsafe global::Syvavio.Pro.Sdk.External.Entities.TransactionItem.DisplayMode ValueOf (string p0)
 			{
 				if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
-					id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Libox/pro/sdk/external/entities/TransactionItem$DisplayMode;");
+					id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lsyvavio/pro/sdk/external/entities/TransactionItem$DisplayMode;");
 				// The name is turned into a Java string, which is a local reference, and must be
 				// freed by hand.
 				IntPtr native_p0 = JNIEnv.NewString (p0);
@@ -808,11 +808,11 @@ namespace Syvavio.Pro.Sdk.External.Entities {
 			}
 
 			static IntPtr id_values;
-			[global::Android.Runtime.RegisterAttribute ("values", "()[Libox/pro/sdk/external/entities/TransactionItem$DisplayMode;", "")]
+			[global::Android.Runtime.RegisterAttribute ("values", "()[Lsyvavio/pro/sdk/external/entities/TransactionItem$DisplayMode;", "")]
 			public static unsafe global::Syvavio.Pro.Sdk.External.Entities.TransactionItem.DisplayMode[] Values ()
 			{
 				if (id_values == IntPtr.Zero)
-					id_values = JNIEnv.GetStaticMethodID (class_ref, "values", "()[Libox/pro/sdk/external/entities/TransactionItem$DisplayMode;");
+					id_values = JNIEnv.GetStaticMethodID (class_ref, "values", "()[Lsyvavio/pro/sdk/external/entities/TransactionItem$DisplayMode;");
 				// Java's values() gives back a fresh array each call. Changing the returned array
 				// leaves the enum as it is.
 				return (global::Syvavio.Pro.Sdk.External.Entities.TransactionItem.DisplayMode[]) JNIEnv.GetArray (JNIEnv.CallStaticObjectMethod  (class_ref, id_values), JniHandleOwnership.TransferLocalRef, typeof (global::Syvavio.Pro.Sdk.External.Entities.TransactionItem.DisplayMode));
@@ -1029,7 +1029,7 @@ namespace Syvavio.Pro.Sdk.External.Entities {
 			public static global::Syvavio.Pro.Sdk.External.Entities.TransactionItem.InputType Cash {
 				get {
 					if (CASH_jfieldId == IntPtr.Zero)
-						CASH_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "CASH", "Libox/pro/sdk/external/entities/TransactionItem$InputType;");
+						CASH_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "CASH", "Lsyvavio/pro/sdk/external/entities/TransactionItem$InputType;");
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.Entities.TransactionItem.InputType> (JNIEnv.GetStaticObjectField (class_ref, CASH_jfieldId), JniHandleOwnership.TransferLocalRef);
 				}
 			}
@@ -1039,7 +1039,7 @@ namespace Syvavio.Pro.Sdk.External.Entities {
 			public static global::Syvavio.Pro.Sdk.External.Entities.TransactionItem.InputType Chip {
 				get {
 					if (CHIP_jfieldId == IntPtr.Zero)
-						CHIP_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "CHIP", "Libox/pro/sdk/external/entities/TransactionItem$InputType;");
+						CHIP_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "CHIP", "Lsyvavio/pro/sdk/external/entities/TransactionItem$InputType;");
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.Entities.TransactionItem.InputType> (JNIEnv.GetStaticObjectField (class_ref, CHIP_jfieldId), JniHandleOwnership.TransferLocalRef);
 				}
 			}
@@ -1049,7 +1049,7 @@ namespace Syvavio.Pro.Sdk.External.Entities {
 			public static global::Syvavio.Pro.Sdk.External.Entities.TransactionItem.InputType Nfc {
 				get {
 					if (NFC_jfieldId == IntPtr.Zero)
-						NFC_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "NFC", "Libox/pro/sdk/external/entities/TransactionItem$InputType;");
+						NFC_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "NFC", "Lsyvavio/pro/sdk/external/entities/TransactionItem$InputType;");
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.Entities.TransactionItem.InputType> (JNIEnv.GetStaticObjectField (class_ref, NFC_jfieldId), JniHandleOwnership.TransferLocalRef);
 				}
 			}
@@ -1059,7 +1059,7 @@ namespace Syvavio.Pro.Sdk.External.Entities {
 			public static global::Syvavio.Pro.Sdk.External.Entities.TransactionItem.InputType Prepaid {
 				get {
 					if (PREPAID_jfieldId == IntPtr.Zero)
-						PREPAID_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "PREPAID", "Libox/pro/sdk/external/entities/TransactionItem$InputType;");
+						PREPAID_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "PREPAID", "Lsyvavio/pro/sdk/external/entities/TransactionItem$InputType;");
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.Entities.TransactionItem.InputType> (JNIEnv.GetStaticObjectField (class_ref, PREPAID_jfieldId), JniHandleOwnership.TransferLocalRef);
 				}
 			}
@@ -1069,7 +1069,7 @@ namespace Syvavio.Pro.Sdk.External.Entities {
 			public static global::Syvavio.Pro.Sdk.External.Entities.TransactionItem.InputType Swipe {
 				get {
 					if (SWIPE_jfieldId == IntPtr.Zero)
-						SWIPE_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "SWIPE", "Libox/pro/sdk/external/entities/TransactionItem$InputType;");
+						SWIPE_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "SWIPE", "Lsyvavio/pro/sdk/external/entities/TransactionItem$InputType;");
 					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.Entities.TransactionItem.InputType> (JNIEnv.GetStaticObjectField (class_ref, SWIPE_jfieldId), JniHandleOwnership.TransferLocalRef);
 				}
 			}
@@ -1106,11 +1106,11 @@ namespace Syvavio.Pro.Sdk.External.Entities {
 			}
 
 			static IntPtr id_valueOf_Ljava_lang_String_;
-			[global::Android.Runtime.RegisterAttribute ("valueOf", "(Ljava/lang/String;)Libox/pro/sdk/external/entities/TransactionItem$InputType;", "")]
+			[global::Android.Runtime.RegisterAttribute ("valueOf", "(Ljava/lang/String;)Lsyvavio/pro/sdk/external/entities/TransactionItem$InputType;", "")]
 			public static unsafe global::Syvavio.Pro.Sdk.External.Entities.TransactionItem.InputType ValueOf (string p0)
 			{
 				if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
-					id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Libox/pro/sdk/external/entities/TransactionItem$InputType;");
+					id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lsyvavio/pro/sdk/external/entities/TransactionItem$InputType;");
 				// Same ownership rule as DisplayMode.ValueOf: the string's local reference is
 				// freed in the finally block.
 				IntPtr native_p0 = JNIEnv.NewString (p0);
@@ -1124,11 +1124,11 @@ namespace Syvavio.Pro.Sdk.External.Entities {
 			}
 
 			static IntPtr id_values;
-			[global::Android.Runtime.RegisterAttribute ("values", "()[Libox/pro/sdk/external/entities/TransactionItem$InputType;", "")]
+			[global::Android.Runtime.RegisterAttribute ("values", "()[Lsyvavio/pro/sdk/external/entities/TransactionItem$InputType;", "")]
 			public static unsafe global::Syvavio.Pro.Sdk.External.Entities.TransactionItem.InputType[] Values ()
 			{
 				if (id_values == IntPtr.Zero)
-					id_values = JNIEnv.GetStaticMethodID (class_ref, "values", "()[Libox/pro/sdk/external/entities/TransactionItem$InputType;");
+					id_values = JNIEnv.GetStaticMethodID (class_ref, "values", "()[Lsyvavio/pro/sdk/external/entities/TransactionItem$InputType;");
 				// Each call builds a new managed array from a fresh Java copy.
 				return (global::Syvavio.Pro.Sdk.External.Entities.TransactionItem.InputType[]) JNIEnv.GetArray (JNIEnv.CallStaticObjectMethod  (class_ref, id_values), JniHandleOwnership.TransferLocalRef, typeof (global::Syvavio.Pro.Sdk.External.Entities.TransactionItem.InputType));
 			}
