@@ -5,7 +5,40 @@ namespace Syvavio.Pro.Sdk.External {
 
 	public partial class PaymentController : Java.Lang.Object {
 
+		[Register ("syvavio/pro/sdk/external/PaymentController$CancelPaymentContext", DoNotGenerateAcw = true)]
 		public partial class CancelPaymentContext : Java.Lang.Object {
+			internal static IntPtr java_class_handle;
+			internal static IntPtr class_ref {
+				get { return JNIEnv.FindClass ("syvavio/pro/sdk/external/PaymentController$CancelPaymentContext", ref java_class_handle); }
+			}
+
+			protected override IntPtr ThresholdClass {
+				get { return class_ref; }
+			}
+
+			static Delegate cb_getAction;
+			static Delegate cb_getCurrency;
+			static Delegate cb_getReturnAmount;
+			static Delegate cb_getTransactionID;
+			static Delegate cb_getTransactionResult;
+			static Delegate cb_getTransactionToCancel;
+			static Delegate cb_setAction_Libox_pro_sdk_external_PaymentController_ReverseAction_;
+			static Delegate cb_setCurrency_Libox_pro_sdk_external_PaymentController_Currency_;
+			static Delegate cb_setReturnAmount_Ljava_lang_Double_;
+			static Delegate cb_setTransactionResult_Libox_pro_sdk_external_entities_APIResult_;
+			static Delegate cb_setTransactionToCancel_Libox_pro_sdk_external_entities_TransactionItem_;
+			static IntPtr id_ctor_Ljava_lang_String_Libox_pro_sdk_external_PaymentController_ReverseAction_;
+			static IntPtr id_getAction;
+			static IntPtr id_getCurrency;
+			static IntPtr id_getReturnAmount;
+			static IntPtr id_getTransactionID;
+			static IntPtr id_getTransactionResult;
+			static IntPtr id_getTransactionToCancel;
+			static IntPtr id_setAction_Libox_pro_sdk_external_PaymentController_ReverseAction_;
+			static IntPtr id_setCurrency_Libox_pro_sdk_external_PaymentController_Currency_;
+			static IntPtr id_setReturnAmount_Ljava_lang_Double_;
+			static IntPtr id_setTransactionResult_Libox_pro_sdk_external_entities_APIResult_;
+			static IntPtr id_setTransactionToCancel_Libox_pro_sdk_external_entities_TransactionItem_;
 
 			/// <summary>
 			/// Compared with GetType() in each member to pick a virtual call, for the exact type,
