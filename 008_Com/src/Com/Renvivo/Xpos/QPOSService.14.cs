@@ -735,6 +735,27 @@ namespace Com.Renvivo.Xpos
             string p0 = JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
             __this.SendTime(p0);
         }
+
+        [global::Android.Runtime.Register("sendTime", "(Ljava/lang/String;)V", "GetSendTime_Ljava_lang_String_Handler")]
+        public virtual unsafe void SendTime(string p0)
+        {
+            if (id_sendTime_Ljava_lang_String_ == IntPtr.Zero)
+                id_sendTime_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "sendTime", "(Ljava/lang/String;)V");
+            IntPtr native_p0 = JNIEnv.NewString(p0);
+            try
+            {
+                JValue* __args = stackalloc JValue[1];
+                __args[0] = new JValue(native_p0);
+                if (GetType() == ThresholdType)
+                    JNIEnv.CallVoidMethod(Handle, id_sendTime_Ljava_lang_String_, __args);
+                else
+                    JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "sendTime", "(Ljava/lang/String;)V"), __args);
+            }
+            finally
+            {
+                JNIEnv.DeleteLocalRef(native_p0);
+            }
+        }
         #endregion
     }
 }
