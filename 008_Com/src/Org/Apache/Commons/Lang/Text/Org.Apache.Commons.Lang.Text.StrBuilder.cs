@@ -547,5 +547,24 @@ namespace Org.Apache.Commons.Lang.Text {
 				cb_ensureCapacity_I = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int, IntPtr>) n_EnsureCapacity_I);
 			return cb_ensureCapacity_I;
 		}
+
+		static IntPtr n_EnsureCapacity_I (IntPtr jnienv, IntPtr native__this, int p0)
+		{
+			global::Org.Apache.Commons.Lang.Text.StrBuilder __this = global::Java.Lang.Object.GetObject<global::Org.Apache.Commons.Lang.Text.StrBuilder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.EnsureCapacity (p0));
+		}
+
+		[Register ("ensureCapacity", "(I)Lorg/apache/commons/lang/text/StrBuilder;", "GetEnsureCapacity_IHandler")]
+		public unsafe virtual global::Org.Apache.Commons.Lang.Text.StrBuilder EnsureCapacity (int p0)
+		{
+			if (id_ensureCapacity_I == IntPtr.Zero)
+				id_ensureCapacity_I = JNIEnv.GetMethodID (class_ref, "ensureCapacity", "(I)Lorg/apache/commons/lang/text/StrBuilder;");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			if (GetType () == ThresholdType)
+				return global::Java.Lang.Object.GetObject<global::Org.Apache.Commons.Lang.Text.StrBuilder> (JNIEnv.CallObjectMethod  (Handle, id_ensureCapacity_I, __args), JniHandleOwnership.TransferLocalRef);
+			else
+				return global::Java.Lang.Object.GetObject<global::Org.Apache.Commons.Lang.Text.StrBuilder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ensureCapacity", "(I)Lorg/apache/commons/lang/text/StrBuilder;"), __args), JniHandleOwnership.TransferLocalRef);
+		}
 	}
 }
