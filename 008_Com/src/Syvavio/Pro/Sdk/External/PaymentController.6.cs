@@ -3,8 +3,6 @@ using System.Text;
 using Android.Runtime;
 using Android.Content;
 using RU.Syvavio.Hardware.Reader;
-using Android.Telephony.Gsm;
-using Android.Telephony;
 
 namespace Syvavio.Pro.Sdk.External
 {

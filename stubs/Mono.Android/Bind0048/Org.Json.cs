@@ -1,0 +1,12 @@
+// Stand-in for org.json.JSONObject, from which the payment SDK's entities are built (008).
+using System;
+using Android.Runtime;
+
+namespace Org.Json
+{
+	[Register ("org/json/JSONObject", DoNotGenerateAcw=true)]
+	public partial class JSONObject : Java.Lang.Object
+	{
+		protected JSONObject (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
