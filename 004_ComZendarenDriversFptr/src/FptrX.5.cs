@@ -194,5 +194,36 @@ namespace Com.Zendaren.Drivers.Fptr {
 			else
 				return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "put_BarcodeNumber", "(I)I"), __args);
 		}
+
+		static Delegate cb_get_Duration;
+		static Delegate GetGet_DurationHandler ()
+		{
+			if (cb_get_Duration == null)
+				cb_get_Duration = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_Get_Duration);
+			return cb_get_Duration;
+		}
+
+		static Delegate cb_get_VerHi;
+		static Delegate GetGet_VerHiHandler ()
+		{
+			if (cb_get_VerHi == null)
+				cb_get_VerHi = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_Get_VerHi);
+			return cb_get_VerHi;
+		}
+
+		static Delegate cb_put_UserPassword_Ljava_lang_String_;
+		static Delegate GetPut_UserPassword_Ljava_lang_String_Handler ()
+		{
+			if (cb_put_UserPassword_Ljava_lang_String_ == null)
+				cb_put_UserPassword_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, int>) n_Put_UserPassword_Ljava_lang_String_);
+			return cb_put_UserPassword_Ljava_lang_String_;
+		}
+
+		static int n_Put_UserPassword_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Com.Zendaren.Drivers.Fptr.FptrX __this = global::Java.Lang.Object.GetObject<global::Com.Zendaren.Drivers.Fptr.FptrX> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+			return __this.Put_UserPassword (p0);
+		}
 	}
 }

@@ -6,6 +6,19 @@ namespace Com.Renvivo.Xpos {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.renvivo.xpos']/class[@name='QPOSService']"
 	public partial class QPOSService : global::Java.Lang.Object {
 
+		static Delegate GetSetMTKHandler ()
+		{
+			if (cb_setMTK == null)
+				cb_setMTK = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_SetMTK);
+			return cb_setMTK;
+		}
+
+		static IntPtr n_SetMTK (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.Renvivo.Xpos.QPOSService __this = global::Java.Lang.Object.GetObject<global::Com.Renvivo.Xpos.QPOSService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.SetMTK ());
+		}
+
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.renvivo.xpos']/class[@name='QPOSService']/method[@name='setMTK' and count(parameter)=0]"
 		[Register ("setMTK", "()Lcom/renvivo/xpos/QPOSService;", "GetSetMTKHandler")]
 		public unsafe virtual global::Com.Renvivo.Xpos.QPOSService SetMTK ()

@@ -5,6 +5,19 @@ namespace Com.Renvivo.Xpos {
 
 	public partial class QPOSService : global::Java.Lang.Object {
 
+		static Delegate GetFinalConfirm_ZHandler ()
+		{
+			if (cb_finalConfirm_Z == null)
+				cb_finalConfirm_Z = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, bool>) n_FinalConfirm_Z);
+			return cb_finalConfirm_Z;
+		}
+
+		static void n_FinalConfirm_Z (IntPtr jnienv, IntPtr native__this, bool p0)
+		{
+			global::Com.Renvivo.Xpos.QPOSService __this = global::Java.Lang.Object.GetObject<global::Com.Renvivo.Xpos.QPOSService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.FinalConfirm (p0);
+		}
+
 		/// <summary>
 		/// The name and descriptor must match the Java method exactly. A mismatch makes GetMethodID
 		/// fail at the first call rather than at load time.

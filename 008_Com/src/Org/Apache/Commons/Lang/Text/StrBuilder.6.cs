@@ -7,6 +7,13 @@ namespace Org.Apache.Commons.Lang.Text
 {
     public partial class StrBuilder : global::Java.Lang.Object, global::Java.Lang.ICloneable {
 
+        static Delegate GetInsert_IarrayCIIHandler ()
+        {
+            if (cb_insert_IarrayCII == null)
+                cb_insert_IarrayCII = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int, IntPtr, int, int, IntPtr>) n_Insert_IarrayCII);
+            return cb_insert_IarrayCII;
+        }
+
         /// <summary>
         /// This is the callback Java uses when a .NET subclass overrides insert(int, char[], int,
         /// int). The Java array is copied into a managed char[] before the override runs.
