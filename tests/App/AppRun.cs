@@ -30,6 +30,8 @@ namespace Alnotor.Tests.App
 		public string Screen () => run.Screen ();
 		public string[] Splash () => run.Splash ();
 		public string Device () => run.Device ();
+		public bool Ended => run.Ended;
+		public string MainPath => run.MainPath;
 
 		public void Dispose () => AppDomain.Unload (domain);
 
@@ -56,6 +58,10 @@ namespace Alnotor.Tests.App
 
 			public string Screen () => host.Screen ();
 
+			public bool Ended => HostRuntime.Killed;
+
+			public string MainPath => Alnotor.Warehouse.PathConfiguration.MainPath;
+
 			// What the splash showed: image, status text, version, and whether it is finished.
 			public string[] Splash ()
 			{
@@ -63,9 +69,9 @@ namespace Alnotor.Tests.App
 				HostRuntime.Invoke (() => {
 					var splash = HostRuntime.Started.OfType<Alnotor.Warehouse.Compact.Splash> ().Single ();
 					result = new[] {
-						splash.FindViewById<ImageView> (MobileSMARTS.Resource.Id.splashimg).Describe (),
-						splash.FindViewById<TextView> (MobileSMARTS.Resource.Id.infotext).Text,
-						splash.FindViewById<TextView> (MobileSMARTS.Resource.Id.versioninfo).Text,
+						splash.FindViewById<ImageView> (global::MobileSMARTS.Resource.Id.splashimg).Describe (),
+						splash.FindViewById<TextView> (global::MobileSMARTS.Resource.Id.infotext).Text,
+						splash.FindViewById<TextView> (global::MobileSMARTS.Resource.Id.versioninfo).Text,
 						splash.IsDestroyed.ToString (),
 					};
 				});
