@@ -32,7 +32,7 @@ namespace Alnotor.Tests.Core005
 		public void PictureIsTakenAttachedAndUploadedByFtp ()
 		{
 			string camera = Path.Combine (Core005Env.Dir ("camera"), "shot.jpg");
-			byte[] jpeg = { 0xFF, 0xD8, 0xFF, 0xE0, 1, 2, 3, 0xFF, 0xD9 };
+			byte[] jpeg = { 0xFF, 0xD8, 0xFF, 0xC0, 0, 11, 8, 0, 16, 0, 32, 1, 1, 0x11, 0, 0xFF, 0xD9 };
 			File.WriteAllBytes (camera, jpeg);
 			var doc = new Document { Id = "D1", DocumentTypeName = "ГРУЗ" };
 			Session ["pic"] = null;
