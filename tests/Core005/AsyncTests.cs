@@ -20,12 +20,25 @@ namespace Alnotor.Tests.Core005
 				device.PlaceCargo (40, 30, 20, 7.5);
 				Session ["cargo"] = null;
 
-				Async.Measure (1, device.Address, "pw", "10", "cargo");
+				Initializer.Init ();
+				Session.FindTemplateValue ("Async.Measure(1, '" + device.Address + "', 'pw', '10', 'cargo')", true);
 
 				var result = Core005Env.WaitFor (() => Session ["cargo"] as IMeasureCargoResult);
 				Assert.True (result.IsValid, result.Error);
 				Assert.Equal ("40 30 20 7.5", string.Join (" ", new [] { result.Measurments.Depth, result.Measurments.Height, result.Measurments.Width, result.Measurments.Weight }.Select (d => d.ToString (System.Globalization.CultureInfo.InvariantCulture))));
 			}
+		}
+
+		[Fact]
+		public void MeasureReportsNoCargoCargoTooLargeAndNoDevice ()
+		{
+			var measurer = new SmartelMeasurerCargoDevice ();
+			using (var device = new SmartelDevice ()) {
+				Assert.Equal ("Нет груза.", measurer.Measure (1, device.Address, null, "10").Error);
+				device.PlaceCargo (40, 30, 100, 7.5);
+				Assert.Equal ("Габариты превышают пределы измеряемой зоны.", measurer.Measure (1, device.Address, null, "10").Error);
+			}
+			Assert.Equal ("Измерительное устройство не отвечает!", measurer.Measure (1, "127.0.0.1:" + Core005Env.FreePort (), null, "10").Error);
 		}
 
 		[Fact]
@@ -72,7 +85,8 @@ namespace Alnotor.Tests.Core005
 				Session ["city"] = "MSK";
 				Session ["idx"] = Session ["pack"] = null;
 
-				Async.GetIndex ("cysano", "idx", "Груз", "{city}", "B1", 3);
+				Initializer.Init ();
+				Session.FindTemplateValue ("{Async.GetIndex('cysano', 'idx', 'Груз', '{city}', 'B1', 3)}", true);
 				Assert.Equal ("Груз/MSK/B1/3", Core005Env.WaitFor (() => Session ["idx"] as InvokeResult).Result);
 				Async.BeginPackingCargo ("cysano", "pack");
 				Assert.Equal ("упаковка 2", Core005Env.WaitFor (() => Session ["pack"] as InvokeResult).Result);

@@ -13,10 +13,10 @@ namespace Alnotor.Tests.Core005
 		{
 			Core005Env.Type ("ГРУЗ");
 			File.WriteAllText (Core005Env.Template ("ГРУЗ"),
-				"<CargoReceiptData><CargoIndex>{Document.Name}</CargoIndex><Document.CurrentItems>" +
+				"<CargoReceiptData CargoBarcode='{Document.Barcode}'><CargoIndex>{Document.Name}</CargoIndex><Document.CurrentItems>" +
 				"<mCargoItems><ItemBarcode>{Item.ItemBarcode}</ItemBarcode><Weight>{Item.Weight}</Weight></mCargoItems>" +
 				"</Document.CurrentItems></CargoReceiptData>");
-			var doc = new Document { Name = "ИНД-7", DocumentTypeName = "ГРУЗ" };
+			var doc = new Document { Name = "ИНД-7", Barcode = "CB7", DocumentTypeName = "ГРУЗ" };
 			var item = new DocumentItem ();
 			item.SetField ("ItemBarcode", "B1");
 			item.SetField ("Weight", 12.5m);
@@ -35,7 +35,7 @@ namespace Alnotor.Tests.Core005
 			}
 			using (var gz = new GZipStream (new MemoryStream (System.Convert.FromBase64String (data.ToString ())), CompressionMode.Decompress))
 			using (var text = new StreamReader (gz, Encoding.GetEncoding (1251)))
-				Assert.Equal ("{\"CargoReceiptData\":{\"CargoIndex\":\"ИНД-7\",\"mCargoItems\":[{\"ItemBarcode\":\"B1\",\"Weight\":\"12.5\"}]}}", text.ReadToEnd ());
+				Assert.Equal ("{\"CargoReceiptData\":{\"@CargoBarcode\":\"CB7\",\"CargoIndex\":\"ИНД-7\",\"mCargoItems\":[{\"ItemBarcode\":\"B1\",\"Weight\":\"12.5\"}]}}", text.ReadToEnd ());
 		}
 	}
 }

@@ -301,14 +301,16 @@ namespace Alnotor.Data.Convertion
 				}
 			}
 
-			// The clone keeps the root element and its attributes; its children are removed and
-			// rebuilt from the template.
+			// The clone keeps the root element and its attributes, whose templates are evaluated;
+			// its children are removed and rebuilt from the template.
 			XmlDocument destDocument = template.Clone() as XmlDocument;
 
 			while (destDocument.DocumentElement.HasChildNodes)
 			{
 				destDocument.DocumentElement.RemoveChild(destDocument.DocumentElement.FirstChild);
 			}
+			foreach (XmlAttribute attr in destDocument.DocumentElement.Attributes)
+				attr.Value = Convert.ToString(Session.ActiveSession.ProcessTemplate(attr.Value), System.Globalization.CultureInfo.InvariantCulture);
 			foreach (var item in template.DocumentElement)
 			{
 				XmlElement element = item as XmlElement;
@@ -382,6 +384,8 @@ namespace Alnotor.Data.Convertion
 			{
 				destDocument.DocumentElement.RemoveChild(destDocument.DocumentElement.FirstChild);
 			}
+			foreach (XmlAttribute attr in destDocument.DocumentElement.Attributes)
+				attr.Value = Convert.ToString(Session.ActiveSession.ProcessTemplate(attr.Value), System.Globalization.CultureInfo.InvariantCulture);
 			foreach (var item in template.DocumentElement)
 			{
 				XmlElement element = item as XmlElement;
