@@ -38,12 +38,15 @@ namespace AppServer
 		/// <summary>"http://127.0.0.1:port/", for the app's ALNOTOR_SERVER setting.</summary>
 		public string Address { get; private set; }
 
-		public AppServer ()
+		/// <param name="port">The port on 127.0.0.1; 0 takes a free one.</param>
+		public AppServer (int port = 0)
 		{
-			var probe = new TcpListener (IPAddress.Loopback, 0);
-			probe.Start ();
-			int port = ((IPEndPoint) probe.LocalEndpoint).Port;
-			probe.Stop ();
+			if (port == 0) {
+				var probe = new TcpListener (IPAddress.Loopback, 0);
+				probe.Start ();
+				port = ((IPEndPoint) probe.LocalEndpoint).Port;
+				probe.Stop ();
+			}
 			Address = "http://127.0.0.1:" + port + "/";
 			listener.Prefixes.Add (Address);
 			listener.Start ();

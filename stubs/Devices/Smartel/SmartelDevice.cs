@@ -47,12 +47,15 @@ namespace Devices.Smartel
 		/// <summary>"127.0.0.1:port", the address the app's setting names.</summary>
 		public string Address { get; private set; }
 
-		public SmartelDevice ()
+		/// <param name="port">The port on 127.0.0.1; 0 takes a free one.</param>
+		public SmartelDevice (int port = 0)
 		{
-			var probe = new TcpListener (IPAddress.Loopback, 0);
-			probe.Start ();
-			int port = ((IPEndPoint) probe.LocalEndpoint).Port;
-			probe.Stop ();
+			if (port == 0) {
+				var probe = new TcpListener (IPAddress.Loopback, 0);
+				probe.Start ();
+				port = ((IPEndPoint) probe.LocalEndpoint).Port;
+				probe.Stop ();
+			}
 			Address = "127.0.0.1:" + port;
 			listener.Prefixes.Add ("http://" + Address + "/");
 			listener.Start ();
