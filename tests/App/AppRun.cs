@@ -15,14 +15,17 @@ namespace Alnotor.Tests.App
 		readonly AppDomain domain;
 		readonly InDomain run;
 
-		AppRun (string device, Action<string> prepare)
+		AppRun (string device, string data)
 		{
 			domain = AppDomain.CreateDomain ("app " + device, null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory });
 			run = (InDomain) domain.CreateInstanceAndUnwrap (typeof (InDomain).Assembly.FullName, typeof (InDomain).FullName);
-			run.Start (device, Path.Combine (Path.GetTempPath (), "apptest-" + Guid.NewGuid ().ToString ("N")));
+			run.Start (device, data);
 		}
 
-		public static AppRun Start (string device) => new AppRun (device, null);
+		public static string NewDataDirectory () => Path.Combine (Path.GetTempPath (), "apptest-" + Guid.NewGuid ().ToString ("N"));
+
+		// data: the app's files, kept from an earlier run to start again on them.
+		public static AppRun Start (string device, string data = null) => new AppRun (device, data ?? NewDataDirectory ());
 
 		public bool WaitForForm (string name) => run.WaitForForm (name);
 		public bool WaitForDevice () => run.WaitForDevice ();

@@ -46,7 +46,7 @@ namespace Alnotor.Warehouse.Compact
 		{
 			Bitmap split_logo = null;
 			if( MainApp.GetAppInfo() != null ) 
-				{ split_logo = Rebranding.GetBaseLogotypeSplash( MainApp.ApplicationId ); }
+				{ split_logo = Rebranding.GetBaseLogotypeSplash( MainApp.GetAppInfo().Id ); }
 			if( split_logo == null ) 
 				{ split_logo = Rebranding.GetLogotypeSplash(); }
 			if( split_logo == null ) 

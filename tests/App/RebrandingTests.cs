@@ -1,0 +1,37 @@
+using System.IO;
+using Xunit;
+
+namespace Alnotor.Tests.App
+{
+	public class RebrandingTests
+	{
+		// A PNG header of the given size (the host's bitmaps read only the header).
+		static void Logo (string folder, string name, int size)
+		{
+			Directory.CreateDirectory (folder);
+			var png = new byte[] { 0x89, (byte) 'P', (byte) 'N', (byte) 'G', 13, 10, 26, 10, 0, 0, 0, 13, (byte) 'I', (byte) 'H', (byte) 'D', (byte) 'R', 0, 0, 0, (byte) size, 0, 0, 0, (byte) size };
+			File.WriteAllBytes (Path.Combine (folder, name), png);
+		}
+
+		// Issue 4 job 4: the app-wide splash logo while no application is known, the
+		// application's side logo once it is open, and its splash logo on the next start.
+		[Fact]
+		public void LogosOfTheApplicationAreUsed ()
+		{
+			var data = AppRun.NewDataDirectory ();
+			var main = Path.Combine (data, "MobileSMARTS");
+			Logo (Path.Combine (main, "Rebranding"), "splash.png", 1);
+			Logo (Path.Combine (main, "Documents", "demo", "Rebranding"), "splash.png", 2);
+			Logo (Path.Combine (main, "Documents", "demo", "Rebranding"), "side.png", 3);
+			using (var app = AppRun.Start ("unknown/unknown", data)) {
+				Assert.True (app.WaitForForm ("BarcodeLoginForm"));
+				Assert.Equal ("image splash 1x1", app.Splash ()[0]);
+				Assert.Contains ("ImageView #imgExampleImage \"image side 3x3\"", app.Screen ());
+			}
+			using (var app = AppRun.Start ("unknown/unknown", data)) {
+				Assert.True (app.WaitForForm ("BarcodeLoginForm"));
+				Assert.Equal ("image splash 2x2", app.Splash ()[0]);
+			}
+		}
+	}
+}
