@@ -46,9 +46,39 @@ namespace AndroidHost
 		public static Type LauncherActivity =>
 			typeof (Alnotor.Warehouse.Compact.BaseForm).Assembly.GetTypes ().First (t => t.GetCustomAttributes<ActivityAttribute> ().Any (a => a.MainLauncher));
 
-		public void StartApp (Intent intent = null)
+		// savedState: what SaveState wrote before the process was killed.
+		public void StartApp (Intent intent = null, string savedState = null)
 		{
-			HostRuntime.StartActivity (LauncherActivity, intent);
+			HostRuntime.StartActivity (LauncherActivity, intent, savedState == null ? null : ReadBundle (savedState));
+		}
+
+		// The launcher's saved instance state, as Android keeps it when it kills the process:
+		// a line "key<TAB>type<TAB>value" each.
+		public string SaveState ()
+		{
+			var sb = new StringBuilder ();
+			OnUi (() => {
+				var activity = HostRuntime.Activities.FirstOrDefault (a => a.GetType () == LauncherActivity);
+				var b = activity?.SaveState ();
+				foreach (var key in b?.KeySet () ?? new string[0]) {
+					var v = b.Get (key);
+					sb.Append (key).Append ('\t').Append (v is long ? "long" : "string").Append ('\t').AppendLine (Convert.ToString (v, System.Globalization.CultureInfo.InvariantCulture));
+				}
+			});
+			return sb.ToString ();
+		}
+
+		static Android.OS.Bundle ReadBundle (string text)
+		{
+			var b = new Android.OS.Bundle ();
+			foreach (var line in text.Split (new[] { '\n', '\r' }, StringSplitOptions.RemoveEmptyEntries)) {
+				var f = line.Split ('\t');
+				if (f[1] == "long")
+					b.PutLong (f[0], long.Parse (f[2], System.Globalization.CultureInfo.InvariantCulture));
+				else
+					b.PutString (f[0], f[2]);
+			}
+			return b;
 		}
 
 		// A plug-in's service started alone, by its [Service(Name=...)].
@@ -96,6 +126,10 @@ namespace AndroidHost
 					else
 						drawer.OpenDrawer (Android.Support.V4.View.GravityCompat.Start);
 				});
+				break;
+			case "kill":
+				File.WriteAllText (parts[1], SaveState ());
+				HostRuntime.KillProcess ();
 				break;
 			case "back":
 				Key (KeyEventActions.Down, Keycode.Back);

@@ -1,6 +1,7 @@
 // Command line of the start: AndroidHost [--device "Maker/Model"] [--service name] [--data dir]
-// then commands on standard input (see README): key down|up <code>, scan <data> [symbology],
-// tag <epcHex>, tap <viewId>, text <viewId> <text>, menu, back, quit.
+// [--restore stateFile], then commands on standard input (see README): key down|up <code>,
+// scan <data> [symbology], tag <epcHex>, tap <viewId>, text <viewId> <text>, menu, back,
+// kill <stateFile> (the system ends the app, keeping its saved state), quit.
 using System;
 using Android.App;
 
@@ -10,12 +11,13 @@ namespace AndroidHost
 	{
 		static int Main (string[] args)
 		{
-			string device = "unknown/unknown", service = null, data = null;
+			string device = "unknown/unknown", service = null, data = null, restore = null;
 			for (int i = 0; i + 1 < args.Length; i += 2) {
 				switch (args[i]) {
 				case "--device": device = args[i + 1]; break;
 				case "--service": service = args[i + 1]; break;
 				case "--data": data = args[i + 1]; break;
+				case "--restore": restore = args[i + 1]; break;
 				default: Console.Error.WriteLine ("unknown option " + args[i]); return 2;
 				}
 			}
@@ -28,7 +30,7 @@ namespace AndroidHost
 			if (service != null)
 				Console.WriteLine ("service: " + host.StartService (service)?.GetType ().FullName);
 			else
-				host.StartApp ();
+				host.StartApp (null, restore == null ? null : System.IO.File.ReadAllText (restore));
 			host.WaitIdle ();
 			Console.Write (host.Screen () + host.NewLog ());
 			string line;

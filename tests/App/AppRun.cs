@@ -15,17 +15,17 @@ namespace Alnotor.Tests.App
 		readonly AppDomain domain;
 		readonly InDomain run;
 
-		AppRun (string device, string data)
+		AppRun (string device, string data, string savedState)
 		{
 			domain = AppDomain.CreateDomain ("app " + device, null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory });
 			run = (InDomain) domain.CreateInstanceAndUnwrap (typeof (InDomain).Assembly.FullName, typeof (InDomain).FullName);
-			run.Start (device, data);
+			run.Start (device, data, savedState);
 		}
 
 		public static string NewDataDirectory () => Path.Combine (Path.GetTempPath (), "apptest-" + Guid.NewGuid ().ToString ("N"));
 
 		// data: the app's files, kept from an earlier run to start again on them.
-		public static AppRun Start (string device, string data = null) => new AppRun (device, data ?? NewDataDirectory ());
+		public static AppRun Start (string device, string data = null, string savedState = null) => new AppRun (device, data ?? NewDataDirectory (), savedState);
 
 		public bool WaitForForm (string name) => run.WaitForForm (name);
 		public bool WaitForDevice () => run.WaitForDevice ();
@@ -34,6 +34,9 @@ namespace Alnotor.Tests.App
 		public string[] Splash () => run.Splash ();
 		public string Device () => run.Device ();
 		public bool Ended => run.Ended;
+		public string SaveState () => run.SaveState ();
+		public string Session (string key) => run.Session (key);
+		public void OpenDocument (string type, string id) => run.OpenDocument (type, id);
 		public string MainPath => run.MainPath;
 
 		public void Dispose () => AppDomain.Unload (domain);
@@ -42,11 +45,19 @@ namespace Alnotor.Tests.App
 		{
 			AndroidHost.Host host;
 
-			public void Start (string device, string data)
+			public void Start (string device, string data, string savedState)
 			{
 				host = new AndroidHost.Host (device, data);
-				host.StartApp ();
+				host.StartApp (null, savedState);
 			}
+
+			public string SaveState () => host.SaveState ();
+
+			public string Session (string key) => FormStack.Session.GetString (key);
+
+			// As a document form of the application does.
+			public void OpenDocument (string type, string id) =>
+				ActionSession.ActiveSession.Document = new Alnotor.Warehouse.Document { DocumentTypeName = type, Id = id };
 
 			public bool WaitForForm (string name) => HostRuntime.WaitFor (() => FormStack.Current?.GetType ().Name == name && FormStack.Current.View?.Parent != null);
 

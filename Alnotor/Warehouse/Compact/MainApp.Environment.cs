@@ -8,6 +8,7 @@ namespace Alnotor.Warehouse.Compact
 		// <warehouses><warehouse id=".." name=".." /></warehouses>
 		// <users><user id=".." name=".." password=".." warehouses="id1,id2" group=".." /></users>
 		// <groups><group name=".." onStart=".." /></groups>
+		// <documentTypes><documentType name=".." virtual="false" /></documentTypes>
 		static void LoadEnvironment (XElement root)
 		{
 			var warehouses = new WarehouseCollection ();
@@ -23,7 +24,12 @@ namespace Alnotor.Warehouse.Compact
 				users.Add (user);
 			}
 
+			var types = new DocumentTypeCollection ();
+			foreach (var e in root.Element ("documentTypes")?.Elements ("documentType") ?? new XElement[0])
+				types.Add (new DocumentType { Name = (string) e.Attribute ("name"), Virtual = (bool?) e.Attribute ("virtual") ?? false });
+
 			UserGroup.Load (root.Element ("groups"));
+			Environment.DocumentTypes = types;
 			Environment.Warehouses = warehouses;
 			Environment.Users = users;
 		}

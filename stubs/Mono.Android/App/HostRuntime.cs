@@ -158,11 +158,11 @@ namespace Android.App
 		}
 
 		// Starts the app's launcher (or the given activity) with an intent.
-		public static void StartActivity (Type activityType, Intent intent = null)
+		public static void StartActivity (Type activityType, Intent intent = null, Bundle savedState = null)
 		{
 			intent = intent ?? new Intent (Intent.ActionMain);
 			intent.ComponentType = activityType;
-			LaunchActivity (intent, null);
+			LaunchActivity (intent, savedState);
 		}
 
 		// Service selection: the intent's class, a [Service(Name=...)] equal to the intent's
