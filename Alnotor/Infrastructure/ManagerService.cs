@@ -6,8 +6,9 @@ namespace Alnotor.Infrastructure
 {
 	/// <summary>
 	/// Client of the manager server that publishes the applications (databases): given a base
-	/// id it answers the application instance as its serialized text. GET
-	/// &lt;address&gt;/GetServerAppInstanceById?id=&lt;id&gt;.
+	/// id it answers the application instance as its serialized text
+	/// (GET &lt;address&gt;/GetServerAppInstanceById?id=&lt;id&gt;), and its configuration
+	/// (GET &lt;address&gt;/GetConfiguration?id=&lt;id&gt;).
 	/// </summary>
 	public partial class ManagerService
 	{
@@ -31,9 +32,13 @@ namespace Alnotor.Infrastructure
 			return new ManagerService (uri);
 		}
 
-		public string GetServerAppInstanceById (string id)
+		public string GetServerAppInstanceById (string id) => Get ("GetServerAppInstanceById", id);
+
+		public string GetConfiguration (string id) => Get ("GetConfiguration", id);
+
+		string Get (string method, string id)
 		{
-			var request = (HttpWebRequest) WebRequest.Create (address.GetLeftPart (UriPartial.Authority) + "/GetServerAppInstanceById?id=" + Uri.EscapeDataString (id));
+			var request = (HttpWebRequest) WebRequest.Create (address.GetLeftPart (UriPartial.Authority) + "/" + method + "?id=" + Uri.EscapeDataString (id));
 			request.Timeout = Timeout;
 			using (var response = (HttpWebResponse) request.GetResponse ())
 			using (var reader = new StreamReader (response.GetResponseStream ()))

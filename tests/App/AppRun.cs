@@ -15,17 +15,20 @@ namespace Alnotor.Tests.App
 		readonly AppDomain domain;
 		readonly InDomain run;
 
-		AppRun (string device, string data, string savedState)
+		AppRun (string device, string data, string savedState, string link, string action, string[] extras)
 		{
 			domain = AppDomain.CreateDomain ("app " + device, null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory });
 			run = (InDomain) domain.CreateInstanceAndUnwrap (typeof (InDomain).Assembly.FullName, typeof (InDomain).FullName);
-			run.Start (device, data, savedState);
+			run.Start (device, data, savedState, link, action, extras);
 		}
 
 		public static string NewDataDirectory () => Path.Combine (Path.GetTempPath (), "apptest-" + Guid.NewGuid ().ToString ("N"));
 
 		// data: the app's files, kept from an earlier run to start again on them.
-		public static AppRun Start (string device, string data = null, string savedState = null) => new AppRun (device, data ?? NewDataDirectory (), savedState);
+		public static AppRun Start (string device, string data = null, string savedState = null) => new AppRun (device, data ?? NewDataDirectory (), savedState, null, null, null);
+
+		// Started by a link (VIEW) or by another app's intent with an action and its extras (key, value, ...).
+		public static AppRun StartByIntent (string link, string action, params string[] extras) => new AppRun ("unknown/unknown", NewDataDirectory (), null, link, action, extras);
 
 		public bool WaitForForm (string name) => run.WaitForForm (name);
 		public bool WaitForDevice () => run.WaitForDevice ();
@@ -45,10 +48,14 @@ namespace Alnotor.Tests.App
 		{
 			AndroidHost.Host host;
 
-			public void Start (string device, string data, string savedState)
+			public void Start (string device, string data, string savedState, string link, string action, string[] extras)
 			{
 				host = new AndroidHost.Host (device, data);
-				host.StartApp (null, savedState);
+				var intent = link != null ? new Android.Content.Intent (Android.Content.Intent.ActionView, Android.Net.Uri.Parse (link))
+					: action != null ? new Android.Content.Intent (action) : null;
+				for (int i = 0; extras != null && i + 1 < extras.Length; i += 2)
+					intent.PutExtra (extras[i], extras[i + 1]);
+				host.StartApp (intent, savedState);
 			}
 
 			public string SaveState () => host.SaveState ();

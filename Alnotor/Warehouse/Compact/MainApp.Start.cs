@@ -100,7 +100,10 @@ namespace Alnotor.Warehouse.Compact
 			bool ok;
 			try {
 				AppInstanceInfo.FillPathes (info);
-				var config = AppConfiguration.Load (Path.Combine (info.ConfigurationPath, ConfigurationFileName));
+				var file = Path.Combine (info.ConfigurationPath, ConfigurationFileName);
+				if (!File.Exists (file) && !string.IsNullOrEmpty (info.MSServerAddress))
+					DownloadConfiguration (info, file);
+				var config = AppConfiguration.Load (file);
 				LoadEnvironment (config.Root);
 				PathConfiguration.DocumentsPath = info.GetDocumentsPath ();
 				Configuration = config;
@@ -115,6 +118,16 @@ namespace Alnotor.Warehouse.Compact
 				ok = false;
 			}
 			callback?.Invoke (ok);
+		}
+
+		// An application registered from its server gets its configuration from there.
+		static void DownloadConfiguration (AppInstanceInfo info, string file)
+		{
+			var service = ManagerService.GetService ("http://" + info.MSServerAddress + "/" + info.Id);
+			service.Timeout = 5000;
+			var text = service.GetConfiguration (info.Id);
+			Directory.CreateDirectory (Path.GetDirectoryName (file));
+			File.WriteAllText (file, text);
 		}
 
 		public static void DeinitializeAllDataAndServices ()

@@ -1,0 +1,39 @@
+using System.IO;
+using Xunit;
+
+namespace Alnotor.Tests.App
+{
+	public class IntentTests
+	{
+		const string Config = "<configuration><warehouses><warehouse id=\"7\" name=\"Склад 7\" /></warehouses>"
+			+ "<users><user id=\"70\" name=\"Оператор 7\" password=\"\" warehouses=\"7\" /><user id=\"71\" name=\"Оператор 8\" password=\"\" warehouses=\"7\" /></users></configuration>";
+
+		// Issue 4 job 1: a mobilesmarts:// link registers the application the manager server
+		// publishes and opens it (its users at the login).
+		[Fact]
+		public void LinkOpensTheApplicationOfTheServer ()
+		{
+			using (var server = new AndroidHost.ManagerServer ()) {
+				server.Publish ("wh7", "Склад 7", Config);
+				using (var app = AppRun.StartByIntent ("mobilesmarts://127.0.0.1:" + server.Port + "/wh7", null)) {
+					Assert.True (app.WaitForForm ("BarcodeLoginForm"));
+					Assert.Contains ("\"Оператор 8\"", app.Screen ());
+					Assert.True (File.Exists (Path.Combine (app.MainPath, "Apps", "wh7.xml")));
+				}
+			}
+		}
+
+		// Issue 4 job 1: another app starts this one by the action com.alnotor.mobilesmarts; its
+		// extras go to the session.
+		[Fact]
+		public void ActionOfAnotherAppPutsItsExtrasInTheSession ()
+		{
+			using (var app = AppRun.StartByIntent (null, "com.alnotor.mobilesmarts", "AppId", "demo", "IntentReply", "reply.action", "IntentDocument", "{doc}")) {
+				Assert.True (app.WaitForForm ("BarcodeLoginForm"));
+				Assert.Equal ("True", app.Session ("IntentRun"));
+				Assert.Equal ("reply.action", app.Session ("IntentReply"));
+				Assert.Equal ("{doc}", app.Session ("IntentDocumentString"));
+			}
+		}
+	}
+}
