@@ -28,8 +28,8 @@ namespace Alnotor.Infrastructure
 
 		public const string AppProductName = "MobileSMARTS";
 
-		// Asks the server; installed maps each plug-in product to its installed version.
-		public static void Check (string serverUrl, System.Collections.Generic.IDictionary<string, Version> installedPlugins)
+		// Asks the server; the plug-ins are the packages installed beside the app, by name.
+		public static void Check (string serverUrl)
 		{
 			string xml;
 			using (var client = new WebClient ())
@@ -47,7 +47,8 @@ namespace Alnotor.Infrastructure
 			else
 				UpdateUnavailable?.Invoke (null, EventArgs.Empty);
 
-			var plugins = all.Where (s => installedPlugins != null && installedPlugins.TryGetValue (s.ProductName, out var v) && s.Version > v).ToArray ();
+			var installed = Common.Context.PackageManager.GetInstalledPackages (Android.Content.PM.PackageInfoFlags.None);
+			var plugins = all.Where (s => installed.Any (p => p.PackageName == s.ProductName && Version.Parse (p.VersionName) < s.Version)).ToArray ();
 			if (plugins.Length > 0)
 				PluginsUpdateAvailable?.Invoke (plugins, EventArgs.Empty);
 		}

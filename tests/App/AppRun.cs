@@ -38,6 +38,7 @@ namespace Alnotor.Tests.App
 		public string Device () => run.Device ();
 		public bool Ended => run.Ended;
 		public string SaveState () => run.SaveState ();
+		public string[] Installed () => run.Installed ();
 		public string Session (string key) => run.Session (key);
 		public void OpenDocument (string type, string id) => run.OpenDocument (type, id);
 		public string MainPath => run.MainPath;
@@ -59,6 +60,14 @@ namespace Alnotor.Tests.App
 			}
 
 			public string SaveState () => host.SaveState ();
+
+			// The APKs handed to the installer (waits for the first).
+			public string[] Installed ()
+			{
+				HostRuntime.WaitFor (() => { lock (HostRuntime.Installed) return HostRuntime.Installed.Count > 0; });
+				lock (HostRuntime.Installed)
+					return HostRuntime.Installed.ToArray ();
+			}
 
 			public string Session (string key) => FormStack.Session.GetString (key);
 

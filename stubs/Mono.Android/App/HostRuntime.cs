@@ -28,6 +28,9 @@ namespace Android.App
 		public static string ResourceDirectory;
 		public static string AssetDirectory;
 		public static string PackageName = "com.alnotor.android.MobileSMARTS";
+		public static string AppVersion = "0.0.0.0";
+		// APKs handed to the system's package installer.
+		public static readonly List<string> Installed = new List<string> ();
 
 		public static TextWriter Output = Console.Out;
 		public static readonly List<string> Toasts = new List<string> ();
@@ -127,6 +130,12 @@ namespace Android.App
 		internal static void LaunchActivity (Intent intent, Bundle savedState)
 		{
 			Looper.MainLooper.Post (() => {
+				if (intent.Type == "application/vnd.android.package-archive") {
+					lock (Installed)
+						Installed.Add (intent.DataString);
+					Print ("I/PackageInstaller: install " + intent.DataString);
+					return;
+				}
 				var type = intent.ComponentType ?? FindComponent (typeof (Activity), intent);
 				if (type == null) {
 					Fail ("startActivity", new ActivityNotFoundException ("No Activity found to handle " + intent));

@@ -19,10 +19,22 @@ namespace Alnotor.Warehouse.Compact
 				Close ();
 			}));
 			MenuItems.Add (new MenuItem (LR.Get ("Сохранить журнал"), (s, e) => Owner.DumpLogcat ()));
+			MenuItems.Add (new MenuItem (LR.Get ("Проверить обновления"), (s, e) => new System.Threading.Thread (CheckUpdates) { IsBackground = true }.Start ()));
 			MenuItems.Add (new MenuItem (LR.Get ("Выход"), (s, e) => {
 				FormStack.Session["EndApp"] = "true";
 				Close ();
 			}));
+		}
+
+		// The update server is the configuration's update/Url.
+		static void CheckUpdates ()
+		{
+			try {
+				Alnotor.Infrastructure.CheckUpdate.Check (MainApp.Configuration["update"]["Url"]);
+			} catch (System.Exception e) {
+				Log.Write ("CheckUpdate", e);
+				MessageBox.Show (LR.Get ("Не удалось проверить обновления."));
+			}
 		}
 
 		protected internal override bool AcceptsBarcodes => true;

@@ -1,0 +1,38 @@
+using System.IO;
+using System.Linq;
+using System.Text;
+using Xunit;
+
+namespace Alnotor.Tests.App
+{
+	public class UpdateTests
+	{
+		// Issue 4 job 7: a newer app and plug-in on the update server reach the start's
+		// handlers; the app's update, accepted, is downloaded and handed to the installer.
+		[Fact]
+		public void UpdateIsOfferedDownloadedAndInstalled ()
+		{
+			using (var server = new AndroidHost.UpdateServer ()) {
+				server.Offer ("MobileSMARTS", "9.9.9.9", "app.apk", Encoding.ASCII.GetBytes ("APK"));
+				server.Offer ("alnotor.com.plugin.newlandn2sbarcodescanner", "9.0.0.0", "n2s.apk", Encoding.ASCII.GetBytes ("N2S"));
+				var data = AppRun.NewDataDirectory ();
+				var main = Path.Combine (data, "MobileSMARTS");
+				Directory.CreateDirectory (Path.Combine (main, "Apps"));
+				Directory.CreateDirectory (Path.Combine (main, "Documents", "upd"));
+				File.WriteAllText (Path.Combine (main, "Apps", "upd.xml"), "<app id=\"upd\" name=\"Склад\" demo=\"false\" type=\"\" server=\"\" configuration=\"\" documents=\"\" />");
+				File.WriteAllText (Path.Combine (main, "Documents", "upd", "configuration.xml"), "<configuration><section name=\"update\"><add key=\"Url\" value=\"" + server.VersionsUrl + "\" /></section>"
+					+ "<warehouses><warehouse id=\"1\" name=\"Склад 1\" /></warehouses><users><user id=\"1\" name=\"Оператор\" password=\"\" warehouses=\"1\" /></users></configuration>");
+				using (var app = AppRun.Start ("unknown/unknown", data)) {
+					Assert.True (app.WaitForForm ("MainForm"));
+					app.Execute ("tap \"Проверить обновления\"");
+					var screen = app.Execute ("menu");
+					Assert.Contains ("до 9.9.9.9. Скачать обновление и обновить сейчас?", screen);
+					Assert.Contains ("alnotor.com.plugin.newlandn2sbarcodescanner\n версия 9.0.0.0", screen);
+					app.Execute ("tap Да");
+					var file = app.Installed ().Single ().Substring ("file://".Length);
+					Assert.Equal ("APK", File.ReadAllText (file));
+				}
+			}
+		}
+	}
+}
