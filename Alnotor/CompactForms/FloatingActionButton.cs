@@ -40,7 +40,7 @@ namespace Alnotor.CompactForms
 				parent.AddView (container, lp);
 			}
 			button = new ImageView (activity) { Visibility = ViewStates.Gone, ContentDescription = this == Default ? "FAB" : "FAB NewOp" };
-			button.Click += (s, e) => RaiseFloatingButtonClickEvent ();
+			button.Click += (s, e) => (activity as MainActivity)?.PerformFloatingButtonClick ();
 			container.AddView (button, Math.Min (index, container.ChildCount));
 			if (drawable != null)
 				button.SetImageDrawable (drawable);

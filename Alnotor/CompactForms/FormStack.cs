@@ -79,6 +79,24 @@ namespace Alnotor.CompactForms
 			if (owner.ActionBarManager != null && form.Text != null)
 				owner.ActionBarManager.SetTitle (form.Text);
 			Warehouse.Compact.CommonDevice.UpdateScanner (form);
+			owner.ActionBarManager?.SetActionBarVisibility (owner.ActionBarShowDefault);
+			if (Warehouse.Compact.MainApp.ShowBottomPanel)
+				owner.ShowBottomBar ();
+			else
+				owner.HideBottomBar ();
+			if (form.HasFloatingButton)
+				owner.ShowFloatingButton ();
+			else
+				owner.HideFloatingButton ();
+		}
+
+		static FormStack ()
+		{
+			FloatingActionButton.Default.Click += (s, e) => {
+				var form = Current;
+				if (form != null && form.HasFloatingButton)
+					Invoke (form.OnFloatingButtonClick);
+			};
 		}
 
 		// Runs the action on the UI thread and waits for it.
@@ -188,6 +206,10 @@ namespace Alnotor.CompactForms
 		protected virtual bool OnEnter () => false;
 
 		protected internal virtual bool AcceptsBarcodes => false;
+
+		// The round button over the form runs the form's main action.
+		protected internal virtual bool HasFloatingButton => false;
+		protected internal virtual void OnFloatingButtonClick () { }
 
 		// A barcode scanned while this form is on top.
 		protected internal virtual void OnBarcode (string barcode) { }

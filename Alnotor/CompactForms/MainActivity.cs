@@ -53,6 +53,7 @@ namespace Alnotor.CompactForms
 		public virtual void HideFloatingButton () { }
 		public virtual Drawable FloatingButtonDrawable { get; set; }
 		protected virtual void RaiseFloatingButtonClickEvent () { }
+		internal void PerformFloatingButtonClick () => RaiseFloatingButtonClickEvent ();
 		public virtual bool RaiseFloatingButtonClickIfScannerActive () => false;
 		public virtual void HideBottomBar () { }
 		public virtual void ShowBottomBar () { }

@@ -152,7 +152,8 @@ namespace AndroidHost
 			return int.TryParse (s, out n) ? (Keycode) n : (Keycode) Enum.Parse (typeof (Keycode), s, true);
 		}
 
-		// A drawer entry or a view, by its id (number, 0x.., or the app's id name) or its text.
+		// A drawer entry or a view, by its id (number, 0x.., or the app's id name), its text or its
+		// description.
 		public void Tap (string target)
 		{
 			OnUi (() => {
@@ -183,7 +184,8 @@ namespace AndroidHost
 		{
 			var id = ParseId (target);
 			var views = All (Root ()).ToList ();
-			return views.FirstOrDefault (v => id != 0 && v.Id == id) ?? views.FirstOrDefault (v => v.Visibility == ViewStates.Visible && v is TextView t && t.Text == target);
+			return views.FirstOrDefault (v => id != 0 && v.Id == id)
+				?? views.FirstOrDefault (v => v.Visibility == ViewStates.Visible && (v is TextView t && t.Text == target || v.ContentDescription == target));
 		}
 
 		static void OnUi (Action action) => HostRuntime.Invoke (action);

@@ -23,7 +23,16 @@ namespace Android.App
 		public bool IsFinishing { get; private set; }
 		public bool IsDestroyed { get; private set; }
 		public bool IsResumed { get; private set; }
-		public virtual ScreenOrientation RequestedOrientation { get; set; } = ScreenOrientation.Unspecified;
+		ScreenOrientation requestedOrientation = ScreenOrientation.Unspecified;
+
+		// A fixed landscape or portrait turns the screen (HostRuntime.Rotate).
+		public virtual ScreenOrientation RequestedOrientation {
+			get { return requestedOrientation; }
+			set {
+				requestedOrientation = value;
+				HostRuntime.Rotate (value);
+			}
+		}
 		public Android.Media.Stream VolumeControlStream { get; set; }
 		public Window Window => window;
 		public IWindowManager WindowManager => HostWindowManager.Instance;

@@ -229,6 +229,28 @@ namespace Android.App
 				Looper.MainLooper.Post (() => r.OnReceive (context, intent));
 		}
 
+		// The screen turns to the orientation an activity fixed; the activities that handle an
+		// orientation change themselves (ConfigurationChanges) are told the new configuration.
+		internal static void Rotate (Android.Content.PM.ScreenOrientation requested)
+		{
+			var landscape = requested == Android.Content.PM.ScreenOrientation.Landscape || requested == Android.Content.PM.ScreenOrientation.SensorLandscape || requested == Android.Content.PM.ScreenOrientation.ReverseLandscape;
+			var portrait = requested == Android.Content.PM.ScreenOrientation.Portrait || requested == Android.Content.PM.ScreenOrientation.SensorPortrait || requested == Android.Content.PM.ScreenOrientation.ReversePortrait;
+			if (!(landscape && ScreenWidth < ScreenHeight || portrait && ScreenWidth > ScreenHeight))
+				return;
+			var w = ScreenWidth;
+			ScreenWidth = ScreenHeight;
+			ScreenHeight = w;
+			SystemLog ("I/WindowManager: rotation " + (landscape ? "landscape" : "portrait"));
+			List<Activity> live;
+			lock (Activities)
+				live = Activities.ToList ();
+			foreach (var a in live) {
+				var attr = a.GetType ().GetCustomAttributes (typeof (ActivityAttribute), true).OfType<ActivityAttribute> ().FirstOrDefault ();
+				if (attr != null && (attr.ConfigurationChanges & Android.Content.PM.ConfigChanges.Orientation) != 0)
+					Looper.MainLooper.Post (() => a.OnConfigurationChanged (a.Resources.Configuration));
+			}
+		}
+
 		public static void KillProcess ()
 		{
 			Killed = true;

@@ -67,6 +67,9 @@ namespace Alnotor.Warehouse.Compact
 
 		protected internal override bool AcceptsBarcodes => true;
 
+		protected internal override bool HasFloatingButton => true;
+		protected internal override void OnFloatingButtonClick () => Login ();
+
 		protected internal override void OnBarcode (string barcode)
 		{
 			var user = Environment.Users.FindById (barcode);
