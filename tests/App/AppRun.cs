@@ -32,6 +32,7 @@ namespace Alnotor.Tests.App
 
 		public bool WaitForForm (string name) => run.WaitForForm (name);
 		public bool WaitForDevice () => run.WaitForDevice ();
+		public bool WaitForScreen (string text) => run.WaitForScreen (text);
 		public string Execute (string line) => run.Execute (line);
 		public string Screen () => run.Screen ();
 		public string[] Splash () => run.Splash ();
@@ -75,7 +76,11 @@ namespace Alnotor.Tests.App
 			public void OpenDocument (string type, string id) =>
 				ActionSession.ActiveSession.Document = new Alnotor.Warehouse.Document { DocumentTypeName = type, Id = id };
 
-			public bool WaitForForm (string name) => HostRuntime.WaitFor (() => FormStack.Current?.GetType ().Name == name && FormStack.Current.View?.Parent != null);
+			// The form is on top, shown, with the main activity over the splash.
+			public bool WaitForForm (string name) => HostRuntime.WaitFor (() =>
+				FormStack.Current?.GetType ().Name == name && FormStack.Current.View?.Parent != null && HostRuntime.CurrentActivity is MainActivity);
+
+			public bool WaitForScreen (string text) => HostRuntime.WaitFor (() => host.Screen ().Contains (text));
 
 			public bool WaitForDevice () => HostRuntime.WaitFor (() => CommonDevice.Current != null);
 

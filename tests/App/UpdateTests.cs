@@ -25,9 +25,8 @@ namespace Alnotor.Tests.App
 				using (var app = AppRun.Start ("unknown/unknown", data)) {
 					Assert.True (app.WaitForForm ("MainForm"));
 					app.Execute ("tap \"Проверить обновления\"");
-					var screen = app.Execute ("menu");
-					Assert.Contains ("до 9.9.9.9. Скачать обновление и обновить сейчас?", screen);
-					Assert.Contains ("alnotor.com.plugin.newlandn2sbarcodescanner\n версия 9.0.0.0", screen);
+					Assert.True (app.WaitForScreen ("до 9.9.9.9. Скачать обновление и обновить сейчас?"));
+					Assert.True (app.WaitForScreen ("alnotor.com.plugin.newlandn2sbarcodescanner\n версия 9.0.0.0"));
 					app.Execute ("tap Да");
 					var file = app.Installed ().Single ().Substring ("file://".Length);
 					Assert.Equal ("APK", File.ReadAllText (file));
