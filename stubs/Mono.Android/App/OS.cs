@@ -39,6 +39,7 @@ namespace Android.OS
 
 		void Loop ()
 		{
+			Java.Lang.Thread.CurrentThread ().Name = "main";
 			foreach (var action in queue.GetConsumingEnumerable ()) {
 				Interlocked.Increment (ref busy);
 				try {
@@ -46,6 +47,11 @@ namespace Android.OS
 				} catch (ThreadAbortException) {
 					throw;
 				} catch (Exception ex) {
+					// As Android's main thread: to the thread's uncaught-exception handler, if the
+					// app set one.
+					var t = Java.Lang.Thread.CurrentThread ();
+					if (t.UncaughtExceptionHandler != null)
+						t.UncaughtExceptionHandler.UncaughtException (t, ex as Java.Lang.Throwable ?? new Java.Lang.Throwable (ex.ToString ()));
 					HostRuntime.Fail ("main", ex);
 				} finally {
 					lastActivity = DateTime.UtcNow;
