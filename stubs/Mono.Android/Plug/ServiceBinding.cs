@@ -2,11 +2,14 @@
 // Service.OnBind, a Binder made in-process and IServiceConnection. Binding creates the service
 // the intent names in-process, as the service's own process would, on a thread of its own; the
 // binder it returns reaches the client's OnServiceConnected on the UI thread. The last unbind
-// destroys it. PackageManager.ResolveService tells whether such a service is installed. Also
+// destroys it. PackageManager.ResolveService tells whether such a service is installed; the
+// installed packages are the assemblies in the host's folder (HostRuntime.LoadPackages). Also
 // Android's rule that a context other than an activity starts an activity only in a new task.
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using Android.App;
 using Android.Content;
@@ -39,6 +42,7 @@ namespace Android.Content
 
 		public virtual bool BindService (Intent service, IServiceConnection conn, Bind flags)
 		{
+			HostRuntime.LoadPackages ();
 			var type = service.ComponentType ?? HostRuntime.FindComponent (typeof (Service), service);
 			if (type == null)
 				return false;
@@ -93,6 +97,7 @@ namespace Android.Content.PM
 	{
 		public virtual ResolveInfo ResolveService (Intent intent, PackageInfoFlags flags)
 		{
+			HostRuntime.LoadPackages ();
 			return HostRuntime.FindComponent (typeof (Service), intent) == null ? null : new ResolveInfo ();
 		}
 	}
@@ -100,6 +105,29 @@ namespace Android.Content.PM
 
 namespace Android.App
 {
+	public static partial class HostRuntime
+	{
+		static bool packagesLoaded;
+
+		// A plug-in is a package of its own that nothing of the app references: each assembly in
+		// the host's folder is loaded once so that its components can be found.
+		public static void LoadPackages ()
+		{
+			lock (Services) {
+				if (packagesLoaded)
+					return;
+				packagesLoaded = true;
+			}
+			var loaded = new HashSet<string> (AppDomain.CurrentDomain.GetAssemblies ().Select (a => a.GetName ().Name));
+			foreach (var file in Directory.GetFiles (AppDomain.CurrentDomain.BaseDirectory, "*.dll"))
+				if (!loaded.Contains (Path.GetFileNameWithoutExtension (file)))
+					try {
+						Assembly.LoadFrom (file);
+					} catch (BadImageFormatException) {
+					}
+		}
+	}
+
 	public abstract partial class Service
 	{
 		public virtual IBinder OnBind (Intent intent) => null;

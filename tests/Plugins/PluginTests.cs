@@ -1,0 +1,103 @@
+using System.Collections.Concurrent;
+using Alnotor.Barcoding;
+using Alnotor.Warehouse.Compact;
+using Alnotor.Warehouse.Compact.Plugins;
+using Android.App;
+using Android.Device;
+using Devices;
+using Xunit;
+
+namespace Alnotor.Tests.Plugins
+{
+	// The app binds each scanner plug-in by name as InitHardware does (alps/simphone: Newland N2s,
+	// UBX/EA600: Brinotia EA600) and works its scanner through the plug-in's service.
+	public class PluginTests
+	{
+		const string Newland = "alnotor.com.plugin.newlandn2sbarcodescanner";
+		const string Ea600 = "alnotor.com.plugin.brinotiaea600barcodescanner";
+
+		readonly BlockingCollection<string> reads = new BlockingCollection<string> ();
+
+		MobileComputer Connect (string plugin)
+		{
+			HostInput.Clear ();
+			Common.Context = HostRuntime.Application;
+			var device = PluginBarcodeMobileComputer.ConnectPluginMobileComputer (plugin);
+			Assert.True (HostRuntime.WaitFor (() => device.IsConnected, 15000));
+			device.Scanner.Scanned += (s, e) => reads.Add (e.Barcode + " " + e.BarcodeType);
+			return device;
+		}
+
+		// The next read; the N2s scanner turns itself off after each.
+		string Read (BarcodeScanner scanner, bool turnsOff = true)
+		{
+			Assert.True (reads.TryTake (out var read, 15000));
+			Assert.True (!turnsOff || HostRuntime.WaitFor (() => !scanner.IsTurnedOn));
+			return read;
+		}
+
+		// Job 1.
+		[Fact]
+		public void NewlandScanReachesAppScanner ()
+		{
+			using (var device = Connect (Newland)) {
+				device.Scanner.TurnOn ();
+				HostInput.QueueBarcode ("4607001234567", "EAN-13");
+				Assert.Equal ("4607001234567 Ean13", Read (device.Scanner));
+			}
+		}
+
+		// Job 2: only-this enable, then defaults backed up, a disable, and the restore (which must
+		// bring back the defaults, not the only-this state).
+		[Fact]
+		public void NewlandSymbologySettingsReachDevice ()
+		{
+			using (var device = Connect (Newland)) {
+				var scanner = device.Scanner;
+				scanner.EnableBarcodeType (BarcodeType.Ean13, true);
+				scanner.TurnOn ();
+				HostInput.QueueBarcode ("ABC-1", "Code 128");
+				HostInput.QueueBarcode ("4607001234567", "EAN-13");
+				Assert.Equal ("4607001234567 Ean13", Read (scanner));
+
+				scanner.EnableDefaultBarcodeTypes ();
+				scanner.BackupSymbologySettings ();
+				scanner.DisableBarcodeType (BarcodeType.Code128);
+				scanner.TurnOn ();
+				HostInput.QueueBarcode ("ABC-2", "Code 128");
+				HostInput.QueueBarcode ("4607001234574", "EAN-13");
+				Assert.Equal ("4607001234574 Ean13", Read (scanner));
+
+				scanner.RestoreSymbologySettings ();
+				scanner.TurnOn ();
+				HostInput.QueueBarcode ("ABC-3", "Code 128");
+				Assert.Equal ("ABC-3 Code128", Read (scanner));
+			}
+		}
+
+		// Job 3.
+		[Fact]
+		public void Ea600DecodeBroadcastReachesAppWithType ()
+		{
+			using (var device = Connect (Ea600)) {
+				device.Scanner.TurnOn ();
+				HostInput.QueueBarcode ("4607001234567", "EAN13");
+				Assert.Equal ("4607001234567 Ean13", Read (device.Scanner, false));
+				device.Scanner.TurnOff ();
+			}
+		}
+
+		// Job 4.
+		[Fact]
+		public void Ea600SettingsScreenOpensFromPlugin ()
+		{
+			using (var device = Connect (Ea600)) {
+				var scanner = (PluginBarcodeScanner) device.Scanner;
+				Assert.True (scanner.IsSettingsAvailable);
+				scanner.ShowSettings ();
+				Assert.True (HostRuntime.WaitFor (() => HostRuntime.CurrentActivity is ScannerSettingsActivity));
+				HostRuntime.Invoke (() => HostRuntime.CurrentActivity.Finish ());
+			}
+		}
+	}
+}
