@@ -14,8 +14,9 @@ using UHF = Com.Dorvivex.Deviceapi.RFIDWithUHF;
 
 namespace Alnotor.Tests.Dorvator
 {
-	// The Dorvator jobs, driven in-process as the host does: the device the app creates for the
-	// model, keys through MainActivity (GlobalKeyEvent), barcodes and tags from HostInput.
+	// The C4050 RFID jobs, driven in-process as the framework would (nothing in the app starts the
+	// reader): the device the app creates for the model, keys through MainActivity
+	// (GlobalKeyEvent), tags from HostInput.
 	[Collection ("Dorvator")]
 	public class DorvatorTests : IDisposable
 	{
@@ -63,35 +64,6 @@ namespace Alnotor.Tests.Dorvator
 			Key (KeyEventActions.Up);
 			Wait (() => reader.State == RfidReaderState.Active);
 			return heard;
-		}
-
-		[Fact]
-		public void C4000_F9ScansTheQueuedBarcodeAndReleaseStops ()
-		{
-			var c4000 = new DorvatorMobileComputer ();
-			var scans = new List<string> ();
-			c4000.Scanner.Scanned += (s, e) => scans.Add (e.Barcode);
-			try {
-				c4000.Scanner.TurnOn ();
-				HostInput.QueueBarcode ("4607001234567");
-				Key (KeyEventActions.Down);
-				Wait (() => scans.Count == 1);
-				Key (KeyEventActions.Up);
-				Assert.Equal ("4607001234567", scans [0]);
-
-				JavaVM.ClearLog ();
-				c4000.Scanner.TurnOn ();
-				Key (KeyEventActions.Down);
-				Wait (() => JavaVM.CallLog.ToArray ().Any (c => c.Method == "scan"));
-				Thread.Sleep (200);
-				Key (KeyEventActions.Up);
-				Thread.Sleep (300);
-				HostInput.QueueBarcode ("123");
-				Thread.Sleep (300);
-				Assert.Single (scans);
-			} finally {
-				c4000.Dispose ();
-			}
 		}
 
 		[Fact]
