@@ -1,0 +1,87 @@
+using System.Linq;
+using Alnotor.RFID;
+using Xunit;
+
+namespace Alnotor.Tests.Dorvator
+{
+	// The C4050 RFID jobs from the AndroidHost start: F9 through the host's keys, tags in the
+	// host's field.
+	public class C4050RfidTests
+	{
+		const string Epc96 = "E2000017221101441890ABCD", Epc128 = "E2801160600002054E2A7B1CAABBCCDD";
+
+		// The results heard while F9 was held.
+		static string[] Trigger (C4050Run.InDomain app, int count)
+		{
+			app.Execute ("key down F9");
+			var heard = app.WaitResults (count);
+			app.Execute ("key up F9");
+			System.Threading.SpinWait.SpinUntil (() => app.State == RfidReaderState.Active, 10000);
+			return heard;
+		}
+
+		[Fact]
+		public void WhileTriggeredInventoryReportsTheFieldsTags ()
+		{
+			using (var run = new C4050Run ()) {
+				var app = run.App;
+				app.Tag (Epc96, "TID=E2003412");
+				app.Tag (Epc128);
+				app.Read (RfidBankId.None, 0, 0);
+				Assert.Equal (new[] { Epc96 + " tid=E2003412", Epc128 }, Trigger (app, 2).OrderBy (l => l));
+			}
+		}
+
+		[Fact]
+		public void ToggleTriggerStopsOnTheSecondPress ()
+		{
+			using (var run = new C4050Run ()) {
+				var app = run.App;
+				app.Tag (Epc96);
+				app.TriggerMode = RfidTriggerMode.Toggle;
+				app.Read (RfidBankId.None, 0, 0);
+				app.Execute ("key down F9");
+				Assert.True (System.Threading.SpinWait.SpinUntil (() => app.State == RfidReaderState.Scanning, 10000));
+				app.Execute ("key up F9");
+				Assert.Equal (RfidReaderState.Scanning, app.State);
+				app.Execute ("key down F9");
+				app.Execute ("key up F9");
+				Assert.Equal (RfidReaderState.Active, app.State);
+			}
+		}
+
+		[Fact]
+		public void ReadsWritesAndLocksTheUserBank ()
+		{
+			using (var run = new C4050Run ()) {
+				var app = run.App;
+				app.Tag (Epc96, "USER=1122334455667788");
+				app.Read (RfidBankId.User, 0, 4);
+				Assert.Equal (Epc96 + " User=1122334455667788", Trigger (app, 1).Single ());
+
+				app.ClearLog ();
+				app.Write (RfidBankId.User, 1, "CAFEBABE", LockPayload.Lock);
+				Assert.Equal ("written", app.WaitResults (2).Last ());
+				Assert.Contains ("com/dorvivex/deviceapi/RFIDWithUHF.writeData(Ljava/lang/String;Lcom/dorvivex/deviceapi/RFIDWithUHF$BankEnum;IILjava/lang/String;)Ljava/lang/String;(\"00000000\", USER, 1, 2, \"CAFEBABE\")", app.CallLog ());
+				Assert.Equal ("1122CAFEBABE7788", app.Bank (Epc96, "USER"));
+				Assert.True (app.Locked (Epc96, "USER"));
+
+				app.Write (RfidBankId.User, 1, "00000000", LockPayload.Hold);
+				Assert.Equal ("write failed", app.WaitResults (3).Last ());
+				Assert.Equal ("1122CAFEBABE7788", app.Bank (Epc96, "USER"));
+			}
+		}
+
+		[Fact]
+		public void PowerAndRegionAreKeptByTheModule ()
+		{
+			using (var run = new C4050Run ()) {
+				var app = run.App;
+				app.TxPower = 50;
+				Assert.Equal (17, app.ModulePower);
+				Assert.Equal (2, app.ModuleFrequencyMode);
+				Assert.Equal (50u, app.NewReaderTxPower ());
+			}
+		}
+	}
+}
