@@ -16,15 +16,11 @@ namespace Alnotor.Tests.Zebra
 		public void TriggerKeyReadsQueuedBarcode (string model, int key)
 		{
 			using (var run = ZebraRun.Start ("Zebra Technologies/" + model)) {
-				Assert.True (run.Call (TurnedOn));
 				run.Execute ("scan 0104607004321236\u001d10AB12 EAN128", "key down " + key);
 				Assert.True (run.Call (ScanReached));
 				run.Execute ("key up " + key);
 			}
 		}
-
-		// The app turns its scanner on while a form that takes barcodes is on top.
-		static bool TurnedOn () => ZebraRun.WaitFor (() => CommonDevice.ListenedScanner.IsTurnedOn);
 
 		static bool ScanReached () => ZebraRun.WaitFor (() => ZebraRun.Log ().Any (l => l.Contains ("Scan: (01)04607004321236(10)AB12")));
 	}

@@ -33,7 +33,6 @@ namespace Alnotor.Tests.Zebra
 		static string Settings ()
 		{
 			var scanner = CommonDevice.ListenedScanner;
-			ZebraRun.WaitFor (() => scanner.IsTurnedOn);
 			var fragment = new ScannerSettingsFragment ();
 			fragment.OnAttach (HostRuntime.CurrentActivity);
 			fragment.OnCreatePreferences (null, "hardInternalSettings");

@@ -21,7 +21,6 @@ namespace Alnotor.Tests.Zebra
 		static string Symbologies ()
 		{
 			var scanner = CommonDevice.ListenedScanner;
-			ZebraRun.WaitFor (() => scanner.IsTurnedOn);
 			scanner.BackupSymbologySettings ();
 			scanner.EnableBarcodeType (BarcodeType.Code39, true);
 			var c = Config (scanner);

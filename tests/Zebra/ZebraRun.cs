@@ -20,7 +20,7 @@ namespace Alnotor.Tests.Zebra
 			run.Start (device, Path.Combine (Path.GetTempPath (), "zebratest-" + Guid.NewGuid ().ToString ("N")));
 		}
 
-		// Started and its device chosen.
+		// Started up to the first form that takes barcodes (the app has turned the scanner on).
 		public static ZebraRun Start (string device) => new ZebraRun (device);
 
 		public void Execute (params string[] lines) => run.Execute (lines);
@@ -48,8 +48,8 @@ namespace Alnotor.Tests.Zebra
 			{
 				host = new AndroidHost.Host (device, data);
 				host.StartApp ();
-				if (!WaitFor (() => CommonDevice.Current != null))
-					throw new TimeoutException ("no device");
+				if (!WaitFor (() => CommonDevice.ListenedScanner?.IsTurnedOn == true))
+					throw new TimeoutException ("no form takes barcodes");
 			}
 
 			public void Execute (string[] lines)

@@ -1,0 +1,93 @@
+using System.Collections.Generic;
+using System.Linq;
+using Alnotor.RFID;
+using Alnotor.Warehouse.Compact;
+using Com.Zebra.Rfid.Api3;
+using Devices;
+using Xunit;
+
+namespace Alnotor.Tests.Zebra
+{
+	public class RfidTests
+	{
+		const string Epc = "300833B2DDD9014000000001";
+
+		// Job 4: TC20 with the RFD2000 sled: a plain EPC inventory on the trigger reports the tag
+		// in the field (with its PC), a write locks the bank it wrote, the power set stays set.
+		[Fact]
+		public void SledInventoryWriteLockAndPower ()
+		{
+			using (var run = ZebraRun.Start ("Zebra Technologies/TC20")) {
+				Assert.Equal ("Connected", run.Call (Prepare));
+				run.Execute ("tag " + Epc, "key down 285");
+				Assert.Equal (Epc + " PC 3000", run.Call (FirstRead));
+				run.Execute ("key up 285");
+				Assert.Equal ("written CAFE0001, locked USER", run.Call (WriteUserAndLock));
+				Assert.Equal ("50% = index 150, kept 150", run.Call (SetPower));
+			}
+		}
+
+		// A permanent unlock leaves the bank writable.
+		[Fact]
+		public void PermanentUnlockUnlocks ()
+		{
+			using (var run = ZebraRun.Start ("Zebra Technologies/TC20")) {
+				Assert.Equal ("Connected", run.Call (Prepare));
+				run.Execute ("tag " + Epc);
+				Assert.Equal ("written CAFE0001, locked ", run.Call (WriteUserAndPermaUnlock));
+			}
+		}
+
+		static readonly List<RfidTag> read = new List<RfidTag> ();
+		static string written;
+
+		static RfidReader Reader => CommonDevice.Current.RfidReader;
+
+		// What the app's RFID form does: initialise, give the read command, turn on.
+		static string Prepare ()
+		{
+			Reader.Initialize ();
+			Reader.TagsRead += (s, e) => { lock (read) read.AddRange (e.Tags); };
+			Reader.TagsWritten += (s, e) => written = "written";
+			Reader.WriteFailed += (s, e) => written = "failed " + e.Error?.Message;
+			Reader.ReadTags (new RfidReadCommand ());
+			Reader.TurnOn ();
+			return Reader.State.ToString ();
+		}
+
+		static string FirstRead ()
+		{
+			ZebraRun.WaitFor (() => { lock (read) return read.Count > 0; });
+			lock (read)
+				return read.Count == 0 ? "none" : read [0].TagId + " PC " + read [0].PC.ToString ("X4");
+		}
+
+		static string WriteUserAndLock () => Write (LockPayload.PermanetLock);
+
+		static string WriteUserAndPermaUnlock () => Write (LockPayload.PermanetUnlock);
+
+		static string Write (LockPayload lockPayload)
+		{
+			ZebraRun.WaitFor (() => Reader.State == RfidReaderState.Connected);
+			var command = new RfidWriteCommand ();
+			command.WriteParams.Add (new RfidCommandWriteParam { Field = new RfidField (RfidBankId.User), Value = "CAFE0001", Lock = lockPayload });
+			Reader.WriteTags (command, true);
+			ZebraRun.WaitFor (() => written != null);
+			var tag = HostInput.Tags.Single ();
+			return written + " " + System.BitConverter.ToString (tag.Banks ["USER"]).Replace ("-", "") + ", locked " + string.Join (" ", tag.Locked);
+		}
+
+		static string SetPower ()
+		{
+			Reader.TxPower = 50;
+			var sled = new Readers (null, ENUM_TRANSPORT.ServiceSerial).AvailableRFIDReaderList [0].RFIDReader;
+			return Reader.TxPower + "% = index " + ReaderIndex () + ", kept " + sled.Config.Antennas.GetAntennaConfig (1).TransmitPowerIndex;
+		}
+
+		static short ReaderIndex ()
+		{
+			var field = typeof (Alnotor.Compact.Core.Zebra.RFD2000RfidReader).GetField ("reader", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+			return ((RFIDReader) field.GetValue (Reader)).Config.Antennas.GetAntennaConfig (1).TransmitPowerIndex;
+		}
+	}
+}
