@@ -13,7 +13,7 @@ namespace Alnotor.Tests.Zebra
 		const string Epc = "300833B2DDD9014000000001";
 
 		// Job 4: TC20 with the RFD2000 sled: a plain EPC inventory on the trigger reports the tag
-		// in the field (with its PC), a write locks the bank it wrote, the power set stays set.
+		// in the field (with its PC), a write to that tag locks the bank it wrote, the power set stays set.
 		[Fact]
 		public void SledInventoryWriteLockAndPower ()
 		{
@@ -70,11 +70,14 @@ namespace Alnotor.Tests.Zebra
 		{
 			ZebraRun.WaitFor (() => Reader.State == RfidReaderState.Connected);
 			var command = new RfidWriteCommand ();
+			command.WhereParams.Add (new RfidCommandWhereParam { Field = new RfidField (RfidBankId.Epc, 1), Value = Epc });
 			command.WriteParams.Add (new RfidCommandWriteParam { Field = new RfidField (RfidBankId.User), Value = "CAFE0001", Lock = lockPayload });
 			Reader.WriteTags (command, true);
 			ZebraRun.WaitFor (() => written != null);
 			var tag = HostInput.Tags.Single ();
-			return written + " " + System.BitConverter.ToString (tag.Banks ["USER"]).Replace ("-", "") + ", locked " + string.Join (" ", tag.Locked);
+			byte[] user;
+			tag.Banks.TryGetValue ("USER", out user);
+			return written + " " + System.BitConverter.ToString (user ?? new byte[0]).Replace ("-", "") + ", locked " + string.Join (" ", tag.Locked);
 		}
 
 		static string SetPower ()
