@@ -42,7 +42,7 @@ namespace Com.Zebra.Rfid.Api3
 
 	public enum LOCK_DATA_FIELD { LockEpcMemory, LockTidMemory, LockUserMemory, LockAccessPassword }
 
-	public enum RFIDResults { RfidApiSuccess, RfidCommOpenError, RfidNoAccessInProgress }
+	public enum RFIDResults { RfidCommOpenError, RfidNoAccessInProgress }
 
 	public partial class InvalidUsageException : Java.Lang.Exception
 	{

@@ -19,7 +19,7 @@ namespace Symbol.XamarinEMDK.Barcode
 
 		public Scanner GetDevice (ScannerInfo info)
 		{
-			var scanner = new Scanner (info);
+			var scanner = new Scanner ();
 			scanners.Add (scanner);
 			return scanner;
 		}
@@ -56,7 +56,7 @@ namespace Symbol.XamarinEMDK.Barcode
 		}
 	}
 
-	public enum ScannerResults { Success, Failure, Cancel }
+	public enum ScannerResults { Success }
 
 	public partial class ScanDataCollection : Java.Lang.Object
 	{
@@ -96,7 +96,7 @@ namespace Symbol.XamarinEMDK.Barcode
 
 	public partial class Scanner : Java.Lang.Object
 	{
-		public enum TriggerTypes { Hard, SoftOnce, SoftAlways }
+		public enum TriggerTypes { Hard, SoftAlways }
 
 		public partial class DataEventArgs : EventArgs
 		{
@@ -111,14 +111,12 @@ namespace Symbol.XamarinEMDK.Barcode
 		// A read with nothing queued ends after this time, as the scan beam does.
 		const int BeamTimeoutMs = 10000;
 
-		readonly ScannerInfo info;
 		readonly ScannerConfig config = new ScannerConfig ();
 		volatile bool cancel;
 		bool released;
 
-		internal Scanner (ScannerInfo info)
+		internal Scanner ()
 		{
-			this.info = info;
 		}
 
 		public event EventHandler<DataEventArgs> Data;
