@@ -118,13 +118,11 @@ namespace Android.App
 					return;
 				packagesLoaded = true;
 			}
-			var loaded = new HashSet<string> (AppDomain.CurrentDomain.GetAssemblies ().Select (a => a.GetName ().Name));
-			foreach (var file in Directory.GetFiles (AppDomain.CurrentDomain.BaseDirectory, "*.dll"))
-				if (!loaded.Contains (Path.GetFileNameWithoutExtension (file)))
-					try {
-						Assembly.LoadFrom (file);
-					} catch (BadImageFormatException) {
-					}
+			foreach (var f in Directory.GetFiles (AppDomain.CurrentDomain.BaseDirectory, "*.dll")) {
+				var n = Path.GetFileNameWithoutExtension (f);
+				if (!n.StartsWith ("xunit") && !n.StartsWith ("System") && !n.StartsWith ("Microsoft"))
+					try { Assembly.Load (AssemblyName.GetAssemblyName (f)); } catch (Exception) { }
+			}
 		}
 	}
 
