@@ -92,9 +92,8 @@ namespace Alnotor.Tests.Plugins
 		public void Ea600SettingsScreenOpensFromPlugin ()
 		{
 			using (var device = Connect (Ea600)) {
-				var scanner = (PluginBarcodeScanner) device.Scanner;
-				Assert.True (scanner.IsSettingsAvailable);
-				scanner.ShowSettings ();
+				Assert.True (device.Scanner.IsSettingsAvailable);
+				device.Scanner.ShowSettings ();
 				Assert.True (HostRuntime.WaitFor (() => HostRuntime.CurrentActivity is ScannerSettingsActivity));
 				HostRuntime.Invoke (() => HostRuntime.CurrentActivity.Finish ());
 			}

@@ -9,6 +9,10 @@ namespace Alnotor.Warehouse.Compact
 			public BarcodeType BarcodeType { get; internal set; }
 		}
 
+		// The scanner's own settings screen, where IsSettingsAvailable (the settings entry
+		// "hardShowSettings").
+		public virtual void ShowSettings () { }
+
 		// A read whose barcode type the scanner knows (a plug-in's scanner reports it).
 		protected void OnScan (string barcode, BarcodeType type)
 		{

@@ -29,7 +29,7 @@ namespace Alnotor.Warehouse.Compact.Plugins
 		public override void TurnOff () => remote?.TurnOff ();
 
 		public override bool IsSettingsAvailable => remote != null && remote.IsSettingsAvailable;
-		public void ShowSettings () => remote?.ShowSettings ();
+		public override void ShowSettings () => remote?.ShowSettings ();
 
 		public override void EnableDefaultBarcodeTypes () => remote?.EnableDefaultBarcodeTypes ();
 		public override void EnableBarcodeType (BarcodeType type, bool enableOnlyThis) => remote?.EnableBarcodeType (type, enableOnlyThis);
