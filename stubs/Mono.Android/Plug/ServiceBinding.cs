@@ -116,12 +116,12 @@ namespace Android.App
 			lock (Services) {
 				if (packagesLoaded)
 					return;
+				foreach (var f in Directory.GetFiles (AppDomain.CurrentDomain.BaseDirectory, "*.dll")) {
+					var n = Path.GetFileNameWithoutExtension (f);
+					if (!n.StartsWith ("xunit") && !n.StartsWith ("System") && !n.StartsWith ("Microsoft"))
+						try { Assembly.Load (AssemblyName.GetAssemblyName (f)); } catch (Exception) { }
+				}
 				packagesLoaded = true;
-			}
-			foreach (var f in Directory.GetFiles (AppDomain.CurrentDomain.BaseDirectory, "*.dll")) {
-				var n = Path.GetFileNameWithoutExtension (f);
-				if (!n.StartsWith ("xunit") && !n.StartsWith ("System") && !n.StartsWith ("Microsoft"))
-					try { Assembly.Load (AssemblyName.GetAssemblyName (f)); } catch (Exception) { }
 			}
 		}
 	}
