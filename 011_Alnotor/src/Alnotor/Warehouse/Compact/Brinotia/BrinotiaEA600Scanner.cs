@@ -287,7 +287,7 @@ namespace Alnotor.Warehouse.Compact.Brinotia
 
             #region Brinotia -> CodeTypes
 
-            // Keys are the one-character code ids sent with each scan. Indexer assignment
+            // Keys are one-character code ids (a scan is typed by the symbology table). Indexer assignment
             // overwrites, so for a repeated key the last line wins: 'j' ends as Isbt128, 'y' as
             // RssComposite and 'c' as Upca.
             _barcodeIdToBarcodeType = new Dictionary<char, BarcodeType>();
