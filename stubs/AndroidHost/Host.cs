@@ -166,6 +166,9 @@ namespace AndroidHost
 					}
 				}
 				var view = FindView (target) ?? throw new ArgumentException ("no view " + target);
+				// The finger goes down and up on the screen before the view takes the click.
+				HostRuntime.CurrentActivity?.DispatchTouchEvent (new MotionEvent (MotionEventActions.Down, 0, 0));
+				HostRuntime.CurrentActivity?.DispatchTouchEvent (new MotionEvent (MotionEventActions.Up, 0, 0));
 				view.PerformClick ();
 			});
 		}
