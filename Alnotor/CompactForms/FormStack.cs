@@ -202,7 +202,7 @@ namespace Alnotor.CompactForms
 			return false;
 		}
 
-		protected virtual void OnEscape () => Close ();
+		protected internal virtual void OnEscape () => Close ();
 		protected virtual bool OnEnter () => false;
 
 		protected internal virtual bool AcceptsBarcodes => false;

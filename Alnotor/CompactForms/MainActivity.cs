@@ -110,7 +110,7 @@ namespace Alnotor.CompactForms
 		{
 			var form = FormStack.Current;
 			if (form != null)
-				form.Close ();
+				form.OnEscape ();
 			else
 				base.OnBackPressed ();
 		}

@@ -20,7 +20,7 @@ namespace Alnotor.Compact.Infrastucture
 				AddChoice (app.Name ?? app.Id, () => { FormStack.Session["selectedApp"] = app; Close (); });
 		}
 
-		protected override void OnEscape ()
+		protected internal override void OnEscape ()
 		{
 			FormStack.Session["selectedApp"] = null;
 			Close ();

@@ -58,10 +58,10 @@ namespace Alnotor.Warehouse.Compact
 			Close ();
 		}
 
-		protected override void OnEscape ()
+		// Leaving the login chooses nobody (the start then ends the app).
+		protected internal override void OnEscape ()
 		{
 			FormStack.Session["currentUser"] = null;
-			FormStack.Session["EndApp"] = "true";
 			Close ();
 		}
 

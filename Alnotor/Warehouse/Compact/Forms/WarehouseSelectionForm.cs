@@ -20,7 +20,7 @@ namespace Alnotor.Warehouse.Compact
 			}
 		}
 
-		protected override void OnEscape ()
+		protected internal override void OnEscape ()
 		{
 			MainApp.CurrentWarehouse = null;
 			Close ();
