@@ -11,7 +11,7 @@ namespace CZ.Renlefen.Android.Httpclient.Conn
 	/// </summary>
 	[Obsolete("This class is obsoleted in this android platform")]
 	[Register("cz/renlefen/android/httpclient/conn/HttpRoutedConnection", "", "CZ.Renlefen.Android.Httpclient.Conn.IHttpRoutedConnectionInvoker")]
-	public interface IHttpRoutedConnection : global::CZ.Renlefen.Android.Httpclient.Conn.IHttpInetConnection {
+	public interface IHttpRoutedConnection : global::CZ.Renlefen.Android.Httpclient.IHttpInetConnection {
 		///java/source/attr/signature:()Z
 		bool IsSecure {
 			[Register ("isSecure", "()Z", "GetIsSecureHandler:CZ.Renlefen.Android.Httpclient.Conn.IHttpRoutedConnectionInvoker, AlreLia")]

@@ -6,7 +6,7 @@ namespace CZ.Renlefen.Android.Httpclient.Conn
 	// Metadata.xml XPath interface reference: path="/api/package[@name='cz.renlefen.android.httpclient.conn']/interface[@name='ManagedClientConnection']"
 	[Register ("cz/renlefen/android/httpclient/conn/ManagedClientConnection", "", "CZ.Renlefen.Android.Httpclient.Conn.IManagedClientConnectionInvoker")]
 	[global::System.Obsolete ("This class is obsoleted in this android platform")]
-	public partial interface IManagedClientConnection : global::CZ.Renlefen.Android.Httpclient.IHttpClientConnection, global::CZ.Renlefen.Android.Httpclient.IHttpConnection, global::Java.IO.ICloseable, IManagedHttpClientConnection, global::CZ.Renlefen.Android.Httpclient.Conn.IConnectionReleaseTrigger, global::CZ.Renlefen.Android.Httpclient.Conn.IHttpInetConnection, global::CZ.Renlefen.Android.Httpclient.Conn.IHttpRoutedConnection, global::System.IDisposable, global::Android.Runtime.IJavaObject
+	public partial interface IManagedClientConnection : global::CZ.Renlefen.Android.Httpclient.IHttpClientConnection, global::CZ.Renlefen.Android.Httpclient.IHttpConnection, global::Java.IO.ICloseable, IManagedHttpClientConnection, global::CZ.Renlefen.Android.Httpclient.Conn.IConnectionReleaseTrigger, global::CZ.Renlefen.Android.Httpclient.IHttpInetConnection, global::CZ.Renlefen.Android.Httpclient.Conn.IHttpRoutedConnection, global::System.IDisposable, global::Android.Runtime.IJavaObject
 	{
 
 		/// <summary>

@@ -453,7 +453,7 @@ namespace CZ.Renlefen.Android.Httpclient.Conn {
 		static void n_Flush (IntPtr jnienv, IntPtr native__this)
 		{
 			global::CZ.Renlefen.Android.Httpclient.Conn.IManagedClientConnection __this = global::Java.Lang.Object.GetObject<global::CZ.Renlefen.Android.Httpclient.Conn.IManagedClientConnection> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			((global::CZ.Renlefen.Android.Httpclient.Conn.IHttpClientConnection) __this).Flush ();
+			((global::CZ.Renlefen.Android.Httpclient.IHttpClientConnection) __this).Flush ();
 		}
 		
 		IntPtr id_flush;
@@ -477,7 +477,7 @@ namespace CZ.Renlefen.Android.Httpclient.Conn {
 			global::CZ.Renlefen.Android.Httpclient.Conn.IManagedClientConnection __this = global::Java.Lang.Object.GetObject<global::CZ.Renlefen.Android.Httpclient.Conn.IManagedClientConnection> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// Forwards the int argument to the managed implementation unchanged and returns its
 			// answer to Java as is.
-			return ((global::CZ.Renlefen.Android.Httpclient.Conn.IHttpClientConnection) __this).IsResponseAvailable (p0);
+			return ((global::CZ.Renlefen.Android.Httpclient.IHttpClientConnection) __this).IsResponseAvailable (p0);
 		}
 		
 		IntPtr id_isResponseAvailable_I;
@@ -503,7 +503,7 @@ namespace CZ.Renlefen.Android.Httpclient.Conn {
 		{
 			global::CZ.Renlefen.Android.Httpclient.Conn.IManagedClientConnection __this = global::Java.Lang.Object.GetObject<global::CZ.Renlefen.Android.Httpclient.Conn.IManagedClientConnection> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::CZ.Renlefen.Android.Httpclient.IHttpResponse p0 = global::Java.Lang.Object.GetObject<global::CZ.Renlefen.Android.Httpclient.IHttpResponse> (native_p0, JniHandleOwnership.DoNotTransfer);
-			((global::CZ.Renlefen.Android.Httpclient.Conn.IHttpClientConnection) __this).ReceiveResponseEntity (p0);
+			((global::CZ.Renlefen.Android.Httpclient.IHttpClientConnection) __this).ReceiveResponseEntity (p0);
 		}
 		
 		IntPtr id_receiveResponseEntity_Lcz_renlefen_android_httpclient_HttpResponse_;
@@ -528,7 +528,7 @@ namespace CZ.Renlefen.Android.Httpclient.Conn {
 		{
 			global::CZ.Renlefen.Android.Httpclient.Conn.IManagedClientConnection __this = global::Java.Lang.Object.GetObject<global::CZ.Renlefen.Android.Httpclient.Conn.IManagedClientConnection> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The header response is returned as a new local reference that the Java caller owns.
-			return JNIEnv.ToLocalJniHandle (((global::CZ.Renlefen.Android.Httpclient.Conn.IHttpClientConnection) __this).ReceiveResponseHeader ());
+			return JNIEnv.ToLocalJniHandle (((global::CZ.Renlefen.Android.Httpclient.IHttpClientConnection) __this).ReceiveResponseHeader ());
 		}
 		
 		IntPtr id_receiveResponseHeader;
@@ -553,7 +553,7 @@ namespace CZ.Renlefen.Android.Httpclient.Conn {
 		{
 			global::CZ.Renlefen.Android.Httpclient.Conn.IManagedClientConnection __this = global::Java.Lang.Object.GetObject<global::CZ.Renlefen.Android.Httpclient.Conn.IManagedClientConnection> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::CZ.Renlefen.Android.Httpclient.IHttpEntityEnclosingRequest p0 = global::Java.Lang.Object.GetObject<global::CZ.Renlefen.Android.Httpclient.IHttpEntityEnclosingRequest> (native_p0, JniHandleOwnership.DoNotTransfer);
-			((global::CZ.Renlefen.Android.Httpclient.Conn.IHttpClientConnection) __this).SendRequestEntity (p0);
+			((global::CZ.Renlefen.Android.Httpclient.IHttpClientConnection) __this).SendRequestEntity (p0);
 		}
 		
 		IntPtr id_sendRequestEntity_Lcz_renlefen_android_httpclient_HttpEntityEnclosingRequest_;
@@ -578,7 +578,7 @@ namespace CZ.Renlefen.Android.Httpclient.Conn {
 		{
 			global::CZ.Renlefen.Android.Httpclient.Conn.IManagedClientConnection __this = global::Java.Lang.Object.GetObject<global::CZ.Renlefen.Android.Httpclient.Conn.IManagedClientConnection> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::CZ.Renlefen.Android.Httpclient.IHttpRequest p0 = global::Java.Lang.Object.GetObject<global::CZ.Renlefen.Android.Httpclient.IHttpRequest> (native_p0, JniHandleOwnership.DoNotTransfer);
-			((global::CZ.Renlefen.Android.Httpclient.Conn.IHttpClientConnection) __this).SendRequestHeader (p0);
+			((global::CZ.Renlefen.Android.Httpclient.IHttpClientConnection) __this).SendRequestHeader (p0);
 		}
 		
 		IntPtr id_sendRequestHeader_Lcz_renlefen_android_httpclient_HttpRequest_;
@@ -604,7 +604,7 @@ namespace CZ.Renlefen.Android.Httpclient.Conn {
 			global::CZ.Renlefen.Android.Httpclient.Conn.IManagedClientConnection __this = global::Java.Lang.Object.GetObject<global::CZ.Renlefen.Android.Httpclient.Conn.IManagedClientConnection> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// IsOpen comes from the IHttpConnection base interface. The explicit cast resolves it
 			// there instead of on IManagedClientConnection.
-			return ((global::CZ.Renlefen.Android.Httpclient.Conn.IHttpConnection) __this).IsOpen;
+			return ((global::CZ.Renlefen.Android.Httpclient.IHttpConnection) __this).IsOpen;
 		}
 		
 		IntPtr id_isOpen;
@@ -628,7 +628,7 @@ namespace CZ.Renlefen.Android.Httpclient.Conn {
 		{
 			global::CZ.Renlefen.Android.Httpclient.Conn.IManagedClientConnection __this = global::Java.Lang.Object.GetObject<global::CZ.Renlefen.Android.Httpclient.Conn.IManagedClientConnection> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// IsStale is read through the same base-interface cast as IsOpen.
-			return ((global::CZ.Renlefen.Android.Httpclient.Conn.IHttpConnection) __this).IsStale;
+			return ((global::CZ.Renlefen.Android.Httpclient.IHttpConnection) __this).IsStale;
 		}
 		
 		IntPtr id_isStale;
@@ -653,7 +653,7 @@ namespace CZ.Renlefen.Android.Httpclient.Conn {
 			global::CZ.Renlefen.Android.Httpclient.Conn.IManagedClientConnection __this = global::Java.Lang.Object.GetObject<global::CZ.Renlefen.Android.Httpclient.Conn.IManagedClientConnection> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// Metrics is returned to Java as a new local reference. A null value becomes a null
 			// handle.
-			return JNIEnv.ToLocalJniHandle (((global::CZ.Renlefen.Android.Httpclient.Conn.IHttpConnection) __this).Metrics);
+			return JNIEnv.ToLocalJniHandle (((global::CZ.Renlefen.Android.Httpclient.IHttpConnection) __this).Metrics);
 		}
 		
 		IntPtr id_getMetrics;
@@ -681,7 +681,7 @@ namespace CZ.Renlefen.Android.Httpclient.Conn {
 		static int n_GetSocketTimeout (IntPtr jnienv, IntPtr native__this)
 		{
 			global::CZ.Renlefen.Android.Httpclient.Conn.IManagedClientConnection __this = global::Java.Lang.Object.GetObject<global::CZ.Renlefen.Android.Httpclient.Conn.IManagedClientConnection> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return ((global::CZ.Renlefen.Android.Httpclient.Conn.IHttpConnection) __this).SocketTimeout;
+			return ((global::CZ.Renlefen.Android.Httpclient.IHttpConnection) __this).SocketTimeout;
 		}
 #pragma warning restore 0169
 
@@ -697,7 +697,7 @@ namespace CZ.Renlefen.Android.Httpclient.Conn {
 		static void n_SetSocketTimeout_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
 			global::CZ.Renlefen.Android.Httpclient.Conn.IManagedClientConnection __this = global::Java.Lang.Object.GetObject<global::CZ.Renlefen.Android.Httpclient.Conn.IManagedClientConnection> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			((global::CZ.Renlefen.Android.Httpclient.Conn.IHttpConnection) __this).SocketTimeout = p0;
+			((global::CZ.Renlefen.Android.Httpclient.IHttpConnection) __this).SocketTimeout = p0;
 		}
 #pragma warning restore 0169
 		
@@ -734,7 +734,7 @@ namespace CZ.Renlefen.Android.Httpclient.Conn {
 		static void n_Close (IntPtr jnienv, IntPtr native__this)
 		{
 			global::CZ.Renlefen.Android.Httpclient.Conn.IManagedClientConnection __this = global::Java.Lang.Object.GetObject<global::CZ.Renlefen.Android.Httpclient.Conn.IManagedClientConnection> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			((global::CZ.Renlefen.Android.Httpclient.Conn.IHttpConnection) __this).Close ();
+			((global::CZ.Renlefen.Android.Httpclient.IHttpConnection) __this).Close ();
 		}
 		
 		IntPtr id_close;
@@ -756,7 +756,7 @@ namespace CZ.Renlefen.Android.Httpclient.Conn {
 		static void n_Shutdown (IntPtr jnienv, IntPtr native__this)
 		{
 			global::CZ.Renlefen.Android.Httpclient.Conn.IManagedClientConnection __this = global::Java.Lang.Object.GetObject<global::CZ.Renlefen.Android.Httpclient.Conn.IManagedClientConnection> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			((global::CZ.Renlefen.Android.Httpclient.Conn.IHttpConnection) __this).Shutdown ();
+			((global::CZ.Renlefen.Android.Httpclient.IHttpConnection) __this).Shutdown ();
 		}
 		
 		IntPtr id_shutdown;
@@ -824,7 +824,7 @@ namespace CZ.Renlefen.Android.Httpclient.Conn {
 			global::CZ.Renlefen.Android.Httpclient.Conn.IManagedClientConnection __this = global::Java.Lang.Object.GetObject<global::CZ.Renlefen.Android.Httpclient.Conn.IManagedClientConnection> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// LocalAddress is declared on IHttpInetConnection. The address is returned as a new
 			// local reference.
-			return JNIEnv.ToLocalJniHandle (((global::CZ.Renlefen.Android.Httpclient.Conn.IHttpInetConnection) __this).LocalAddress);
+			return JNIEnv.ToLocalJniHandle (((global::CZ.Renlefen.Android.Httpclient.IHttpInetConnection) __this).LocalAddress);
 		}
 		
 		IntPtr id_getLocalAddress;
@@ -848,7 +848,7 @@ namespace CZ.Renlefen.Android.Httpclient.Conn {
 		{
 			global::CZ.Renlefen.Android.Httpclient.Conn.IManagedClientConnection __this = global::Java.Lang.Object.GetObject<global::CZ.Renlefen.Android.Httpclient.Conn.IManagedClientConnection> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The local port is passed back as a plain int with no conversion.
-			return ((global::CZ.Renlefen.Android.Httpclient.Conn.IHttpInetConnection) __this).LocalPort;
+			return ((global::CZ.Renlefen.Android.Httpclient.IHttpInetConnection) __this).LocalPort;
 		}
 		
 		IntPtr id_getLocalPort;
@@ -873,7 +873,7 @@ namespace CZ.Renlefen.Android.Httpclient.Conn {
 			global::CZ.Renlefen.Android.Httpclient.Conn.IManagedClientConnection __this = global::Java.Lang.Object.GetObject<global::CZ.Renlefen.Android.Httpclient.Conn.IManagedClientConnection> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// RemoteAddress goes through the IHttpInetConnection cast and the same local-reference
 			// handoff as LocalAddress.
-			return JNIEnv.ToLocalJniHandle (((global::CZ.Renlefen.Android.Httpclient.Conn.IHttpInetConnection) __this).RemoteAddress);
+			return JNIEnv.ToLocalJniHandle (((global::CZ.Renlefen.Android.Httpclient.IHttpInetConnection) __this).RemoteAddress);
 		}
 		
 		IntPtr id_getRemoteAddress;
@@ -896,7 +896,7 @@ namespace CZ.Renlefen.Android.Httpclient.Conn {
 		static int n_GetRemotePort (IntPtr jnienv, IntPtr native__this)
 		{
 			global::CZ.Renlefen.Android.Httpclient.Conn.IManagedClientConnection __this = global::Java.Lang.Object.GetObject<global::CZ.Renlefen.Android.Httpclient.Conn.IManagedClientConnection> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return ((global::CZ.Renlefen.Android.Httpclient.Conn.IHttpInetConnection) __this).RemotePort;
+			return ((global::CZ.Renlefen.Android.Httpclient.IHttpInetConnection) __this).RemotePort;
 		}
 		
 		IntPtr id_getRemotePort;

@@ -5,7 +5,7 @@ namespace CZ.Renlefen.Android.Httpclient.Conn
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='cz.renlefen.android.httpclient.conn']/interface[@name='ManagedHttpClientConnection']"
 	[Register ("cz/renlefen/android/httpclient/conn/ManagedHttpClientConnection", "", "CZ.Renlefen.Android.Httpclient.Conn.IManagedHttpClientConnectionInvoker")]
-	public partial interface IManagedHttpClientConnection : global::CZ.Renlefen.Android.Httpclient.IHttpClientConnection, global::CZ.Renlefen.Android.Httpclient.IHttpConnection, global::Java.IO.ICloseable, global::CZ.Renlefen.Android.Httpclient.Conn.IHttpInetConnection, global::System.IDisposable, global::Android.Runtime.IJavaObject
+	public partial interface IManagedHttpClientConnection : global::CZ.Renlefen.Android.Httpclient.IHttpClientConnection, global::CZ.Renlefen.Android.Httpclient.IHttpConnection, global::Java.IO.ICloseable, global::CZ.Renlefen.Android.Httpclient.IHttpInetConnection, global::System.IDisposable, global::Android.Runtime.IJavaObject
 	{
 
 		/// <summary>

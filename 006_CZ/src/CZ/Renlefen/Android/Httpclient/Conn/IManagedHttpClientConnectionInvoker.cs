@@ -8,7 +8,7 @@ namespace CZ.Renlefen.Android.Httpclient.Conn {
 	/// generated for this class.
 	/// </summary>
 	[global::Android.Runtime.RegisterAttribute("cz/renlefen/android/httpclient/conn/ManagedHttpClientConnection", DoNotGenerateAcw=true)]
-	internal class IManagedHttpClientConnectionInvoker : global::Java.Lang.Object, global::CZ.Renlefen.Android.Httpclient.Conn.IManagedHttpClientConnection, global::CZ.Renlefen.Android.Httpclient.Conn.IHttpClientConnection, global::CZ.Renlefen.Android.Httpclient.Conn.IHttpConnection, global::Java.IO.ICloseable, global::CZ.Renlefen.Android.Httpclient.Conn.IHttpInetConnection {
+	internal class IManagedHttpClientConnectionInvoker : global::Java.Lang.Object, global::CZ.Renlefen.Android.Httpclient.Conn.IManagedHttpClientConnection, global::CZ.Renlefen.Android.Httpclient.IHttpClientConnection, global::CZ.Renlefen.Android.Httpclient.IHttpConnection, global::Java.IO.ICloseable, global::CZ.Renlefen.Android.Httpclient.IHttpInetConnection {
 
 		/// <summary>
 		/// Each member has a static cb_ delegate, created lazily for the Java-to-managed direction,
@@ -177,12 +177,12 @@ namespace CZ.Renlefen.Android.Httpclient.Conn {
 
 		static System.Delegate cb_getMetrics;
 		IntPtr id_getMetrics;
-		public global::CZ.Renlefen.Android.Httpclient.Conn.IHttpConnectionMetrics Metrics {
+		public global::CZ.Renlefen.Android.Httpclient.IHttpConnectionMetrics Metrics {
 			get {
 				if (id_getMetrics == IntPtr.Zero)
 					id_getMetrics = JNIEnv.GetMethodID (class_ref, "getMetrics", "()Lcz/renlefen/android/httpclient/HttpConnectionMetrics;");
 
-				return global::Java.Lang.Object.GetObject<global::CZ.Renlefen.Android.Httpclient.Conn.IHttpConnectionMetrics> (JNIEnv.CallObjectMethod  (Handle, id_getMetrics), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::CZ.Renlefen.Android.Httpclient.IHttpConnectionMetrics> (JNIEnv.CallObjectMethod  (Handle, id_getMetrics), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 

@@ -6,7 +6,7 @@ namespace CZ.Renlefen.Android.Httpclient.Conn
 	// Metadata.xml XPath interface reference: path="/api/package[@name='cz.renlefen.android.httpclient.conn']/interface[@name='OperatedClientConnection']"
 	[Register ("cz/renlefen/android/httpclient/conn/OperatedClientConnection", "", "CZ.Renlefen.Android.Httpclient.Conn.IOperatedClientConnectionInvoker")]
 	[global::System.Obsolete ("This class is obsoleted in this android platform")]
-	public partial interface IOperatedClientConnection : global::CZ.Renlefen.Android.Httpclient.IHttpClientConnection, global::CZ.Renlefen.Android.Httpclient.IHttpConnection, global::Java.IO.ICloseable, global::CZ.Renlefen.Android.Httpclient.Conn.IHttpInetConnection, global::System.IDisposable, global::Android.Runtime.IJavaObject
+	public partial interface IOperatedClientConnection : global::CZ.Renlefen.Android.Httpclient.IHttpClientConnection, global::CZ.Renlefen.Android.Httpclient.IHttpConnection, global::Java.IO.ICloseable, global::CZ.Renlefen.Android.Httpclient.IHttpInetConnection, global::System.IDisposable, global::Android.Runtime.IJavaObject
 	{
 
 		/// <summary>

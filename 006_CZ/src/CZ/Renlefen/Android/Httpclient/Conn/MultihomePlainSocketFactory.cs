@@ -60,7 +60,7 @@ namespace CZ.Renlefen.Android.Httpclient.Conn
         static IntPtr id_connectSocket_Ljava_net_Socket_Ljava_lang_String_ILjava_net_InetAddress_ILcz_renlefen_android_httpclient_params_HttpParams_;
         // Metadata.xml XPath method reference: path="/api/package[@name='cz.renlefen.android.httpclient.conn']/class[@name='MultihomePlainSocketFactory']/method[@name='connectSocket' and count(parameter)=6 and parameter[1][@type='java.net.Socket'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='int'] and parameter[4][@type='java.net.InetAddress'] and parameter[5][@type='int'] and parameter[6][@type='cz.renlefen.android.httpclient.params.HttpParams']]"
         [Register("connectSocket", "(Ljava/net/Socket;Ljava/lang/String;ILjava/net/InetAddress;ILcz/renlefen/android/httpclient/params/HttpParams;)Ljava/net/Socket;", "")]
-        public unsafe Socket ConnectSocket(Socket p0, string p1, int p2, InetAddress p3, int p4, IHttpParams p5)
+        public unsafe global::Java.Net.Socket ConnectSocket(global::Java.Net.Socket p0, string p1, int p2, InetAddress p3, int p4, IHttpParams p5)
         {
             if (id_connectSocket_Ljava_net_Socket_Ljava_lang_String_ILjava_net_InetAddress_ILcz_renlefen_android_httpclient_params_HttpParams_ == IntPtr.Zero)
                 id_connectSocket_Ljava_net_Socket_Ljava_lang_String_ILjava_net_InetAddress_ILcz_renlefen_android_httpclient_params_HttpParams_ = JNIEnv.GetMethodID(class_ref, "connectSocket", "(Ljava/net/Socket;Ljava/lang/String;ILjava/net/InetAddress;ILcz/renlefen/android/httpclient/params/HttpParams;)Ljava/net/Socket;");
@@ -78,7 +78,7 @@ namespace CZ.Renlefen.Android.Httpclient.Conn
                 __args[3] = new JValue(p3);
                 __args[4] = new JValue(p4);
                 __args[5] = new JValue(p5);
-                return GetObject<Socket>(JNIEnv.CallObjectMethod(Handle, id_connectSocket_Ljava_net_Socket_Ljava_lang_String_ILjava_net_InetAddress_ILcz_renlefen_android_httpclient_params_HttpParams_, __args), JniHandleOwnership.TransferLocalRef);
+                return GetObject<global::Java.Net.Socket>(JNIEnv.CallObjectMethod(Handle, id_connectSocket_Ljava_net_Socket_Ljava_lang_String_ILjava_net_InetAddress_ILcz_renlefen_android_httpclient_params_HttpParams_, __args), JniHandleOwnership.TransferLocalRef);
             }
             finally
             {
@@ -91,18 +91,18 @@ namespace CZ.Renlefen.Android.Httpclient.Conn
         static IntPtr id_createSocket;
         // Metadata.xml XPath method reference: path="/api/package[@name='cz.renlefen.android.httpclient.conn']/class[@name='MultihomePlainSocketFactory']/method[@name='createSocket' and count(parameter)=0]"
         [Register("createSocket", "()Ljava/net/Socket;", "")]
-        public unsafe Socket CreateSocket()
+        public unsafe global::Java.Net.Socket CreateSocket()
         {
             if (id_createSocket == IntPtr.Zero)
                 id_createSocket = JNIEnv.GetMethodID(class_ref, "createSocket", "()Ljava/net/Socket;");
             // The returned Socket wrapper owns the local reference handed back by Java.
-            return GetObject<Socket>(JNIEnv.CallObjectMethod(Handle, id_createSocket), JniHandleOwnership.TransferLocalRef);
+            return GetObject<global::Java.Net.Socket>(JNIEnv.CallObjectMethod(Handle, id_createSocket), JniHandleOwnership.TransferLocalRef);
         }
 
         static IntPtr id_isSecure_Ljava_net_Socket_;
         // Metadata.xml XPath method reference: path="/api/package[@name='cz.renlefen.android.httpclient.conn']/class[@name='MultihomePlainSocketFactory']/method[@name='isSecure' and count(parameter)=1 and parameter[1][@type='java.net.Socket']]"
         [Register("isSecure", "(Ljava/net/Socket;)Z", "")]
-        public unsafe bool IsSecure(Socket p0)
+        public unsafe bool IsSecure(global::Java.Net.Socket p0)
         {
             if (id_isSecure_Ljava_net_Socket_ == IntPtr.Zero)
                 id_isSecure_Ljava_net_Socket_ = JNIEnv.GetMethodID(class_ref, "isSecure", "(Ljava/net/Socket;)Z");

@@ -46,14 +46,14 @@ namespace CZ.Renlefen.Android.Httpclient.Conn
 				// apply. Only the exact type uses the cached constructor ID.
 				if (GetType () != typeof (UnsupportedSchemeException)) {
 					SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Ljava/lang/String;)V", __args), JniHandleOwnership.TransferLocalRef);
-					JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "(Ljava/lang/String;)V", __args);
+					JNIEnv.FinishCreateInstance (((global::Java.Lang.Throwable) this).Handle, "(Ljava/lang/String;)V", __args);
 					return;
 				}
 
 				if (id_ctor_Ljava_lang_String_ == IntPtr.Zero)
 					id_ctor_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Ljava/lang/String;)V");
 				SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, class_ref, id_ctor_Ljava_lang_String_, __args);
+				JNIEnv.FinishCreateInstance (((global::Java.Lang.Throwable) this).Handle, class_ref, id_ctor_Ljava_lang_String_, __args);
 			} finally {
 				// Freed on both the subclass path and the direct path, including the early return.
 				JNIEnv.DeleteLocalRef (native_p0);

@@ -2,7 +2,6 @@ using System;
 using System.Security.Cryptography.X509Certificates;
 using Android.Runtime;
 using Java.Lang;
-using Org.Apache.Http;
 
 namespace CZ.Renlefen.Android.Httpclient.IO
 {

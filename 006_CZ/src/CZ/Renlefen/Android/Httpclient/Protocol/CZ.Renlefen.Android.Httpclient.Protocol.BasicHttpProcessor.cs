@@ -7,7 +7,7 @@ namespace CZ.Renlefen.Android.Httpclient.Protocol {
 
 	[global::Android.Runtime.Register ("cz/renlefen/android/httpclient/protocol/BasicHttpProcessor", DoNotGenerateAcw=true)]
 	[Obsolete ("This class is obsoleted in this android platform")]
-	public sealed class BasicHttpProcessor : global::Java.Lang.Object, global::CZ.Renlefen.Android.Httpclient.IHttpProcessor, global::CZ.Renlefen.Android.Httpclient.IHttpRequestInterceptor, global::CZ.Renlefen.Android.Httpclient.IHttpRequestInterceptorList, global::CZ.Renlefen.Android.Httpclient.IHttpResponseInterceptor, global::CZ.Renlefen.Android.Httpclient.IHttpResponseInterceptorList, global::Java.Lang.ICloneable {
+	public sealed class BasicHttpProcessor : global::Java.Lang.Object, global::CZ.Renlefen.Android.Httpclient.Protocol.IHttpProcessor, global::CZ.Renlefen.Android.Httpclient.IHttpRequestInterceptor, global::CZ.Renlefen.Android.Httpclient.Protocol.IHttpRequestInterceptorList, global::CZ.Renlefen.Android.Httpclient.IHttpResponseInterceptor, global::CZ.Renlefen.Android.Httpclient.Protocol.IHttpResponseInterceptorList, global::Java.Lang.ICloneable {
 		/// <summary>
 		/// JNI field IDs belong to the class, not to an instance, so one static ID serves every
 		/// wrapper. It stays zero until the first property access.

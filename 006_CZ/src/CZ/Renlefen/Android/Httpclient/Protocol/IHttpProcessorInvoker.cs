@@ -74,7 +74,7 @@ namespace CZ.Renlefen.Android.Httpclient.Protocol {
 			IHttpProcessor __this = global::Java.Lang.Object.GetObject<CZ.Renlefen.Android.Httpclient.Protocol.IHttpProcessor> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::CZ.Renlefen.Android.Httpclient.IHttpRequest p0 = global::Java.Lang.Object.GetObject<global::CZ.Renlefen.Android.Httpclient.IHttpRequest> (native_p0, JniHandleOwnership.DoNotTransfer);
 			global::CZ.Renlefen.Android.Httpclient.Protocol.IHttpContext p1 = global::Java.Lang.Object.GetObject<global::CZ.Renlefen.Android.Httpclient.Protocol.IHttpContext> (native_p1, JniHandleOwnership.DoNotTransfer);
-			((global::CZ.Renlefen.Android.Httpclient.Protocol.IHttpRequestInterceptor) __this).Process (p0, p1);
+			((global::CZ.Renlefen.Android.Httpclient.IHttpRequestInterceptor) __this).Process (p0, p1);
 		}
 #pragma warning restore 0169
 
@@ -112,7 +112,7 @@ namespace CZ.Renlefen.Android.Httpclient.Protocol {
 			IHttpProcessor __this = global::Java.Lang.Object.GetObject<CZ.Renlefen.Android.Httpclient.Protocol.IHttpProcessor> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::CZ.Renlefen.Android.Httpclient.IHttpResponse p0 = global::Java.Lang.Object.GetObject<global::CZ.Renlefen.Android.Httpclient.IHttpResponse> (native_p0, JniHandleOwnership.DoNotTransfer);
 			global::CZ.Renlefen.Android.Httpclient.Protocol.IHttpContext p1 = global::Java.Lang.Object.GetObject<global::CZ.Renlefen.Android.Httpclient.Protocol.IHttpContext> (native_p1, JniHandleOwnership.DoNotTransfer);
-			((global::CZ.Renlefen.Android.Httpclient.Protocol.IHttpResponseInterceptor) __this).Process (p0, p1);
+			((global::CZ.Renlefen.Android.Httpclient.IHttpResponseInterceptor) __this).Process (p0, p1);
 		}
 #pragma warning restore 0169
 

@@ -39,7 +39,7 @@ namespace CZ.Renlefen.Android.Httpclient.Protocol {
 		{
 			// The local class reference is made global for later method lookups, and then it is
 			// freed.
-			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
 			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
@@ -90,7 +90,7 @@ namespace CZ.Renlefen.Android.Httpclient.Protocol {
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
 			__args [2] = new JValue (p2);
-			JNIEnv.CallVoidMethod  (Handle, id_handle_Lcz_renlefen_android_httpclient_HttpRequest_Lcz_renlefen_android_httpclient_HttpResponse_Lcz_renlefen_android_httpclient_protocol_HttpContext_, __args);
+			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_handle_Lcz_renlefen_android_httpclient_HttpRequest_Lcz_renlefen_android_httpclient_HttpResponse_Lcz_renlefen_android_httpclient_protocol_HttpContext_, __args);
 		}
 
 	}

@@ -1,9 +1,7 @@
 using System;
 using Android.Runtime;
-using Com.Sothree.Slidinguppanel;
 using CZ.Renlefen.Android.Httpclient;
 using CZ.Renlefen.Android.Httpclient.Auth;
-using CZ.Renlefen.Android.Httpclient.Auth.Params;
 using Java.Lang;
 using Android.Views;
 using CZ.Renlefen.Android.Httpclient.Params;

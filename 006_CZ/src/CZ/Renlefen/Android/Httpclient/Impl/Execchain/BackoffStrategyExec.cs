@@ -2,7 +2,6 @@ using System;
 using System.Security.Cryptography.X509Certificates;
 using Android.Runtime;
 using Java.Lang;
-using Org.Apache.Http;
 using CZ.Renlefen.Android.Httpclient.Conn;
 using CZ.Renlefen.Android.Httpclient.Protocol;
 

@@ -1,9 +1,7 @@
 using System;
 using Android.Runtime;
-using Org.Apache.Http;
 using System.Security.Cryptography.X509Certificates;
 using Java.Lang;
-using Org.Apache.Http.Auth;
 using CZ.Renlefen.Android.Httpclient.Extras;
 using CZ.Renlefen.Android.Httpclient.Client;
 using CZ.Renlefen.Android.Httpclient.Conn;

@@ -1,6 +1,5 @@
 using System;
 using Android.Runtime;
-using Org.Apache.Http;
 using System.Security.Cryptography.X509Certificates;
 using CZ.Renlefen.Android.Httpclient.Extras;
 using CZ.Renlefen.Android.Httpclient.Conn;

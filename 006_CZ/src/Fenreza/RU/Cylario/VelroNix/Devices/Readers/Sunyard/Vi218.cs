@@ -6,7 +6,7 @@ using Java.Interop;
 namespace Fenreza.RU.Cylario.VelroNix.Devices.Readers.Sunyard {
 	// Metadata.xml XPath class reference: path="/api/package[@name='fenreza.ru.cylario.VelroNix.Devices.Readers.Sunyard']/class[@name='Vi218']"
 	[global::Android.Runtime.Register ("fenreza/ru/cylario/VelroNix/Devices/Readers/Sunyard/Vi218", DoNotGenerateAcw=true)]
-	public class Vi218 : global::Fenreza.RU.Cylario.VelroNix.Devices.Readers.Sunyard.BaseReader {
+	public class Vi218 : global::Fenreza.RU.Cylario.VelroNix.Devices.Readers.BaseReader {
 		/// <summary>
 		/// Cached JNI field ID for BaseEvents, looked up on first access by either accessor and
 		/// reused for the life of the process.
