@@ -1,0 +1,27 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Google.Gson {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.google.gson']/class[@name='TypeAdapter']"
+	[global::Android.Runtime.Register ("com/google/gson/TypeAdapter", DoNotGenerateAcw=true)]
+	public abstract partial class TypeAdapter : global::Java.Lang.Object {
+
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("com/google/gson/TypeAdapter", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (TypeAdapter); }
+		}
+
+		protected TypeAdapter (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

@@ -1,0 +1,12 @@
+// Extends the app helper's Android.Views.View stand-in with the JNI handle constructor that a
+// bound view (006's PMSignatureView) chains to, as Mono.Android's View has it.
+using System;
+using Android.Runtime;
+
+namespace Android.Views
+{
+	public partial class View
+	{
+		protected View (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
