@@ -87,12 +87,14 @@ namespace Alnotor.Tests.Bindings0036
 		[Fact]
 		public void ThreeDesEncryptsAndDecryptsInJava ()
 		{
+			JavaVM.ClearLog ();
 			var key = Enumerable.Range (1, 24).Select (i => (byte) i).ToArray ();
 			var data = System.Text.Encoding.ASCII.GetBytes ("PIN 1234");
 
 			var sealedData = ThreeDes.EncryptMode (key, data);
 			var opened = ThreeDes.DecryptMode (key, sealedData);
 
+			Assert.Equal (new object [] { key, data }, Call ("fenreza/ru/cylario/VelroNix/Devices/Readers/Sunyard/ThreeDes", "encryptMode", "([B[B)[B").Args);
 			Assert.Equal (16, sealedData.Length);
 			Assert.NotEqual (data, sealedData.Take (8).ToArray ());
 			Assert.Equal (data, opened);

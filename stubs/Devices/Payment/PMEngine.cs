@@ -21,7 +21,7 @@ namespace Devices.Payment
 
 		// The card readers paired with this device: none on this host.
 		static readonly List<string> readers = new List<string> ();
-		static object purchase;
+		static object pending;
 
 		public static void init (string p0, string p1, string p2)
 		{
@@ -29,19 +29,19 @@ namespace Devices.Payment
 
 		public static void purchase (object context, object model)
 		{
-			purchase = model;
+			pending = model;
 			Report ("ReaderConnecting");
 			if (readers.Count == 0) {
-				purchase = null;
+				pending = null;
 				Report ("ReaderConnectionFailed");
 			}
 		}
 
 		public static void cancelPurchase ()
 		{
-			if (purchase == null)
+			if (pending == null)
 				return;
-			purchase = null;
+			pending = null;
 			Report ("PaymentFailed");
 		}
 
