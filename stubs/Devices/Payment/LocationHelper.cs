@@ -1,7 +1,7 @@
 // Stands in for the payment SDK's Java class fenreza/ru/cylario/VelroNix/Helpers/LocationHelper
-// (bound by 006_CZ, AlreLia): one shared instance whose latitude and longitude updateLocation
-// takes from the device's location service. This host's location service has no fix, so the
-// coordinates keep their values.
+// (bound by 006_CZ, AlreLia): one shared instance holding the device's latitude and longitude,
+// which updateLocation refreshes from a location provider. This host has no location provider,
+// so updateLocation leaves the coordinates as they are.
 using Android.Runtime;
 
 namespace Devices.Payment
