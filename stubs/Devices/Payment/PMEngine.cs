@@ -2,9 +2,9 @@
 // 006_CZ, AlreLia): the engine that takes a purchase, connects to a Bluetooth card reader and
 // reports each step to the PMEngineEvents object the app put in its static field Events.
 // This host has no card reader paired, so a purchase reports ReaderConnecting and then
-// ReaderConnectionFailed; nothing is ever paid.
+// ReaderConnectionFailed and ends there; nothing is ever paid, and cancelPurchase finds no
+// purchase running.
 using System;
-using System.Collections.Generic;
 using Android.Runtime;
 
 namespace Devices.Payment
@@ -15,34 +15,13 @@ namespace Devices.Payment
 		const string StatusClass = "fenreza/ru/cylario/VelroNix/PMEngine$PMStatus";
 		const string StatusUpdated = "(Lfenreza/ru/cylario/VelroNix/PMEngine$PMStatus;Ljava/lang/Object;)V";
 
-		// The Java static fields the binding reads and writes.
+		// The Java static field the app sets its PMEngineEvents in.
 		public static object Events;
-		public static object CurrentUser;
-
-		// The card readers paired with this device: none on this host.
-		static readonly List<string> readers = new List<string> ();
-		static object pending;
-
-		public static void init (string p0, string p1, string p2)
-		{
-		}
 
 		public static void purchase (object context, object model)
 		{
-			pending = model;
 			Report ("ReaderConnecting");
-			if (readers.Count == 0) {
-				pending = null;
-				Report ("ReaderConnectionFailed");
-			}
-		}
-
-		public static void cancelPurchase ()
-		{
-			if (pending == null)
-				return;
-			pending = null;
-			Report ("PaymentFailed");
+			Report ("ReaderConnectionFailed");
 		}
 
 		static void Report (string status)
