@@ -17,7 +17,7 @@ namespace Java.Security
 	}
 
 	[Register ("java/security/SecureRandom", DoNotGenerateAcw=true)]
-	public partial class SecureRandom : global::Java.Lang.Object
+	public partial class SecureRandom : global::Java.Util.Random
 	{
 		protected SecureRandom (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 	}
