@@ -15,14 +15,20 @@ namespace Alnotor.Tests.App
 		readonly AppDomain domain;
 		readonly InDomain run;
 
-		AppRun (string device, Action<string> prepare)
+		AppRun (string device, string data, string savedState, string link, string action, string[] extras)
 		{
 			domain = AppDomain.CreateDomain ("app " + device, null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory });
 			run = (InDomain) domain.CreateInstanceAndUnwrap (typeof (InDomain).Assembly.FullName, typeof (InDomain).FullName);
-			run.Start (device, Path.Combine (Path.GetTempPath (), "apptest-" + Guid.NewGuid ().ToString ("N")));
+			run.Start (device, data, savedState, link, action, extras);
 		}
 
-		public static AppRun Start (string device) => new AppRun (device, null);
+		public static string NewDataDirectory () => Path.Combine (Path.GetTempPath (), "apptest-" + Guid.NewGuid ().ToString ("N"));
+
+		// data: the app's files, kept from an earlier run to start again on them.
+		public static AppRun Start (string device, string data = null, string savedState = null) => new AppRun (device, data ?? NewDataDirectory (), savedState, null, null, null);
+
+		// Started by a link (VIEW) or by another app's intent with an action and its extras (key, value, ...).
+		public static AppRun StartByIntent (string link, string action, params string[] extras) => new AppRun ("unknown/unknown", NewDataDirectory (), null, link, action, extras);
 
 		public bool WaitForForm (string name) => run.WaitForForm (name);
 		public bool WaitForDevice () => run.WaitForDevice ();
@@ -31,6 +37,10 @@ namespace Alnotor.Tests.App
 		public string[] Splash () => run.Splash ();
 		public string Device () => run.Device ();
 		public bool Ended => run.Ended;
+		public string SaveState () => run.SaveState ();
+		public string[] Installed () => run.Installed ();
+		public string Session (string key) => run.Session (key);
+		public void OpenDocument (string type, string id) => run.OpenDocument (type, id);
 		public string MainPath => run.MainPath;
 
 		public void Dispose () => AppDomain.Unload (domain);
@@ -39,11 +49,31 @@ namespace Alnotor.Tests.App
 		{
 			AndroidHost.Host host;
 
-			public void Start (string device, string data)
+			public void Start (string device, string data, string savedState, string link, string action, string[] extras)
 			{
 				host = new AndroidHost.Host (device, data);
-				host.StartApp ();
+				var intent = link != null ? new Android.Content.Intent (Android.Content.Intent.ActionView, Android.Net.Uri.Parse (link))
+					: action != null ? new Android.Content.Intent (action) : null;
+				for (int i = 0; extras != null && i + 1 < extras.Length; i += 2)
+					intent.PutExtra (extras[i], extras[i + 1]);
+				host.StartApp (intent, savedState);
 			}
+
+			public string SaveState () => host.SaveState ();
+
+			// The APKs handed to the installer (waits for the first).
+			public string[] Installed ()
+			{
+				HostRuntime.WaitFor (() => { lock (HostRuntime.Installed) return HostRuntime.Installed.Count > 0; });
+				lock (HostRuntime.Installed)
+					return HostRuntime.Installed.ToArray ();
+			}
+
+			public string Session (string key) => FormStack.Session.GetString (key);
+
+			// As a document form of the application does.
+			public void OpenDocument (string type, string id) =>
+				ActionSession.ActiveSession.Document = new Alnotor.Warehouse.Document { DocumentTypeName = type, Id = id };
 
 			public bool WaitForForm (string name) => HostRuntime.WaitFor (() => FormStack.Current?.GetType ().Name == name && FormStack.Current.View?.Parent != null);
 

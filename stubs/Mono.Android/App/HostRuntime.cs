@@ -28,6 +28,9 @@ namespace Android.App
 		public static string ResourceDirectory;
 		public static string AssetDirectory;
 		public static string PackageName = "com.alnotor.android.MobileSMARTS";
+		public static string AppVersion = "0.0.0.0";
+		// APKs handed to the system's package installer.
+		public static readonly List<string> Installed = new List<string> ();
 
 		public static TextWriter Output = Console.Out;
 		public static readonly List<string> Toasts = new List<string> ();
@@ -127,6 +130,12 @@ namespace Android.App
 		internal static void LaunchActivity (Intent intent, Bundle savedState)
 		{
 			Looper.MainLooper.Post (() => {
+				if (intent.Type == "application/vnd.android.package-archive") {
+					lock (Installed)
+						Installed.Add (intent.DataString);
+					Print ("I/PackageInstaller: install " + intent.DataString);
+					return;
+				}
 				var type = intent.ComponentType ?? FindComponent (typeof (Activity), intent);
 				if (type == null) {
 					Fail ("startActivity", new ActivityNotFoundException ("No Activity found to handle " + intent));
@@ -158,11 +167,11 @@ namespace Android.App
 		}
 
 		// Starts the app's launcher (or the given activity) with an intent.
-		public static void StartActivity (Type activityType, Intent intent = null)
+		public static void StartActivity (Type activityType, Intent intent = null, Bundle savedState = null)
 		{
 			intent = intent ?? new Intent (Intent.ActionMain);
 			intent.ComponentType = activityType;
-			LaunchActivity (intent, null);
+			LaunchActivity (intent, savedState);
 		}
 
 		// Service selection: the intent's class, a [Service(Name=...)] equal to the intent's
@@ -218,6 +227,28 @@ namespace Android.App
 				targets = Receivers.Where (r => r.Value.HasAction (intent.Action)).Select (r => r.Key).ToList ();
 			foreach (var r in targets)
 				Looper.MainLooper.Post (() => r.OnReceive (context, intent));
+		}
+
+		// The screen turns to the orientation an activity fixed; the activities that handle an
+		// orientation change themselves (ConfigurationChanges) are told the new configuration.
+		internal static void Rotate (Android.Content.PM.ScreenOrientation requested)
+		{
+			var landscape = requested == Android.Content.PM.ScreenOrientation.Landscape || requested == Android.Content.PM.ScreenOrientation.SensorLandscape || requested == Android.Content.PM.ScreenOrientation.ReverseLandscape;
+			var portrait = requested == Android.Content.PM.ScreenOrientation.Portrait || requested == Android.Content.PM.ScreenOrientation.SensorPortrait || requested == Android.Content.PM.ScreenOrientation.ReversePortrait;
+			if (!(landscape && ScreenWidth < ScreenHeight || portrait && ScreenWidth > ScreenHeight))
+				return;
+			var w = ScreenWidth;
+			ScreenWidth = ScreenHeight;
+			ScreenHeight = w;
+			SystemLog ("I/WindowManager: rotation " + (landscape ? "landscape" : "portrait"));
+			List<Activity> live;
+			lock (Activities)
+				live = Activities.ToList ();
+			foreach (var a in live) {
+				var attr = a.GetType ().GetCustomAttributes (typeof (ActivityAttribute), true).OfType<ActivityAttribute> ().FirstOrDefault ();
+				if (attr != null && (attr.ConfigurationChanges & Android.Content.PM.ConfigChanges.Orientation) != 0)
+					Looper.MainLooper.Post (() => a.OnConfigurationChanged (a.Resources.Configuration));
+			}
 		}
 
 		public static void KillProcess ()
