@@ -33,6 +33,7 @@ namespace Alnotor.Tests.App
 		public bool WaitForForm (string name) => run.WaitForForm (name);
 		public bool WaitForDevice () => run.WaitForDevice ();
 		public bool WaitForScreen (string text) => run.WaitForScreen (text);
+		public bool WaitForScreenWithout (string text) => run.WaitForScreenWithout (text);
 		public string Execute (string line) => run.Execute (line);
 		public string Screen () => run.Screen ();
 		public string[] Splash () => run.Splash ();
@@ -40,6 +41,7 @@ namespace Alnotor.Tests.App
 		public bool Ended => run.Ended;
 		public string SaveState () => run.SaveState ();
 		public string[] Installed () => run.Installed ();
+		public void UseRfidReader () => run.UseRfidReader ();
 		public string Session (string key) => run.Session (key);
 		public void OpenDocument (string type, string id) => run.OpenDocument (type, id);
 		public string MainPath => run.MainPath;
@@ -61,6 +63,17 @@ namespace Alnotor.Tests.App
 			}
 
 			public string SaveState () => host.SaveState ();
+
+			// As a screen that reads tags does.
+			public void UseRfidReader ()
+			{
+				var reader = CommonDevice.Current.RfidReader;
+				reader.Initialize ();
+				reader.TurnOn ();
+				reader.ReadTags (new Alnotor.RFID.RfidReadCommand ());
+			}
+
+			public bool WaitForScreenWithout (string text) => HostRuntime.WaitFor (() => !host.Screen ().Contains (text));
 
 			// The APKs handed to the installer (waits for the first).
 			public string[] Installed ()

@@ -30,5 +30,21 @@ namespace Alnotor.Tests.App
 				Assert.DoesNotContain ("Toolbar", app.Screen ());
 			}
 		}
+	
+		// Issue 4 job 3: the RFID picture shows while the reader reads tags (trigger held) and
+		// goes when it stops.
+		[Fact]
+		public void RfidPictureWhileReading ()
+		{
+			using (var app = AppRun.Start ("handheld/C4050")) {
+				Assert.True (app.WaitForForm ("BarcodeLoginForm"));
+				app.UseRfidReader ();
+				app.Execute ("tag E2000017221101441890ABCD");
+				app.Execute ("key down F9");
+				Assert.True (app.WaitForScreen ("ImageView [RFID 4] \"image alert32_rfid\""));
+				app.Execute ("key up F9");
+				Assert.True (app.WaitForScreenWithout ("[RFID"));
+			}
+		}
 	}
 }

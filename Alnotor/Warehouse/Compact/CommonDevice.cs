@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 
 namespace Alnotor.Warehouse.Compact
 {
@@ -59,6 +60,25 @@ namespace Alnotor.Warehouse.Compact
 			} catch (Exception ex) {
 				Log.Write ("Scanner " + (form != null && form.AcceptsBarcodes ? "on" : "off"), ex);
 			}
+		}
+
+		// The RFID picture of the main activity: the signal of the strongest tag of each read
+		// (1..4 bars by its RSSI), gone when the reader stops scanning.
+		internal static void ShowReadLevel (Alnotor.RFID.RfidReader reader)
+		{
+			reader.TagsRead += (s, e) => {
+				var owner = CompactForms.FormStack.OwnerForm;
+				if (owner == null || e.Tags.Length == 0)
+					return;
+				var rssi = e.Tags.Max (t => t.PeakRSSI);
+				var level = rssi >= -40 ? 4 : rssi >= -55 ? 3 : rssi >= -70 ? 2 : 1;
+				owner.RunOnUiThread (() => owner.ShowRfidPicture (level));
+			};
+			reader.StateChanged += (s, e) => {
+				var owner = CompactForms.FormStack.OwnerForm;
+				if (owner != null && reader.State != Alnotor.RFID.RfidReaderState.Scanning)
+					owner.RunOnUiThread (owner.HideRfidPicture);
+			};
 		}
 
 		public static void DisposeCamera ()

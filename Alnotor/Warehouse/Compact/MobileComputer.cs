@@ -33,7 +33,14 @@ namespace Alnotor.Warehouse.Compact
 
 		protected virtual Alnotor.RFID.RfidReader CreateRfidReaderObject () => null;
 
-		public Alnotor.RFID.RfidReader RfidReader => rfidReader ?? (rfidReader = CreateRfidReaderObject ());
+		// Made on first use; the bottom bar shows its signal while it reads.
+		public Alnotor.RFID.RfidReader RfidReader {
+			get {
+				if (rfidReader == null && (rfidReader = CreateRfidReaderObject ()) != null)
+					CommonDevice.ShowReadLevel (rfidReader);
+				return rfidReader;
+			}
+		}
 
 		public virtual void Dispose ()
 		{
