@@ -152,7 +152,7 @@ namespace AndroidHost
 			return int.TryParse (s, out n) ? (Keycode) n : (Keycode) Enum.Parse (typeof (Keycode), s, true);
 		}
 
-		// A drawer entry or a view, by its id (number, 0x.., or the app's id name), its text or its
+		// A drawer entry or a view, by its id (number, 0x.., or the app's id name), its text, hint or
 		// description.
 		public void Tap (string target)
 		{
@@ -188,7 +188,7 @@ namespace AndroidHost
 			var id = ParseId (target);
 			var views = All (Root ()).ToList ();
 			return views.FirstOrDefault (v => id != 0 && v.Id == id)
-				?? views.FirstOrDefault (v => v.Visibility == ViewStates.Visible && (v is TextView t && t.Text == target || v.ContentDescription == target));
+				?? views.FirstOrDefault (v => v.Visibility == ViewStates.Visible && (v is TextView t && (t.Text == target || t.Hint == target) || v.ContentDescription == target));
 		}
 
 		static void OnUi (Action action) => HostRuntime.Invoke (action);

@@ -14,7 +14,7 @@ namespace Alnotor.Tests.App
 			using (var app = AppRun.Start ("unknown/unknown", data)) {
 				Assert.True (app.WaitForForm ("BarcodeLoginForm"));
 				app.Execute ("tap \"Старший кладовщик\"");
-				app.Execute ("text 1048581 123");
+				app.Execute ("text Пароль 123");
 				app.Execute ("tap Войти");
 				Assert.True (app.WaitForForm ("WarehouseSelectionForm"));
 				app.Execute ("tap \"Склад готовой продукции\"");

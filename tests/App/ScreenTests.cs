@@ -24,7 +24,7 @@ namespace Alnotor.Tests.App
 				Assert.StartsWith ("[BaseForm]\n  LinearLayout [Panel Layout]\n    NavigationView", screen.Replace ("\r", ""));
 				Assert.DoesNotContain ("BottomBar", screen);
 				app.Execute ("tap Оператор");
-				app.Execute ("text 1048580 123");
+				app.Execute ("text Пароль 123");
 				app.Execute ("tap FAB");
 				Assert.True (app.WaitForForm ("MainForm"));
 				Assert.DoesNotContain ("Toolbar", app.Screen ());

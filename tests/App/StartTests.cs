@@ -17,7 +17,7 @@ namespace Alnotor.Tests.App
 				Assert.Equal (typeof (Alnotor.Warehouse.Compact.MainApp).Assembly.GetName ().Version.ToString (), splash[2]);
 				Assert.StartsWith ("Alnotor.Compact.Core.Zebra.TC20MobileComputer", app.Device ());
 				app.Execute ("tap \"Старший кладовщик\"");
-				app.Execute ("text 1048581 123");
+				app.Execute ("text Пароль 123");
 				app.Execute ("tap Войти");
 				Assert.True (app.WaitForForm ("WarehouseSelectionForm"));
 				app.Execute ("tap \"Склад готовой продукции\"");

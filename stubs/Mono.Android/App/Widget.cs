@@ -99,6 +99,8 @@ namespace Android.Widget
 	public partial class EditText : TextView
 	{
 		public EditText (Context context) : base (context) { }
+		// An empty field shows its hint.
+		public override string Describe () => string.IsNullOrEmpty (Text) && Hint != null ? "(" + Hint + ")" : Text;
 	}
 
 	public partial class CheckBox : Button
