@@ -37,9 +37,8 @@ namespace Alnotor.Tests.App
 				Assert.True (app.WaitForForm ("MainForm"));
 				var screen = app.Execute ("menu");
 				Assert.Contains ("(drawer open)", screen);
-				var line = System.Array.Find (screen.Split ('\n'), l => l.Contains ("\"Сменить приложение\""));
-				var id = line.Trim ().Split (' ')[1].TrimStart ('#');
-				app.Execute ("tap " + id);
+				Assert.Contains ("\"Сменить приложение\"", screen);
+				app.Execute ("tap \"Сменить приложение\"");
 				Assert.True (app.WaitForForm ("AppSelectionForm"));
 				Assert.Contains ("(drawer closed)", app.Screen ());
 			}
