@@ -3,6 +3,7 @@ using Alnotor.Barcoding;
 using Alnotor.Warehouse.Compact;
 using Alnotor.Warehouse.Compact.Plugins;
 using Android.App;
+using Android.Content;
 using Android.Device;
 using Devices;
 using Xunit;
@@ -75,7 +76,7 @@ namespace Alnotor.Tests.Plugins
 			}
 		}
 
-		// Job 3.
+		// Job 3; once the plug-in is let go, its scanner takes no more broadcasts.
 		[Fact]
 		public void Ea600DecodeBroadcastReachesAppWithType ()
 		{
@@ -85,6 +86,10 @@ namespace Alnotor.Tests.Plugins
 				Assert.Equal ("4607001234567 Ean13", Read (device.Scanner, false));
 				device.Scanner.TurnOff ();
 			}
+			HostRuntime.Application.SendBroadcast (new Intent ("android.intent.ACTION_DECODE_DATA").PutExtra ("barcode", new byte[] { 0x31 }));
+			HostRuntime.WaitIdle ();
+			lock (Log.Entries)
+				Assert.DoesNotContain (Log.Entries, l => l.Contains ("Plug-in scan: 1 "));
 		}
 
 		// Job 4.
