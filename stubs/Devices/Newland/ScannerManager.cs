@@ -37,7 +37,8 @@ namespace Com.Zltd.Industry
 		readonly List<IScannerStatusListenerEx> listeners = new List<IScannerStatusListenerEx> ();
 		readonly HashSet<int> enabledCodes = new HashSet<int> (names.Keys);
 		bool showType;
-		int transferType, scanMode, run;
+		int transferType, scanMode;
+		int run; // counts the switches on and off: odd while the engine runs
 
 		public void AddScannerStatusListenerEx (IScannerStatusListenerEx listener)
 		{

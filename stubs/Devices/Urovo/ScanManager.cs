@@ -23,7 +23,8 @@ namespace Android.Device
 	public partial class ScanManager : Java.Lang.Object
 	{
 		static readonly Dictionary<int, int> parameters = new Dictionary<int, int> ();
-		static int outputMode = 1, run;
+		static int outputMode = 1;
+		static int run; // counts the scanner's openings and closings: odd while open
 
 		public bool ScannerState => run % 2 == 1;
 		public int OutputMode => outputMode;
