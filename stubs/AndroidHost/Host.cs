@@ -46,9 +46,39 @@ namespace AndroidHost
 		public static Type LauncherActivity =>
 			typeof (Alnotor.Warehouse.Compact.BaseForm).Assembly.GetTypes ().First (t => t.GetCustomAttributes<ActivityAttribute> ().Any (a => a.MainLauncher));
 
-		public void StartApp (Intent intent = null)
+		// savedState: what SaveState wrote before the process was killed.
+		public void StartApp (Intent intent = null, string savedState = null)
 		{
-			HostRuntime.StartActivity (LauncherActivity, intent);
+			HostRuntime.StartActivity (LauncherActivity, intent, savedState == null ? null : ReadBundle (savedState));
+		}
+
+		// The launcher's saved instance state, as Android keeps it when it kills the process:
+		// a line "key<TAB>type<TAB>value" each.
+		public string SaveState ()
+		{
+			var sb = new StringBuilder ();
+			OnUi (() => {
+				var activity = HostRuntime.Activities.FirstOrDefault (a => a.GetType () == LauncherActivity);
+				var b = activity?.SaveState ();
+				foreach (var key in b?.KeySet () ?? new string[0]) {
+					var v = b.Get (key);
+					sb.Append (key).Append ('\t').Append (v is long ? "long" : "string").Append ('\t').AppendLine (Convert.ToString (v, System.Globalization.CultureInfo.InvariantCulture));
+				}
+			});
+			return sb.ToString ();
+		}
+
+		static Android.OS.Bundle ReadBundle (string text)
+		{
+			var b = new Android.OS.Bundle ();
+			foreach (var line in text.Split (new[] { '\n', '\r' }, StringSplitOptions.RemoveEmptyEntries)) {
+				var f = line.Split ('\t');
+				if (f[1] == "long")
+					b.PutLong (f[0], long.Parse (f[2], System.Globalization.CultureInfo.InvariantCulture));
+				else
+					b.PutString (f[0], f[2]);
+			}
+			return b;
 		}
 
 		// A plug-in's service started alone, by its [Service(Name=...)].
@@ -97,6 +127,10 @@ namespace AndroidHost
 						drawer.OpenDrawer (Android.Support.V4.View.GravityCompat.Start);
 				});
 				break;
+			case "kill":
+				File.WriteAllText (parts[1], SaveState ());
+				HostRuntime.KillProcess ();
+				break;
 			case "back":
 				Key (KeyEventActions.Down, Keycode.Back);
 				Key (KeyEventActions.Up, Keycode.Back);
@@ -118,7 +152,8 @@ namespace AndroidHost
 			return int.TryParse (s, out n) ? (Keycode) n : (Keycode) Enum.Parse (typeof (Keycode), s, true);
 		}
 
-		// A drawer entry or a view, by its id (number, 0x.., or the app's id name) or its text.
+		// A drawer entry or a view, by its id (number, 0x.., or the app's id name), its text or its
+		// description.
 		public void Tap (string target)
 		{
 			OnUi (() => {
@@ -149,7 +184,8 @@ namespace AndroidHost
 		{
 			var id = ParseId (target);
 			var views = All (Root ()).ToList ();
-			return views.FirstOrDefault (v => id != 0 && v.Id == id) ?? views.FirstOrDefault (v => v.Visibility == ViewStates.Visible && v is TextView t && t.Text == target);
+			return views.FirstOrDefault (v => id != 0 && v.Id == id)
+				?? views.FirstOrDefault (v => v.Visibility == ViewStates.Visible && (v is TextView t && t.Text == target || v.ContentDescription == target));
 		}
 
 		static void OnUi (Action action) => HostRuntime.Invoke (action);
