@@ -71,6 +71,7 @@ namespace Alnotor.Tests.App
 				reader.Initialize ();
 				reader.TurnOn ();
 				reader.ReadTags (new Alnotor.RFID.RfidReadCommand ());
+				HostRuntime.WaitFor (() => reader.State == Alnotor.RFID.RfidReaderState.Active);
 			}
 
 			public bool WaitForScreenWithout (string text) => HostRuntime.WaitFor (() => !host.Screen ().Contains (text));
