@@ -72,7 +72,11 @@ namespace Alnotor.Warehouse.Compact
 					return;
 				var rssi = e.Tags.Max (t => t.PeakRSSI);
 				var level = rssi >= -40 ? 4 : rssi >= -55 ? 3 : rssi >= -70 ? 2 : 1;
-				owner.RunOnUiThread (() => owner.ShowRfidPicture (level));
+				owner.RunOnUiThread (() => {
+					// A read reported after the scan ended shows nothing.
+					if (reader.State == Alnotor.RFID.RfidReaderState.Scanning)
+						owner.ShowRfidPicture (level);
+				});
 			};
 			reader.StateChanged += (s, e) => {
 				var owner = CompactForms.FormStack.OwnerForm;
