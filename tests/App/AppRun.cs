@@ -46,7 +46,9 @@ namespace Alnotor.Tests.App
 		public void OpenDocument (string type, string id) => run.OpenDocument (type, id);
 		public string MainPath => run.MainPath;
 
-		public void Dispose () => AppDomain.Unload (domain);
+		// The run's devices are let go; the domain stays loaded (unloading one whose device
+		// threads are still winding down can stall Mono).
+		public void Dispose () => run.Shutdown ();
 
 		sealed class InDomain : MarshalByRefObject
 		{
@@ -106,6 +108,15 @@ namespace Alnotor.Tests.App
 			}
 
 			public string Screen () => host.Screen ();
+
+			public void Shutdown ()
+			{
+				try {
+					HostRuntime.Invoke (CommonDevice.DisposeAll);
+				} catch (Exception e) {
+					Console.WriteLine ("shutdown: " + e.Message);
+				}
+			}
 
 			public bool Ended => HostRuntime.Killed;
 
