@@ -5,8 +5,8 @@ namespace Alnotor.Tests.App
 {
 	public class ScreenTests
 	{
-		// Issue 4 job 3: landscape by configuration gives the side panel; the application's
-		// style hides the action bar; MC33 has no bottom bar; the login's floating button logs in.
+		// Issue 4 job 3: the application's style turns the screen to landscape (side panel) and
+		// hides the action bar; MC33 has no bottom bar; the login's floating button logs in.
 		[Fact]
 		public void ScreenFollowsConfigurationAndDevice ()
 		{
@@ -14,9 +14,8 @@ namespace Alnotor.Tests.App
 			var main = Path.Combine (data, "MobileSMARTS");
 			Directory.CreateDirectory (Path.Combine (main, "Apps"));
 			Directory.CreateDirectory (Path.Combine (main, "Documents", "scr"));
-			File.WriteAllText (Path.Combine (main, "configuration.xml"), "<configuration><section name=\"style\"><add key=\"ScreenOrientation\" value=\"Landscape\" /></section></configuration>");
 			File.WriteAllText (Path.Combine (main, "Apps", "scr.xml"), "<app id=\"scr\" name=\"Склад\" demo=\"false\" type=\"\" server=\"\" configuration=\"\" documents=\"\" />");
-			File.WriteAllText (Path.Combine (main, "Documents", "scr", "configuration.xml"), "<configuration><section name=\"style\"><add key=\"ShowActionBar\" value=\"false\" /></section>"
+			File.WriteAllText (Path.Combine (main, "Documents", "scr", "configuration.xml"), "<configuration><section name=\"style\"><add key=\"ShowActionBar\" value=\"false\" /><add key=\"ScreenOrientation\" value=\"Landscape\" /></section>"
 				+ "<warehouses><warehouse id=\"1\" name=\"Склад 1\" /></warehouses><users><user id=\"1\" name=\"Оператор\" password=\"202cb962ac59075b964b07152d234b70\" warehouses=\"1\" /></users></configuration>");
 			using (var app = AppRun.Start ("Zebra Technologies/MC33", data)) {
 				Assert.True (app.WaitForForm ("BarcodeLoginForm"));

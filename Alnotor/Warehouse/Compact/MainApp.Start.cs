@@ -112,6 +112,9 @@ namespace Alnotor.Warehouse.Compact
 				ChangeAppFlag = false;
 				if (Context != null)
 					PreferenceManager.GetDefaultSharedPreferences (Context).Edit ().PutString ("LastAppId", info.Id).Commit ();
+				// The application's style may fix another orientation.
+				var owner = FormStack.OwnerForm;
+				owner?.RunOnUiThread (owner.UpdateScreenOrientation);
 				ok = true;
 			} catch (Exception e) {
 				Log.Write ("SelectApp " + info?.Id, e);
