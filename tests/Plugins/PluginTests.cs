@@ -37,14 +37,16 @@ namespace Alnotor.Tests.Plugins
 			return read;
 		}
 
-		// Job 1.
+		// Job 1, as the app runs it: InitHardware on alps/simphone binds the Newland plug-in, and a
+		// read reaches the form on top.
 		[Fact]
-		public void NewlandScanReachesAppScanner ()
+		public void NewlandScanReachesLoginFormThroughPlugin ()
 		{
-			using (var device = Connect (Newland)) {
-				device.Scanner.TurnOn ();
-				HostInput.QueueBarcode ("4607001234567", "EAN-13");
-				Assert.Equal ("4607001234567 Ean13", Read (device.Scanner));
+			using (var app = Alnotor.Tests.App.AppRun.Start ("alps/simphone")) {
+				Assert.True (app.WaitForForm ("BarcodeLoginForm"));
+				Assert.Equal ("Alnotor.Warehouse.Compact.Plugins.PluginBarcodeMobileComputer listened", app.Device ());
+				app.Execute ("scan 4607001234567 EAN-13");
+				Assert.True (HostRuntime.WaitFor (() => app.Screen ().Contains (": 4607001234567\""), 15000));
 			}
 		}
 

@@ -1,5 +1,6 @@
 using Alnotor.Barcoding;
 using Alnotor.Barcoding.Remote;
+using Android.OS;
 using Android.Views;
 
 namespace Alnotor.Warehouse.Compact.Plugins
@@ -11,18 +12,23 @@ namespace Alnotor.Warehouse.Compact.Plugins
 	/// </summary>
 	public partial class PluginBarcodeScanner : BarcodeScanner
 	{
+		readonly Handler handler = new Handler (Looper.MainLooper);
 		RemoteBarcodeScannerBase remote;
 
 		internal RemoteBarcodeScannerBase Remote {
 			get { return remote; }
 			set {
 				if (remote != null)
-					remote.Scanned -= OnScan;
+					remote.Scanned -= Remote_Scanned;
 				remote = value;
 				if (remote != null)
-					remote.Scanned += OnScan;
+					remote.Scanned += Remote_Scanned;
 			}
 		}
+
+		// A read comes from the plug-in's process as a one-way message: it reaches the app on its
+		// main thread while the plug-in goes on (the N2s turns itself off after each read).
+		void Remote_Scanned (string barcode, BarcodeType type) => handler.Post (() => OnScan (barcode, type));
 
 		public override bool IsTurnedOn => remote != null && remote.IsTurnedOn;
 		public override void TurnOn () => remote?.TurnOn ();
