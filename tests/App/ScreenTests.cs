@@ -24,10 +24,26 @@ namespace Alnotor.Tests.App
 				Assert.StartsWith ("[BaseForm]\n  LinearLayout [Panel Layout]\n    NavigationView", screen.Replace ("\r", ""));
 				Assert.DoesNotContain ("BottomBar", screen);
 				app.Execute ("tap Оператор");
-				app.Execute ("text 1048580 123");
+				app.Execute ("text Пароль 123");
 				app.Execute ("tap FAB");
 				Assert.True (app.WaitForForm ("MainForm"));
 				Assert.DoesNotContain ("Toolbar", app.Screen ());
+			}
+		}
+	
+		// Issue 4 job 3: the RFID picture shows while the reader reads tags (trigger held) and
+		// goes when it stops.
+		[Fact]
+		public void RfidPictureWhileReading ()
+		{
+			using (var app = AppRun.Start ("handheld/C4050")) {
+				Assert.True (app.WaitForForm ("BarcodeLoginForm"));
+				app.UseRfidReader ();
+				app.Execute ("tag E2000017221101441890ABCD");
+				app.Execute ("key down F9");
+				Assert.True (app.WaitForScreen ("ImageView [RFID 4] \"image alert32_rfid\""));
+				app.Execute ("key up F9");
+				Assert.True (app.WaitForScreenWithout ("[RFID"));
 			}
 		}
 	}

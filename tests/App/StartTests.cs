@@ -17,7 +17,7 @@ namespace Alnotor.Tests.App
 				Assert.Equal (typeof (Alnotor.Warehouse.Compact.MainApp).Assembly.GetName ().Version.ToString (), splash[2]);
 				Assert.StartsWith ("Alnotor.Compact.Core.Zebra.TC20MobileComputer", app.Device ());
 				app.Execute ("tap \"Старший кладовщик\"");
-				app.Execute ("text 1048581 123");
+				app.Execute ("text Пароль 123");
 				app.Execute ("tap Войти");
 				Assert.True (app.WaitForForm ("WarehouseSelectionForm"));
 				app.Execute ("tap \"Склад готовой продукции\"");
@@ -37,9 +37,8 @@ namespace Alnotor.Tests.App
 				Assert.True (app.WaitForForm ("MainForm"));
 				var screen = app.Execute ("menu");
 				Assert.Contains ("(drawer open)", screen);
-				var line = System.Array.Find (screen.Split ('\n'), l => l.Contains ("\"Сменить приложение\""));
-				var id = line.Trim ().Split (' ')[1].TrimStart ('#');
-				app.Execute ("tap " + id);
+				Assert.Contains ("\"Сменить приложение\"", screen);
+				app.Execute ("tap \"Сменить приложение\"");
 				Assert.True (app.WaitForForm ("AppSelectionForm"));
 				Assert.Contains ("(drawer closed)", app.Screen ());
 			}
