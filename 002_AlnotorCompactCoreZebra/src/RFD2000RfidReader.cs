@@ -1053,7 +1053,7 @@ namespace Alnotor.Compact.Core.Zebra
                     foreach (var prefilter in command.Prefilters)
                     {
                         accessFilter.AccessFilterMatchPattern = FILTER_MATCH_PATTERN.A;
-                        accessFilter.TagPatternA.SetTagPattern(BitStream.RotateBytes(prefilter.Data));
+                        accessFilter.TagPatternA.SetTagPattern(prefilter.BankId == RfidBankId.Epc ? BitStream.RotateBytes(prefilter.Data) : prefilter.Data);
                         accessFilter.TagPatternA.BitOffset = prefilter.OffsetInBits;
                         accessFilter.TagPatternA.MemoryBank = ToMemoryBank(prefilter.BankId);
                         accessFilter.TagPatternA.TagPatternBitCount = prefilter.LengthInBits;

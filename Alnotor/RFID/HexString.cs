@@ -27,15 +27,19 @@ namespace Alnotor.RFID
 	}
 
 	/// <summary>
-	/// LLRP commands keep bank data as a bit stream, least significant byte first;
-	/// RotateBytes turns it into the order the tag memory has, and back.
+	/// LLRP commands keep bank data as a bit stream, each byte's bits least significant first;
+	/// RotateBytes turns it into the order the tag memory has, and back. Bytes keep their places,
+	/// so whole words can be cut off before or after it (RFD2000RfidReader2 and
+	/// DorvatorRfidReader cut the UII bank's CRC word so).
 	/// </summary>
 	public static partial class BitStream
 	{
 		public static byte[] RotateBytes (byte[] data)
 		{
-			var result = (byte[]) data.Clone ();
-			Array.Reverse (result);
+			var result = new byte [data.Length];
+			for (int i = 0; i < data.Length; i++)
+				for (int bit = 0; bit < 8; bit++)
+					result [i] |= (byte) ((data [i] >> bit & 1) << (7 - bit));
 			return result;
 		}
 	}

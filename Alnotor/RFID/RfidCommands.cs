@@ -4,8 +4,9 @@ using System.Collections.Generic;
 namespace Alnotor.RFID
 {
 	/// <summary>
-	/// A run of 16-bit words in one memory bank. The UII bank counts from the PC word
-	/// (word 0 = PC, the EPC from word 1); a field of length 0 runs to the end of the bank.
+	/// A run of 16-bit words in one memory bank, numbered as the Gen2 tag numbers them: the UII
+	/// (EPC) bank has the CRC at word 0, the PC at word 1 and the EPC from word 2. A field of
+	/// length 0 runs to the end of the bank.
 	/// </summary>
 	public partial class RfidField
 	{
@@ -24,12 +25,14 @@ namespace Alnotor.RFID
 		public object GetValue (RfidTag tag)
 		{
 			string bank;
-			if (BankId == RfidBankId.UII || BankId == RfidBankId.All)
+			int first = 0;
+			if (BankId == RfidBankId.UII || BankId == RfidBankId.All) {
 				bank = tag.PC.ToString ("X4") + tag.TagId;
-			else if (!tag.Banks.TryGetValue (BankId, out bank))
+				first = 1; // the tag keeps no CRC word: the bank is known from the PC on
+			} else if (!tag.Banks.TryGetValue (BankId, out bank))
 				return null;
-			int start = OffsetInWords * 4, length = LengthInWords > 0 ? LengthInWords * 4 : bank.Length - start;
-			return start + length <= bank.Length && length >= 0 ? bank.Substring (start, length) : null;
+			int start = (OffsetInWords - first) * 4, length = LengthInWords > 0 ? LengthInWords * 4 : bank.Length - start;
+			return start >= 0 && start + length <= bank.Length && length >= 0 ? bank.Substring (start, length) : null;
 		}
 	}
 

@@ -72,6 +72,21 @@ namespace Alnotor.Tests.Dorvator
 			}
 		}
 
+		// The UII bank written from word 0 (CRC, PC, EPC: the CRC word is left out): the new EPC
+		// and its PC land after the CRC, and the inventory reports the new EPC.
+		[Fact]
+		public void WritesANewEpcThatInventoryReports ()
+		{
+			using (var run = new C4050Run ()) {
+				var app = run.App;
+				app.Tag (Epc96);
+				app.Write (RfidBankId.UII, 0, "0000" + "4000" + Epc128, LockPayload.Hold);
+				Assert.Equal ("written", app.WaitResults (1).Last ());
+				app.Read (RfidBankId.None, 0, 0);
+				Assert.Equal (Epc128, Trigger (app, 2).Last ());
+			}
+		}
+
 		[Fact]
 		public void PowerAndRegionAreKeptByTheModule ()
 		{

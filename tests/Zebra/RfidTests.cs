@@ -38,6 +38,33 @@ namespace Alnotor.Tests.Zebra
 			}
 		}
 
+		// An EPC-bank write from word 0 (CRC, PC, EPC) to the tag found by its EPC (word 2 on):
+		// the sled keeps the new PC and EPC after the CRC, and the inventory reports them.
+		[Fact]
+		public void EpcBankWriteIsReadBack ()
+		{
+			using (var run = ZebraRun.Start ("Zebra Technologies/TC20")) {
+				Assert.Equal ("Connected", run.Call (Prepare));
+				run.Execute ("tag " + Epc);
+				Assert.Equal ("written", run.Call (WriteEpc));
+				run.Execute ("key down 285");
+				Assert.Equal (NewEpc + " PC 4000", run.Call (FirstRead));
+			}
+		}
+
+		const string NewEpc = "E2801160600002054E2A7B1CAABBCCDD";
+
+		static string WriteEpc ()
+		{
+			ZebraRun.WaitFor (() => Reader.State == RfidReaderState.Connected);
+			var command = new RfidWriteCommand ();
+			command.WhereParams.Add (new RfidCommandWhereParam { Field = new RfidField (RfidBankId.Epc, 2), Value = Epc });
+			command.WriteParams.Add (new RfidCommandWriteParam { Field = new RfidField (RfidBankId.Epc), Value = "0000" + "4000" + NewEpc });
+			Reader.WriteTags (command, true);
+			ZebraRun.WaitFor (() => written != null);
+			return written;
+		}
+
 		static readonly List<RfidTag> read = new List<RfidTag> ();
 		static string written;
 
@@ -70,7 +97,7 @@ namespace Alnotor.Tests.Zebra
 		{
 			ZebraRun.WaitFor (() => Reader.State == RfidReaderState.Connected);
 			var command = new RfidWriteCommand ();
-			command.WhereParams.Add (new RfidCommandWhereParam { Field = new RfidField (RfidBankId.Epc, 1), Value = Epc });
+			command.WhereParams.Add (new RfidCommandWhereParam { Field = new RfidField (RfidBankId.Epc, 2), Value = Epc });
 			command.WriteParams.Add (new RfidCommandWriteParam { Field = new RfidField (RfidBankId.User), Value = "CAFE0001", Lock = lockPayload });
 			Reader.WriteTags (command, true);
 			ZebraRun.WaitFor (() => written != null);

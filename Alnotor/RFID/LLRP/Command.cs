@@ -21,7 +21,7 @@ namespace Alnotor.RFID.LLRP
 		public LockPayload Lock { get; set; }
 	}
 
-	/// <summary>A bit pattern a tag's bank must hold; Data is a bit stream (see BitStream).</summary>
+	/// <summary>A bit pattern a tag's bank must hold; Data is a bit stream on the UII bank (see BitStream).</summary>
 	public partial class PreFilter
 	{
 		public RfidBankId BankId { get; set; }
@@ -32,8 +32,9 @@ namespace Alnotor.RFID.LLRP
 
 	/// <summary>
 	/// A read or write command in the reader's terms: bank accesses, tag prefilters and the
-	/// access password. Bit offsets count from the start of the Gen2 bank, where the UII bank's
-	/// PC word lies at bit 16.
+	/// access password. Offsets are the fields' Gen2 ones (the UII bank's PC at bit 16, its EPC
+	/// at bit 32). Written data is a bit stream; a prefilter's pattern is one on the UII bank
+	/// only, on other banks it is the bytes the tag holds.
 	/// </summary>
 	public partial class Command
 	{
@@ -65,12 +66,11 @@ namespace Alnotor.RFID.LLRP
 			AccessPassword = accessPassword;
 			foreach (var param in whereParams) {
 				var pattern = HexString.GetBytes (System.Convert.ToString (param.Value) ?? "");
-				int bankStart = param.Field.BankId == RfidBankId.UII ? 16 : 0;
 				Prefilters.Add (new PreFilter {
 					BankId = param.Field.BankId,
-					OffsetInBits = bankStart + param.Field.OffsetInWords * 16,
+					OffsetInBits = param.Field.OffsetInWords * 16,
 					LengthInBits = pattern.Length * 8,
-					Data = BitStream.RotateBytes (pattern),
+					Data = param.Field.BankId == RfidBankId.UII ? BitStream.RotateBytes (pattern) : pattern,
 				});
 			}
 		}

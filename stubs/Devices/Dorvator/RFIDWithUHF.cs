@@ -2,8 +2,8 @@
 // device API (bound in 007_Com), the UHF (EPC Gen2) module, and for the SimpleRFIDEntity its
 // readData returns. Tags are the host's (HostInput.Tags). An inventory fills the module's buffer
 // with one entry for each tag in the field, round after round, until stopInventory. The banks are
-// the host tag's: RESERVED (kill and access password), EPC (here the UII: PC word and EPC, kept as
-// FieldTag.Epc), TID, USER. A locked bank refuses writes; a perma-locked one also keeps its lock.
+// the host tag's: RESERVED (kill and access password), EPC (CRC word, then the UII: PC word and
+// EPC, kept as FieldTag.Epc; the CRC reads as 0000, as the Zebra sled's), TID, USER. A locked bank refuses writes; a perma-locked one also keeps its lock.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -153,7 +153,7 @@ namespace Devices.Dorvator
 			words = words.PadRight (offset * 4, '0');
 			words = words.Substring (0, offset * 4) + data.ToUpperInvariant () + (words.Length > (offset + count) * 4 ? words.Substring ((offset + count) * 4) : "");
 			if (name == "EPC")
-				tag.Epc = convertUiiToEPC (words);
+				tag.Epc = convertUiiToEPC (words.Substring (4));
 			else
 				tag.Banks [name] = Bytes (words);
 			return true;
@@ -249,7 +249,7 @@ namespace Devices.Dorvator
 		static string Bank (FieldTag tag, string name)
 		{
 			if (name == "EPC")
-				return Uii (tag);
+				return "0000" + Uii (tag);
 			return tag.Banks.TryGetValue (name, out var bytes) ? string.Concat (bytes.Select (b => b.ToString ("X2"))) : null;
 		}
 
