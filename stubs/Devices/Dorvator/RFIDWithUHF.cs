@@ -3,7 +3,8 @@
 // readData returns. Tags are the host's (HostInput.Tags). An inventory fills the module's buffer
 // with one entry for each tag in the field, round after round, until stopInventory. The banks are
 // the host tag's: RESERVED (kill and access password), EPC (CRC word, then the UII: PC word and
-// EPC, kept as FieldTag.Epc; the CRC reads as 0000, as the Zebra sled's), TID, USER. A locked bank refuses writes; a perma-locked one also keeps its lock.
+// EPC, kept as FieldTag.Epc; the CRC reads as 0000, as the Zebra sled's), TID, USER. A locked
+// bank refuses writes; a perma-locked one also keeps its lock.
 using System;
 using System.Collections.Generic;
 using System.Linq;
