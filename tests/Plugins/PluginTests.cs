@@ -37,16 +37,18 @@ namespace Alnotor.Tests.Plugins
 			return read;
 		}
 
-		// Job 1, as the app runs it: InitHardware on alps/simphone binds the Newland plug-in, and a
-		// read reaches the form on top.
+		// Job 1, as the app runs it: InitHardware on alps/simphone binds the Newland plug-in, and
+		// each read reaches the form on top (the app turns the scanner on again after each).
 		[Fact]
 		public void NewlandScanReachesLoginFormThroughPlugin ()
 		{
 			using (var app = Alnotor.Tests.App.AppRun.Start ("alps/simphone")) {
 				Assert.True (app.WaitForForm ("BarcodeLoginForm"));
 				Assert.Equal ("Alnotor.Warehouse.Compact.Plugins.PluginBarcodeMobileComputer listened", app.Device ());
-				app.Execute ("scan 4607001234567 EAN-13");
-				Assert.True (HostRuntime.WaitFor (() => app.Screen ().Contains (": 4607001234567\""), 15000));
+				foreach (var code in new[] { "4607001234567", "4607001234574" }) {
+					app.Execute ("scan " + code + " EAN-13");
+					Assert.True (HostRuntime.WaitFor (() => app.Screen ().Contains (": " + code + "\""), 15000));
+				}
 			}
 		}
 

@@ -2,10 +2,13 @@
 // Newland plug-in (010) drives. While the scanner is enabled its engine reads the barcodes the host
 // queues (Devices.HostInput). A read of an enabled symbology goes to the listeners, when data goes
 // out through the API (transfer type 3), as its text after the symbology's name when
-// ShowBarCodeType is on; a read of a disabled or unknown symbology gives nothing.
+// ShowBarCodeType is on, on the main thread, the engine waiting until the listeners are done
+// (so a listener's own TurnOff comes before anything it posted); a read of a disabled or unknown
+// symbology gives nothing.
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
+using Android.App;
 using Android.OS;
 using Devices;
 
@@ -97,8 +100,10 @@ namespace Com.Zltd.Industry
 				IScannerStatusListenerEx[] to;
 				lock (listeners)
 					to = listeners.ToArray ();
-				foreach (var l in to)
-					l.OnScannerResultChanageEx (text, new Bundle ());
+				HostRuntime.Invoke (() => {
+					foreach (var l in to)
+						l.OnScannerResultChanageEx (text, new Bundle ());
+				});
 			}
 		}
 	}

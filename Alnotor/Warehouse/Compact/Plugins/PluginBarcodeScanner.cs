@@ -27,7 +27,8 @@ namespace Alnotor.Warehouse.Compact.Plugins
 		}
 
 		// A read comes from the plug-in's process as a one-way message: it reaches the app on its
-		// main thread while the plug-in goes on (the N2s turns itself off after each read).
+		// main thread after the plug-in's read callback is done (the N2s turns itself off there, so
+		// the form's UpdateScanner then turns it on again).
 		void Remote_Scanned (string barcode, BarcodeType type) => handler.Post (() => OnScan (barcode, type));
 
 		public override bool IsTurnedOn => remote != null && remote.IsTurnedOn;
