@@ -1,5 +1,5 @@
 // Stands in for the members of Android.Graphics.Bitmap and BitmapFactory that 005's Picture uses
-// (the rest of Bitmap is app's, App/UtilGraphics.cs): DecodeByteArray reads the size of a JPEG or
+// (the rest of Bitmap is in UtilGraphics.cs): DecodeByteArray reads the size of a JPEG or
 // PNG image and keeps its encoded bytes; Compress writes those bytes (the stand-in holds no pixels
 // to encode anew).
 using System.IO;

@@ -1,4 +1,4 @@
-// Extends the app helper's Android.Views.View stand-in with the JNI handle constructor that a
+// Adds to Android.Views.View the JNI handle constructor that a
 // bound view (006's PMSignatureView) chains to, as Mono.Android's View has it.
 using System;
 using Android.Runtime;
