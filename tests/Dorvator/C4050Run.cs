@@ -27,7 +27,9 @@ namespace Alnotor.Tests.Dorvator
 
 		public InDomain App => run;
 
-		public void Dispose () => AppDomain.Unload (domain);
+		// The reader stops reading; the domain stays loaded (unloading it while the reading thread
+		// still polls the module stalls Mono).
+		public void Dispose () => run.StopReading ();
 
 		public sealed class InDomain : MarshalByRefObject
 		{
@@ -64,6 +66,8 @@ namespace Alnotor.Tests.Dorvator
 			}
 
 			public void Execute (string line) => host.Execute (line);
+
+			public void StopReading () => HostRuntime.Invoke (reader.StopReading);
 
 			// A tag in the field, with its banks given as NAME=hex.
 			public void Tag (string epc, params string[] banks)

@@ -28,7 +28,8 @@ namespace Alnotor.Tests.Zebra
 		// A static method run in the app's domain.
 		public T Call<T> (Func<T> step) => run.Call (step);
 
-		public void Dispose () => AppDomain.Unload (domain);
+		// The run's devices are let go; the domain stays loaded (as AppRun).
+		public void Dispose () => run.Call<object> (() => { HostRuntime.Invoke (CommonDevice.DisposeAll); return null; });
 
 		// Waits until the condition holds (10 s at most).
 		public static bool WaitFor (Func<bool> condition) => HostRuntime.WaitFor (condition);
