@@ -7,30 +7,18 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Net;
-using System.Net.Sockets;
 using System.Text;
-using System.Threading;
 using Alnotor.Infrastructure;
 using Alnotor.Warehouse;
 
 namespace AndroidHost
 {
-	public sealed partial class ManagerServer : IDisposable
+	public sealed partial class ManagerServer : Devices.LoopbackHttpServer
 	{
-		readonly HttpListener listener = new HttpListener ();
 		readonly Dictionary<string, KeyValuePair<AppInstanceInfo, string>> apps = new Dictionary<string, KeyValuePair<AppInstanceInfo, string>> ();
 
-		public int Port { get; }
-
-		public ManagerServer ()
+		public ManagerServer () : base (0, "ManagerServer")
 		{
-			var probe = new TcpListener (IPAddress.Loopback, 0);
-			probe.Start ();
-			Port = ((IPEndPoint) probe.LocalEndpoint).Port;
-			probe.Stop ();
-			listener.Prefixes.Add ("http://127.0.0.1:" + Port + "/");
-			listener.Start ();
-			new Thread (Serve) { IsBackground = true, Name = "ManagerServer" }.Start ();
 		}
 
 		public void Publish (string id, string name, string configurationXml)
@@ -39,31 +27,21 @@ namespace AndroidHost
 				apps[id] = new KeyValuePair<AppInstanceInfo, string> (new AppInstanceInfo { Id = id, Name = name, AppTypeId = Alnotor.Warehouse.Compact.Config.Config.Instance.AppTypeId }, configurationXml);
 		}
 
-		void Serve ()
+		protected override void Handle (HttpListenerContext ctx)
 		{
-			while (listener.IsListening) {
-				HttpListenerContext ctx;
-				try {
-					ctx = listener.GetContext ();
-				} catch (Exception) {
-					return;
-				}
-				KeyValuePair<AppInstanceInfo, string> app;
-				bool found;
-				lock (apps)
-					found = apps.TryGetValue (ctx.Request.QueryString["id"] ?? "", out app);
-				string answer = null;
-				if (found && ctx.Request.Url.AbsolutePath == "/GetServerAppInstanceById")
-					answer = DataExchanging.Serializer.Serialize (app.Key);
-				else if (found && ctx.Request.Url.AbsolutePath == "/GetConfiguration")
-					answer = app.Value;
-				var bytes = Encoding.UTF8.GetBytes (answer ?? "not found");
-				ctx.Response.StatusCode = answer == null ? 404 : 200;
-				ctx.Response.OutputStream.Write (bytes, 0, bytes.Length);
-				ctx.Response.Close ();
-			}
+			KeyValuePair<AppInstanceInfo, string> app;
+			bool found;
+			lock (apps)
+				found = apps.TryGetValue (ctx.Request.QueryString["id"] ?? "", out app);
+			string answer = null;
+			if (found && ctx.Request.Url.AbsolutePath == "/GetServerAppInstanceById")
+				answer = DataExchanging.Serializer.Serialize (app.Key);
+			else if (found && ctx.Request.Url.AbsolutePath == "/GetConfiguration")
+				answer = app.Value;
+			var bytes = Encoding.UTF8.GetBytes (answer ?? "not found");
+			ctx.Response.StatusCode = answer == null ? 404 : 200;
+			ctx.Response.OutputStream.Write (bytes, 0, bytes.Length);
+			ctx.Response.Close ();
 		}
-
-		public void Dispose () => listener.Close ();
 	}
 }

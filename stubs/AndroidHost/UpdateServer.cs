@@ -6,31 +6,20 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net;
-using System.Net.Sockets;
 using System.Security;
 using System.Text;
-using System.Threading;
 
 namespace AndroidHost
 {
-	public sealed partial class UpdateServer : IDisposable
+	public sealed partial class UpdateServer : Devices.LoopbackHttpServer
 	{
-		readonly HttpListener listener = new HttpListener ();
 		readonly List<string[]> offers = new List<string[]> ();
 		readonly Dictionary<string, byte[]> files = new Dictionary<string, byte[]> ();
 
-		public int Port { get; }
 		public string VersionsUrl => "http://127.0.0.1:" + Port + "/versions.xml";
 
-		public UpdateServer ()
+		public UpdateServer () : base (0, "UpdateServer")
 		{
-			var probe = new TcpListener (IPAddress.Loopback, 0);
-			probe.Start ();
-			Port = ((IPEndPoint) probe.LocalEndpoint).Port;
-			probe.Stop ();
-			listener.Prefixes.Add ("http://127.0.0.1:" + Port + "/");
-			listener.Start ();
-			new Thread (Serve) { IsBackground = true, Name = "UpdateServer" }.Start ();
 		}
 
 		// product: "MobileSMARTS" for the app, a plug-in's package name for a plug-in.
@@ -42,31 +31,21 @@ namespace AndroidHost
 			}
 		}
 
-		void Serve ()
+		protected override void Handle (HttpListenerContext ctx)
 		{
-			while (listener.IsListening) {
-				HttpListenerContext ctx;
-				try {
-					ctx = listener.GetContext ();
-				} catch (Exception) {
-					return;
-				}
-				var path = ctx.Request.Url.AbsolutePath;
-				byte[] answer = null;
-				lock (offers) {
-					if (path == "/versions.xml")
-						answer = Encoding.UTF8.GetBytes ("<versions>" + string.Concat (offers.Select (o =>
-							"<software product=\"" + SecurityElement.Escape (o[0]) + "\" version=\"" + o[1] + "\" url=\"" + SecurityElement.Escape (o[2]) + "\" />")) + "</versions>");
-					else if (path.StartsWith ("/files/"))
-						files.TryGetValue (path.Substring (7), out answer);
-				}
-				ctx.Response.StatusCode = answer == null ? 404 : 200;
-				if (answer != null)
-					ctx.Response.OutputStream.Write (answer, 0, answer.Length);
-				ctx.Response.Close ();
+			var path = ctx.Request.Url.AbsolutePath;
+			byte[] answer = null;
+			lock (offers) {
+				if (path == "/versions.xml")
+					answer = Encoding.UTF8.GetBytes ("<versions>" + string.Concat (offers.Select (o =>
+						"<software product=\"" + SecurityElement.Escape (o[0]) + "\" version=\"" + o[1] + "\" url=\"" + SecurityElement.Escape (o[2]) + "\" />")) + "</versions>");
+				else if (path.StartsWith ("/files/"))
+					files.TryGetValue (path.Substring (7), out answer);
 			}
+			ctx.Response.StatusCode = answer == null ? 404 : 200;
+			if (answer != null)
+				ctx.Response.OutputStream.Write (answer, 0, answer.Length);
+			ctx.Response.Close ();
 		}
-
-		public void Dispose () => listener.Close ();
 	}
 }

@@ -9,20 +9,18 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Net;
-using System.Net.Sockets;
 using System.Security.Cryptography;
 using System.Text;
 using System.Threading;
 using Alnotor.Warehouse;
 using Alnotor.Warehouse.Compact;
+using Devices;
 using Newtonsoft.Json;
 
 namespace AppServer
 {
-	public sealed class AppServer : IDisposable
+	public sealed class AppServer : LoopbackHttpServer
 	{
-		readonly HttpListener listener = new HttpListener ();
-
 		/// <summary>The server's methods by name ("GetIndex"): arguments in, result out.</summary>
 		public Dictionary<string, Func<InvokeArgs, object>> Methods { get; } = new Dictionary<string, Func<InvokeArgs, object>> ();
 
@@ -39,34 +37,17 @@ namespace AppServer
 		public string Address { get; private set; }
 
 		/// <param name="port">The port on 127.0.0.1; 0 takes a free one.</param>
-		public AppServer (int port = 0)
+		public AppServer (int port = 0) : base (port, "AppServer")
 		{
-			if (port == 0) {
-				var probe = new TcpListener (IPAddress.Loopback, 0);
-				probe.Start ();
-				port = ((IPEndPoint) probe.LocalEndpoint).Port;
-				probe.Stop ();
-			}
-			Address = "http://127.0.0.1:" + port + "/";
-			listener.Prefixes.Add (Address);
-			listener.Start ();
-			new Thread (Serve) { IsBackground = true, Name = "AppServer" }.Start ();
+			Address = "http://127.0.0.1:" + Port + "/";
 		}
 
-		void Serve ()
+		protected override void Handle (HttpListenerContext ctx)
 		{
-			while (listener.IsListening) {
-				HttpListenerContext ctx;
-				try {
-					ctx = listener.GetContext ();
-				} catch (Exception) {
-					return;
-				}
-				ThreadPool.QueueUserWorkItem (_ => Handle (ctx));
-			}
+			ThreadPool.QueueUserWorkItem (_ => Respond (ctx));
 		}
 
-		void Handle (HttpListenerContext ctx)
+		void Respond (HttpListenerContext ctx)
 		{
 			string body;
 			using (var reader = new StreamReader (ctx.Request.InputStream, Encoding.UTF8))
@@ -134,11 +115,6 @@ namespace AppServer
 					answer.AddArg (name, Convert.ToBase64String (data));
 			}
 			return DataExchanging.SaveObjectToString (answer);
-		}
-
-		public void Dispose ()
-		{
-			listener.Close ();
 		}
 	}
 }

@@ -7,13 +7,11 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Net;
-using System.Net.Sockets;
 using System.Text;
-using System.Threading;
 
 namespace Devices.Smartel
 {
-	public sealed class SmartelDevice : IDisposable
+	public sealed class SmartelDevice : LoopbackHttpServer
 	{
 		sealed class Cargo
 		{
@@ -28,7 +26,6 @@ namespace Devices.Smartel
 			public Cargo Cargo;
 		}
 
-		readonly HttpListener listener = new HttpListener ();
 		readonly Dictionary<string, Job> jobs = new Dictionary<string, Job> ();
 		readonly object sync = new object ();
 		Cargo cargo;
@@ -48,18 +45,9 @@ namespace Devices.Smartel
 		public string Address { get; private set; }
 
 		/// <param name="port">The port on 127.0.0.1; 0 takes a free one.</param>
-		public SmartelDevice (int port = 0)
+		public SmartelDevice (int port = 0) : base (port, "Smartel")
 		{
-			if (port == 0) {
-				var probe = new TcpListener (IPAddress.Loopback, 0);
-				probe.Start ();
-				port = ((IPEndPoint) probe.LocalEndpoint).Port;
-				probe.Stop ();
-			}
-			Address = "127.0.0.1:" + port;
-			listener.Prefixes.Add ("http://" + Address + "/");
-			listener.Start ();
-			new Thread (Serve) { IsBackground = true, Name = "Smartel" }.Start ();
+			Address = "127.0.0.1:" + Port;
 		}
 
 		/// <summary>Puts a cargo on the platform (sizes in cm, weight in kg).</summary>
@@ -79,27 +67,19 @@ namespace Devices.Smartel
 			}
 		}
 
-		void Serve ()
+		protected override void Handle (HttpListenerContext ctx)
 		{
-			while (listener.IsListening) {
-				HttpListenerContext ctx;
-				try {
-					ctx = listener.GetContext ();
-				} catch (Exception) {
-					return;
-				}
-				string json;
-				try {
-					json = Answer (ctx.Request.Url.AbsolutePath, ctx.Request.QueryString);
-				} catch (Exception ex) {
-					json = "{\"status\":\"error\",\"error\":\"" + ex.Message.Replace ("\"", "'") + "\"}";
-				}
-				byte[] body = Encoding.UTF8.GetBytes ("<html><head><title>ShelfScan</title></head><body>" + json + "</body></html>");
-				ctx.Response.ContentType = "text/html; charset=utf-8";
-				ctx.Response.ContentLength64 = body.Length;
-				ctx.Response.OutputStream.Write (body, 0, body.Length);
-				ctx.Response.Close ();
+			string json;
+			try {
+				json = Answer (ctx.Request.Url.AbsolutePath, ctx.Request.QueryString);
+			} catch (Exception ex) {
+				json = "{\"status\":\"error\",\"error\":\"" + ex.Message.Replace ("\"", "'") + "\"}";
 			}
+			byte[] body = Encoding.UTF8.GetBytes ("<html><head><title>ShelfScan</title></head><body>" + json + "</body></html>");
+			ctx.Response.ContentType = "text/html; charset=utf-8";
+			ctx.Response.ContentLength64 = body.Length;
+			ctx.Response.OutputStream.Write (body, 0, body.Length);
+			ctx.Response.Close ();
 		}
 
 		static string Q (string s) => s == null ? "null" : "\"" + s + "\"";
@@ -149,11 +129,6 @@ namespace Devices.Smartel
 				running.Finished = DateTime.Now.ToString ("yyyy-MM-dd HH:mm:ss");
 				running = null;
 			}
-		}
-
-		public void Dispose ()
-		{
-			listener.Close ();
 		}
 	}
 }
