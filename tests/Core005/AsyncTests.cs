@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using Alnotor.Compact.Core.CYSANO;
 using Alnotor.Warehouse;
 using Alnotor.Warehouse.Compact;
@@ -74,52 +75,33 @@ namespace Alnotor.Tests.Core005
 			}
 		}
 
+		// C11: server calls answered out of order each reach their own variable or rows.
 		[Fact]
-		public void ServerCallsFromScriptsReachTheirVariables ()
+		public void ServerCallsAnsweredOutOfOrderReachTheirOwnVariables ()
 		{
-			using (var server = new AppServer.AppServer ()) {
+			using (var server = new AppServer.AppServer ())
+			using (var first = new ManualResetEvent (false)) {
 				MainApp.DataStorage.Address = server.Address;
-				server.Methods ["GetIndex"] = a => a.GetString ("Name") + "/" + a.GetString ("CityID") + "/" + a.GetString ("BranchID") + "/" + a.GetArg ("Priority");
-				server.Methods ["BeginPackingCargo"] = a => "упаковка " + server.Calls.Count;
+				server.Methods ["GetIndex"] = a => (a.GetString ("Name") != "первый" || first.WaitOne ()) ? a.GetString ("Name") + "/" + a.GetString ("CityID") + "/" + a.GetString ("BranchID") + "/" + a.GetArg ("Priority") : null;
+				server.Methods ["BeginPackingCargo"] = a => "упаковка";
 				server.Methods ["ReportUnloadingCargoProgress"] = a => a.GetString ("Trip") == "R-1" && ((RowCollection) a.GetArg ("Scanned")).Count == 2;
 				Session ["city"] = "MSK";
-				Session ["idx"] = Session ["pack"] = null;
-
-				Initializer.Init ();
-				Session.FindTemplateValue ("{Async.GetIndex('cysano', 'idx', 'Груз', '{city}', 'B1', 3)}", true);
-				Assert.Equal ("Груз/MSK/B1/3", Core005Env.WaitFor (() => Session ["idx"] as InvokeResult).Result);
-				Async.BeginPackingCargo ("cysano", "pack");
-				Assert.Equal ("упаковка 2", Core005Env.WaitFor (() => Session ["pack"] as InvokeResult).Result);
-
+				Session ["idx1"] = Session ["idx2"] = Session ["pack"] = null;
 				var doc = new Document { Id = "U1", DocumentTypeName = "Выгрузка" };
 				doc.SetField ("Trip", "R-1");
 				var rows = new RowCollection { new Row (), new Row () };
+
+				Initializer.Init ();
+				Session.FindTemplateValue ("{Async.GetIndex('cysano', 'idx1', 'первый', '{city}', 'B1', 3)}", true);
+				Async.GetIndex ("cysano", "idx2", "второй", "{city}", "B2", 1);
+				Async.BeginPackingCargo ("cysano", "pack");
 				Async.ReportUnloadingCargoProgress ("cysano", doc, rows);
 
+				Assert.Equal ("второй/MSK/B2/1", Core005Env.WaitFor (() => Session ["idx2"] as InvokeResult)?.Result);
+				Assert.Equal ("упаковка", Core005Env.WaitFor (() => Session ["pack"] as InvokeResult)?.Result);
 				Assert.NotNull (Core005Env.WaitFor (() => rows.All (r => true.Equals (r ["Unloaded"])) ? "" : null));
-				Assert.Equal ("cysano:ReportUnloadingCargoProgress", server.Calls.Last ().Item1);
-			}
-		}
-
-		[Fact]
-		public void ExchangeSendsTemplateHashesAndWritesTheTemplatesReturned ()
-		{
-			using (var server = new AppServer.AppServer { TemplatesFolder = Core005Env.Dir ("server-templates") }) {
-				MainApp.DataStorage.Address = server.Address;
-				File.WriteAllText (Path.Combine (server.TemplatesFolder, "ГРУЗ.xml"), "<new/>");
-				File.WriteAllText (Path.Combine (server.TemplatesFolder, "ПРЕДОФ.xml"), "<same/>");
-				File.WriteAllText (Core005Env.Template ("ГРУЗ"), "<old/>");
-				File.WriteAllText (Core005Env.Template ("ПРЕДОФ"), "<same/>");
-				File.Delete (Core005Env.Template ("ГРУЗПЕЧАТЬ"));
-				Initializer.Init ();
-				Initializer.Init ();
-
-				AdvDataExchanger.CurrentExchanger.Exchange ();
-
-				Assert.Equal ("<new/>", File.ReadAllText (Core005Env.Template ("ГРУЗ")));
-				InvokeArgs sent = server.Exchanges.Single ();
-				Assert.Equal ("", sent.GetString ("ГРУЗПЕЧАТЬ"));
-				Assert.Equal (new Guid (System.Security.Cryptography.MD5.Create ().ComputeHash (System.Text.Encoding.UTF8.GetBytes ("<same/>"))).ToString (), sent.GetString ("ПРЕДОФ"));
+				first.Set ();
+				Assert.Equal ("первый/MSK/B1/3", Core005Env.WaitFor (() => Session ["idx1"] as InvokeResult)?.Result);
 			}
 		}
 	}

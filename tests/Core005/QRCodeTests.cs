@@ -37,5 +37,25 @@ namespace Alnotor.Tests.Core005
 			using (var text = new StreamReader (gz, Encoding.GetEncoding (1251)))
 				Assert.Equal ("{\"CargoReceiptData\":{\"@CargoBarcode\":\"CB7\",\"CargoIndex\":\"ИНД-7\",\"mCargoItems\":[{\"ItemBarcode\":\"B1\",\"Weight\":\"12.5\"}]}}", text.ReadToEnd ());
 		}
+
+		// C9: the payload is read from where the export wrote it, also for two exports in a row
+		// after an application change (another documents folder); no exported file stays.
+		[Fact]
+		public void OutAfterAnApplicationChangeReadsTheExportItWrote ()
+		{
+			Core005Env.Type ("ПРЕДОФ");
+			File.WriteAllText (Core005Env.Template ("ПРЕДОФ"), "<Pre Id='{Document.Id}'/>");
+			var doc = new Document { Id = "P1", DocumentTypeName = "ПРЕДОФ" };
+			string loaded = PathConfiguration.DocumentsPath, before = QRCode.Out (doc, 100) [0];
+
+			PathConfiguration.DocumentsPath = Core005Env.Dir ("other-app");
+			try {
+				Assert.Equal (before, QRCode.Out (doc, 100) [0]);
+				Assert.Equal (before, QRCode.Out ("ПРЕДОФ", doc, 100) [0]);
+			} finally {
+				PathConfiguration.DocumentsPath = loaded;
+			}
+			Assert.Empty (Directory.GetFiles (loaded, "*.xml"));
+		}
 	}
 }

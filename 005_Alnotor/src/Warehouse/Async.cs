@@ -120,11 +120,7 @@ namespace Alnotor.Warehouse
             // The document and rows go through as user state, so the completion handler updates
             // these same objects rather than reloading them.
             object[] mdata = { doc, rows };
-            // Subscribes before the call so the completion cannot be missed. The handler
-            // unsubscribes itself, but every pending call on the shared event adds a handler, and
-            // each completion reaches all handlers that are subscribed at that moment.
-            MainApp.DataStorage.InvokeRemoteMethodCompleted += OnReportUnloadingCargoProgressCompleted;
-            MainApp.DataStorage.InvokeRemoteMethodAsync(method, Serialized, infoStr, mdata);
+            InvokeRemoteMethodAsync(method, Serialized, infoStr, mdata, OnReportUnloadingCargoProgressCompleted);
             // Rows are flagged as sent only after the call has been queued; if queuing throws,
             // none of them are flagged.
             foreach (Row row in rows)
@@ -142,9 +138,6 @@ namespace Alnotor.Warehouse
         {
             try
             {
-                // Unsubscribes first, so that a later failure while parsing still removes the
-                // handler.
-                MainApp.DataStorage.InvokeRemoteMethodCompleted -= OnReportUnloadingCargoProgressCompleted;
                 object[] mdata = (object[])e.UserState;
                 Document doc = (Document)mdata[0];
                 RowCollection rows = (RowCollection)mdata[1];
@@ -212,10 +205,9 @@ namespace Alnotor.Warehouse
                 args.AddArg(PARAM_PRIORITY, nPriority);
                 string Serialized = DataExchanging.Serializer.Serialize(args);
                 string method = String.Format("{0}:GetIndex", strConnector);
-                MainApp.DataStorage.InvokeRemoteMethodCompleted += OnGetIndexCompleted;
                 // The variable name is the user state, so the completion handler knows where to
                 // store the InvokeResult.
-                MainApp.DataStorage.InvokeRemoteMethodAsync(method, Serialized, infoStr, strVariable);
+                InvokeRemoteMethodAsync(method, Serialized, infoStr, strVariable, OnGetIndexCompleted);
             }
             catch (Exception e)
             {
@@ -227,7 +219,6 @@ namespace Alnotor.Warehouse
         {
             try
             {
-                MainApp.DataStorage.InvokeRemoteMethodCompleted -= OnGetIndexCompleted;
                 string strVariable = (string)e.UserState;
                 InvokeResult ir = (InvokeResult)DataExchanging.LoadObjectFromString(e.Result);
                 OnGetIndex(strVariable, ir);
@@ -258,10 +249,9 @@ namespace Alnotor.Warehouse
             {
                 string infoStr = DataExchanging.SaveObjectToString(AdvancedOps.FillDeviceInfo());
                 string method = String.Format("{0}:BeginPackingCargo", strConnector);
-                MainApp.DataStorage.InvokeRemoteMethodCompleted += OnBeginPackingCargoCompleted;
                 // No arguments are sent; the server identifies the request by the method name and
                 // the device info alone.
-                MainApp.DataStorage.InvokeRemoteMethodAsync(method, null, infoStr, strVariable);
+                InvokeRemoteMethodAsync(method, null, infoStr, strVariable, OnBeginPackingCargoCompleted);
             }
             catch (Exception e)
             {
@@ -273,7 +263,6 @@ namespace Alnotor.Warehouse
         {
             try
             {
-                MainApp.DataStorage.InvokeRemoteMethodCompleted -= OnBeginPackingCargoCompleted;
                 string strVariable = (string)e.UserState;
                 InvokeResult ir = (InvokeResult)DataExchanging.LoadObjectFromString(e.Result);
                 OnBeginPackingCargo(strVariable, ir);
@@ -294,6 +283,25 @@ namespace Alnotor.Warehouse
                 Log.Write("Async::OnBeginPackingCargo failed", e);
                 ActionSession.ActiveSession[strVariable] = null;
             }
+        }
+        /// <summary>
+        /// Subscribes before the call so the completion cannot be missed. Every pending call on the
+        /// shared event has a handler of its own, which takes only its own call's completion (the
+        /// call's own token is the user state sent) and then unsubscribes.
+        /// </summary>
+        static void InvokeRemoteMethodAsync(string method, string args, string infoStr, object userState, InvokeRemoteMethodCompletedEventHandler completed)
+        {
+            object call = new object();
+            InvokeRemoteMethodCompletedEventHandler handler = null;
+            handler = (sender, e) =>
+            {
+                if (e.UserState != call)
+                    return;
+                MainApp.DataStorage.InvokeRemoteMethodCompleted -= handler;
+                completed(sender, new InvokeRemoteMethodCompletedEventArgs(e.Result, e.Error, userState));
+            };
+            MainApp.DataStorage.InvokeRemoteMethodCompleted += handler;
+            MainApp.DataStorage.InvokeRemoteMethodAsync(method, args, infoStr, call);
         }
         #endregion
     }

@@ -209,6 +209,7 @@ namespace Alnotor.Warehouse
         }
         public static StringCollection Out(string templateName, Document document, int nBlockLength)
         {            
+            string filepath2;
             if (!string.IsNullOrEmpty(templateName))
             {
                 string filepath = System.IO.Path.Combine(PATH_XLSCSV_TEMPLATE, templateName + ".xml");
@@ -218,14 +219,12 @@ namespace Alnotor.Warehouse
                     // falling back to the default export.
                     throw new Exception(string.Format("Шаблон QR кода не найден '{0}'", templateName));
                 }
-                _converter.ExportDocument(document, document.DocumentType, filepath);
+                _converter.ExportDocument(document, document.DocumentType, filepath, out filepath2);
             }
             else
             {
-                _converter.ExportDocument(document);
+                _converter.ExportDocument(document, document.DocumentType, null, out filepath2);
             }
-            string filepath2 = _converter.GetFileNameForSave(document);
-            filepath2 = System.IO.Path.Combine(PathConfiguration.DocumentsPath, filepath2);
             XmlDocument xmlDoc = new XmlDocument();
             // The converter writes the export to a file; it is read back and then deleted, so no
             // copy stays on the device.

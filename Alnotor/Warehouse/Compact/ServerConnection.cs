@@ -150,5 +150,19 @@ namespace Alnotor.Warehouse.Compact
 			var result = DataExchanging.LoadObjectFromString (answer) as InvokeArgs ?? new InvokeArgs ();
 			OnExchangeResponse?.Invoke (this, new OnExchangeResponseArgs { Result = result });
 		}
+
+		/// <summary>
+		/// The exchange in the background; a failure is logged.
+		/// </summary>
+		public void BeginExchange ()
+		{
+			ThreadPool.QueueUserWorkItem (_ => {
+				try {
+					Exchange ();
+				} catch (Exception e) {
+					Log.Write ("Exchange", e);
+				}
+			});
+		}
 	}
 }

@@ -1495,6 +1495,9 @@ namespace Alnotor.Warehouse.Compact
             try
             {
                 PreloadDocs(true);
+                // An application opened from its server meets it: the exchange (template sync) runs once.
+                if (!string.IsNullOrEmpty(MainApp.CurrentApp?.MSServerAddress))
+                    AdvDataExchanger.CurrentExchanger.BeginExchange();
                 try
                 {
                     bool sendHandler = false;
