@@ -2,10 +2,11 @@
 // plug-in (011) drives, and for the device's scanner settings screen. While the scanner is open
 // its engine reads the barcodes the host queues (Devices.HostInput); in intent output mode (0) a
 // read of an enabled symbology goes out as the broadcast android.intent.ACTION_DECODE_DATA with
-// the extras barcode (its bytes), length and barcodeType (the Symbology's value); a read of a
-// disabled or unknown symbology gives nothing. The settings are the device's, kept by property
-// id (every one 1, on, at first); StartDecode and StopDecode, the soft trigger, answer whether
-// the scanner is open: a queued barcode stands for the read itself.
+// the extras barcode (its bytes), length and barcodeType (the one-character code id of the read's
+// symbology, 0 for a read without one); a read of a disabled or unknown symbology gives nothing.
+// The settings are the device's, kept by property id (every one 1, on, at first); StartDecode and
+// StopDecode, the soft trigger, answer whether the scanner is open: a queued barcode stands for
+// the read itself.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -25,6 +26,21 @@ namespace Android.Device
 		static readonly Dictionary<int, int> parameters = new Dictionary<int, int> ();
 		static int outputMode = 1;
 		static int run; // counts the scanner's openings and closings: odd while open
+
+		// The code id the engine sends with a read of each symbology.
+		static readonly Dictionary<Symbology, char> codeIds = new Dictionary<Symbology, char> {
+			[Symbology.Aztec] = 'z', [Symbology.Chinese25] = 'Q', [Symbology.Codabar] = 'a', [Symbology.Code11] = 'h',
+			[Symbology.Code128] = 'j', [Symbology.Code32] = '<', [Symbology.Code39] = 'b', [Symbology.Code93] = 'i',
+			[Symbology.CompositeCcAb] = 'y', [Symbology.CompositeCcC] = 'y', [Symbology.Datamatrix] = 'w',
+			[Symbology.Discrete25] = 'f', [Symbology.Ean13] = 'd', [Symbology.Ean8] = 'D', [Symbology.Gs1128] = 'I',
+			[Symbology.Gs114] = 'y', [Symbology.Gs1Exp] = 'y', [Symbology.Gs1Limit] = 'y', [Symbology.Interleaved25] = 'e',
+			[Symbology.Matrix25] = 'm', [Symbology.Maxicode] = 'x', [Symbology.Micropdf417] = 'R', [Symbology.Msi] = 'g',
+			[Symbology.Pdf417] = 'r', [Symbology.Postal4state] = 'M', [Symbology.PostalAustralian] = 'A',
+			[Symbology.PostalJapan] = 'J', [Symbology.PostalKix] = 'K', [Symbology.PostalPlanet] = 'L',
+			[Symbology.PostalPostnet] = 'P', [Symbology.PostalRoyalmail] = 'B', [Symbology.PostalUpufics] = 'N',
+			[Symbology.Qrcode] = 's', [Symbology.Trioptic] = '=', [Symbology.Upca] = 'c', [Symbology.Upce] = 'E',
+			[Symbology.Upce1] = 'E',
+		};
 
 		public bool ScannerState => run % 2 == 1;
 		public int OutputMode => outputMode;
@@ -99,7 +115,8 @@ namespace Android.Device
 				var intent = new Intent ("android.intent.ACTION_DECODE_DATA");
 				intent.PutExtra ("barcode", data);
 				intent.PutExtra ("length", data.Length);
-				intent.PutExtra ("barcodeType", (sbyte) symbology);
+				codeIds.TryGetValue (symbology, out var codeId);
+				intent.PutExtra ("barcodeType", (sbyte) codeId);
 				HostRuntime.Application.SendBroadcast (intent);
 			}
 		}

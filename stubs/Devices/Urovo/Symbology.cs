@@ -1,7 +1,7 @@
 // Stand-in for the Urovo scan SDK's symbology list and property ids (Java
 // android.device.scanner.configuration.Symbology and PropertyID) that the EA600 plug-in (011)
-// uses. A symbology's value is what the decode broadcast carries as barcodeType; the property
-// that enables a symbology has the symbology's value as its id (ScanManager keeps them so).
+// uses. The property that enables a symbology has the symbology's value as its id (ScanManager
+// keeps them so).
 namespace Android.Device.Scanner.Configuration
 {
 	public enum Symbology

@@ -287,7 +287,7 @@ namespace Alnotor.Warehouse.Compact.Brinotia
 
             #region Brinotia -> CodeTypes
 
-            // Keys are one-character code ids (a scan is typed by the symbology table). Indexer assignment
+            // Keys are the one-character code ids sent with each scan. Indexer assignment
             // overwrites, so for a repeated key the last line wins: 'j' ends as Isbt128, 'y' as
             // RssComposite and 'c' as Upca.
             _barcodeIdToBarcodeType = new Dictionary<char, BarcodeType>();
@@ -526,9 +526,9 @@ namespace Alnotor.Warehouse.Compact.Brinotia
                 var type = intent.GetByteArrayExtra("barcode");
                 // The barcode type arrives as a byte, defaulting to 0. Ids missing from the table
                 // are reported as Unknown.
-                var iCodeType = (Symbology)intent.GetByteExtra("barcodeType", 0);
+                var iCodeType = (char)intent.GetByteExtra("barcodeType", 0);
                 BarcodeType barcodeType;
-                if (!_symbologyToBarcodeType.TryGetValue(iCodeType, out barcodeType))
+                if (!_barcodeIdToBarcodeType.TryGetValue(iCodeType, out barcodeType))
                 {
                     barcodeType = BarcodeType.Unknown;
                 }
