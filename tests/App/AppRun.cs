@@ -36,6 +36,7 @@ namespace Alnotor.Tests.App
 		public bool WaitForScreenWithout (string text) => run.WaitForScreenWithout (text);
 		public string Execute (string line) => run.Execute (line);
 		public string Screen () => run.Screen ();
+		public string NewLog () => run.NewLog ();
 		public string[] Splash () => run.Splash ();
 		public string Device () => run.Device ();
 		public bool Ended => run.Ended;
@@ -108,6 +109,9 @@ namespace Alnotor.Tests.App
 			}
 
 			public string Screen () => host.Screen ();
+
+			// The app's log lines written since the last call, as the host prints them.
+			public string NewLog () => host.NewLog ();
 
 			public void Shutdown ()
 			{

@@ -80,10 +80,24 @@ namespace Alnotor.Tests.Plugins
 			}
 		}
 
-		// Job 3; once the plug-in is let go, its scanner takes no more broadcasts.
+		// Job 3, as the app runs it on UBX/EA600: after the trigger each read reaches the main form,
+		// typed by the code id the device sends with it (one the plug-in's table lacks: Unknown);
+		// once the plug-in is let go, its scanner takes no more broadcasts.
 		[Fact]
 		public void Ea600DecodeBroadcastReachesAppWithType ()
 		{
+			using (var app = Alnotor.Tests.App.AppRun.Start ("UBX/EA600")) {
+				Assert.True (app.WaitForForm ("BarcodeLoginForm"));
+				app.Execute ("tap Кладовщик");
+				Assert.True (app.WaitForForm ("MainForm"));
+				app.Execute ("key down 65535");
+				foreach (var read in new[] { "4607001234567 EAN-13 Ean13", "QR-1 QRCode QRCode", "IMB-1 Postal4state Unknown" }) {
+					var f = read.Split (' ');
+					app.Execute ("scan " + f[0] + " " + f[1]);
+					Assert.True (HostRuntime.WaitFor (() => app.Screen ().Contains ("\n" + f[0] + "\""), 15000));
+					Assert.Contains ("Scan: " + f[0] + " (" + f[2] + ")", app.NewLog ());
+				}
+			}
 			using (var device = Connect (Ea600)) {
 				device.Scanner.TurnOn ();
 				HostInput.QueueBarcode ("4607001234567", "EAN13");
