@@ -235,6 +235,8 @@ namespace AndroidHost
 				sb.Append (" \"").Append (text).Append ('"');
 			if (v.Visibility == ViewStates.Invisible)
 				sb.Append (" (invisible)");
+			if (v is CheckBox cb)
+				sb.Append (cb.Checked ? " (checked)" : " (unchecked)");
 			if (v is DrawerLayout d)
 				sb.Append (d.IsDrawerOpen (Android.Support.V4.View.GravityCompat.Start) ? " (drawer open)" : " (drawer closed)");
 			sb.AppendLine ();

@@ -2,10 +2,12 @@
 // pre-AndroidX; not served here): the preference tree that 002's scanner settings build in code
 // (EmdkScannerParamUtils). A preference keeps key, title and flags; a changed value is saved in the
 // app's default SharedPreferences under its key when it is persistent; an unsaved value reads as
-// its default.
+// its default. The fragment shows a screen's preferences as views the user taps.
 using System.Collections.Generic;
 using Android.Content;
 using Android.OS;
+using Android.Views;
+using Android.Widget;
 
 namespace Android.Support.V7.Preferences
 {
@@ -181,13 +183,68 @@ namespace Android.Support.V7.Preferences
 		}
 	}
 
+	// Its view lists the screen's visible preferences: a check box for a two-state one, the title
+	// for the others. A tap switches a two-state preference, opens a nested screen (through the
+	// activity's callback), then goes to OnPreferenceTreeClick.
 	public abstract partial class PreferenceFragmentCompat : Android.Support.V4.App.Fragment
 	{
+		public const string ArgPreferenceRoot = "android.support.v7.preference.PreferenceFragmentCompat.PREFERENCE_ROOT";
+
+		public interface IOnPreferenceStartScreenCallback
+		{
+			bool OnPreferenceStartScreen (PreferenceFragmentCompat caller, PreferenceScreen pref);
+		}
+
 		PreferenceManager manager;
+		LinearLayout list;
 
 		public PreferenceManager PreferenceManager => manager ?? (manager = new PreferenceManager (Context));
 		public PreferenceScreen PreferenceScreen { get; set; }
 
 		public abstract void OnCreatePreferences (Bundle savedInstanceState, string rootKey);
+
+		public virtual bool OnPreferenceTreeClick (Preference preference) => false;
+
+		public override void OnCreate (Bundle savedInstanceState)
+		{
+			base.OnCreate (savedInstanceState);
+			OnCreatePreferences (savedInstanceState, Arguments?.GetString (ArgPreferenceRoot));
+		}
+
+		public override View OnCreateView (LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
+		{
+			return list = new LinearLayout (Context) { Orientation = Orientation.Vertical };
+		}
+
+		public override void OnStart ()
+		{
+			base.OnStart ();
+			Bind ();
+		}
+
+		void Bind ()
+		{
+			list.RemoveAllViews ();
+			for (int i = 0; i < (PreferenceScreen?.PreferenceCount ?? 0); i++) {
+				var p = PreferenceScreen.GetPreference (i);
+				if (!p.Visible)
+					continue;
+				var row = p is TwoStatePreference t ? new CheckBox (Context) { Checked = t.Checked } : new TextView (Context);
+				row.Text = p.Title;
+				row.Enabled = p.Enabled;
+				row.Click += (s, e) => Click (p);
+				list.AddView (row);
+			}
+		}
+
+		void Click (Preference p)
+		{
+			if (p is TwoStatePreference t)
+				t.Checked = !t.Checked;
+			if (p is PreferenceScreen screen)
+				(Activity as IOnPreferenceStartScreenCallback)?.OnPreferenceStartScreen (this, screen);
+			OnPreferenceTreeClick (p);
+			Bind ();
+		}
 	}
 }

@@ -1,5 +1,6 @@
 // Stand-in for the Android Support Library v7 AppCompat (Xamarin.Android.Support.v7.AppCompat;
-// not served here): AppCompatActivity with its support action bar, Toolbar, ActionBarDrawerToggle.
+// not served here): AppCompatActivity (a fragment activity) with its support action bar, Toolbar,
+// ActionBarDrawerToggle.
 using Android.App;
 using Android.Content;
 using Android.Content.Res;
@@ -43,7 +44,7 @@ namespace Android.Support.V7.App
 		public void SetHomeButtonEnabled (bool enabled) { }
 	}
 
-	public partial class AppCompatActivity : Activity
+	public partial class AppCompatActivity : V4.App.FragmentActivity
 	{
 		ActionBar supportActionBar;
 
