@@ -1,8 +1,9 @@
 // Stand-in for EMDK for Xamarin's barcode API (Symbol.XamarinEMDK.Barcode): the terminal's scanner
 // as 002's EmdkXScannerBase drives it. A read that the app starts waits for the barcode the host
 // queues (Devices.HostInput) while the read is pending, i.e. while the trigger is held, and hands
-// it to the Data event with its symbology. The scanner keeps its own configuration: GetConfig
-// gives a copy, SetConfig takes the values over.
+// it to the Data event with its symbology; one whose decoder the configuration turns off is not
+// decoded (the beam goes on). The scanner keeps its own configuration: GetConfig gives a copy,
+// SetConfig takes the values over.
 using System;
 using System.Collections.Generic;
 using System.Threading;
@@ -186,18 +187,27 @@ namespace Symbol.XamarinEMDK.Barcode
 		void ReadWorker ()
 		{
 			QueuedBarcode barcode = null;
+			var type = ScanDataCollection.LabelType.Undefined;
 			var end = DateTime.UtcNow.AddMilliseconds (BeamTimeoutMs);
-			while (barcode == null && !cancel && DateTime.UtcNow < end)
+			while (barcode == null && !cancel && DateTime.UtcNow < end) {
 				barcode = HostInput.TakeBarcode (50);
+				if (barcode != null && !config.Decodes (type = LabelTypeOf (barcode)))
+					barcode = null;
+			}
 			IsReadPending = false;
 			if (barcode == null)
 				return;
+			var list = new List<ScanDataCollection.ScanData> { new ScanDataCollection.ScanData (barcode.Data, type) };
+			Data?.Invoke (this, new DataEventArgs (new ScanDataCollection (ScannerResults.Success, list)));
+		}
+
+		static ScanDataCollection.LabelType LabelTypeOf (QueuedBarcode barcode)
+		{
 			ScanDataCollection.LabelType type;
 			var name = (barcode.Symbology ?? "").Replace ("-", "").Replace ("_", "").Replace (" ", "");
 			if (!Enum.TryParse (name, true, out type) || name.Length == 0 || char.IsDigit (name [0]))
 				type = ScanDataCollection.LabelType.Undefined;
-			var list = new List<ScanDataCollection.ScanData> { new ScanDataCollection.ScanData (barcode.Data, type) };
-			Data?.Invoke (this, new DataEventArgs (new ScanDataCollection (ScannerResults.Success, list)));
+			return type;
 		}
 
 		void Check ()

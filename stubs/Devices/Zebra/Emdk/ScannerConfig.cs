@@ -145,6 +145,22 @@ namespace Symbol.XamarinEMDK.Barcode
 			public Us4StateDecoder Us4State { get; } = new Us4StateDecoder ();
 		}
 
+		// Whether a barcode of the type is decoded: its decoder (a property named like the type) is
+		// enabled; GS1-128 is Code 128's, Bookland and coupons are UPC/EAN options. A type with no
+		// decoder here is read.
+		internal bool Decodes (ScanDataCollection.LabelType type)
+		{
+			var p = DecoderParams;
+			switch (type) {
+			case ScanDataCollection.LabelType.Ean128: return p.Code128.Enabled && p.Code128.EnableEan128;
+			case ScanDataCollection.LabelType.Bookland: return p.UpcEanParams.BooklandCode;
+			case ScanDataCollection.LabelType.Coupon: return p.UpcEanParams.CouponCode;
+			case ScanDataCollection.LabelType.AustraliaPost: return p.AustralianPostal.Enabled;
+			}
+			var decoder = typeof (DecoderParameters).GetProperty (type.ToString (), BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase)?.GetValue (p);
+			return !(decoder is DecoderParameters.BaseDecoder d) || d.Enabled;
+		}
+
 		internal ScannerConfig Copy ()
 		{
 			var copy = new ScannerConfig ();
