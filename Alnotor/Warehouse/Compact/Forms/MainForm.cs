@@ -20,6 +20,7 @@ namespace Alnotor.Warehouse.Compact
 			}));
 			MenuItems.Add (new MenuItem (LR.Get ("Сохранить журнал"), (s, e) => Owner.DumpLogcat ()));
 			MenuItems.Add (new MenuItem (LR.Get ("Проверить обновления"), (s, e) => new System.Threading.Thread (CheckUpdates) { IsBackground = true }.Start ()));
+			MenuItems.Add (new MenuItem (LR.Get ("Настройки"), (s, e) => Owner.StartActivity (new Android.Content.Intent (Owner, typeof (Preferences.SettingsActivity)))));
 			MenuItems.Add (new MenuItem (LR.Get ("Выход"), (s, e) => {
 				FormStack.Session["EndApp"] = "true";
 				Close ();
