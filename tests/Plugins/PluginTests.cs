@@ -96,15 +96,14 @@ namespace Alnotor.Tests.Plugins
 				Assert.DoesNotContain (Log.Entries, l => l.Contains ("Plug-in scan: 1 "));
 		}
 
-		// Job 4.
+		// Job 4: the scanner settings entry of the app's settings (from the main form's drawer)
+		// opens the plug-in's settings screen.
 		[Fact]
-		public void Ea600SettingsScreenOpensFromPlugin ()
+		public void Ea600SettingsScreenOpensFromAppSettings ()
 		{
-			using (var device = Connect (Ea600)) {
-				Assert.True (device.Scanner.IsSettingsAvailable);
-				device.Scanner.ShowSettings ();
-				Assert.True (HostRuntime.WaitFor (() => HostRuntime.CurrentActivity is ScannerSettingsActivity));
-				HostRuntime.Invoke (() => HostRuntime.CurrentActivity.Finish ());
+			using (var app = Alnotor.Tests.App.AppRun.Start ("UBX/EA600")) {
+				Alnotor.Tests.Zebra.SettingsTests.OpenScannerSettings (app);
+				Assert.True (app.WaitForScreen ("[ScannerSettingsActivity]"));
 			}
 		}
 	}

@@ -1,53 +1,45 @@
-using System.Linq;
-using Alnotor.Warehouse.Compact;
-using Alnotor.Warehouse.Compact.Preferences;
-using Android.App;
-using Android.OS;
-using Android.Support.V7.Preferences;
+using Alnotor.Tests.App;
 using Xunit;
 
 namespace Alnotor.Tests.Zebra
 {
 	public class SettingsTests
 	{
-		// Job 3: the internal scanner's settings screen is built from the decoder parameters
-		// (enable flags, per-decoder settings, UPC/EAN); what the user changes there reaches the
-		// scanner's configuration when the settings are left.
+		// Job 3: the app's settings (from the main form's drawer) show the internal scanner's
+		// screens built from the decoder parameters; a symbology switched off there is not read
+		// once the settings are left, while the others are.
 		[Fact]
-		public void ScreensFromDecoderParametersAndSavedValuesApplied ()
+		public void SymbologySwitchedOffInSettingsIsNotReadAfterLeaving ()
 		{
-			using (var run = ZebraRun.Start ("Zebra Technologies/TC20"))
-				Assert.Equal ("Считываемые ШК, Настройки типов ШК, Настройки UPC/EAN; Code39: Length1 Length2 ReportCheckDigit VerifyCheckDigit; "
-					+ "applied: False 4 USS_CODE True", run.Call (Settings));
-		}
-
-		// The app's settings page for the scanner.
-		class ScannerSettingsFragment : PreferenceFragmentCompat
-		{
-			public override void OnCreatePreferences (Bundle savedInstanceState, string rootKey)
-			{
-				CommonDevice.ListenedScanner.SettingsOnCreatePreferences (this, savedInstanceState, rootKey);
+			using (var app = AppRun.Start ("Zebra Technologies/TC20")) {
+				var screen = OpenScannerSettings (app);
+				Assert.Contains ("\"Считываемые ШК\"", screen);
+				Assert.Contains ("\"Настройки типов ШК\"", screen);
+				Assert.Contains ("\"Настройки UPC/EAN\"", screen);
+				Assert.Contains ("CheckBox \"Ean13\" (checked)", app.Execute ("tap \"Считываемые ШК\""));
+				Assert.Contains ("CheckBox \"Ean13\" (unchecked)", app.Execute ("tap Ean13"));
+				app.Execute ("back");
+				app.Execute ("back");
+				app.Execute ("back");
+				Assert.True (app.WaitForForm ("MainForm"));
+				app.Execute ("scan 4607001234567 EAN-13");
+				app.Execute ("scan ABC-1 \"Code 128\"");
+				app.Execute ("key down 285");
+				Assert.True (app.WaitForScreen ("ABC-1"));
+				Assert.DoesNotContain ("4607001234567", app.Execute ("key up 285"));
 			}
 		}
 
-		static string Settings ()
+		// Logged in, the main form's drawer opens the app's settings, where the scanner's entry is
+		// tapped.
+		internal static string OpenScannerSettings (AppRun app)
 		{
-			var scanner = CommonDevice.ListenedScanner;
-			var fragment = new ScannerSettingsFragment ();
-			fragment.OnAttach (HostRuntime.CurrentActivity);
-			fragment.OnCreatePreferences (null, "hardInternalSettings");
-			var screen = fragment.PreferenceScreen;
-			var titles = string.Join (", ", Enumerable.Range (0, screen.PreferenceCount).Select (i => screen.GetPreference (i).Title));
-			var code39 = (PreferenceGroup) screen.FindPreference ("ms_emdk_decoders_Code39_screen");
-			var code39Settings = string.Join (" ", Enumerable.Range (0, code39.PreferenceCount).Select (i => code39.GetPreference (i).Title));
-
-			((CheckBoxPreference) screen.FindPreference ("ms_emdk_decoders_Ean13_enabled")).Checked = false;
-			((EditIntPreference) screen.FindPreference ("ms_emdk_decoders_Code39_screen_Length1")).Text = "4";
-			((EnumPreference) screen.FindPreference ("ms_emdk_decoders_Code39_screen_VerifyCheckDigit")).Value = "Usscode";
-			((CheckBoxPreference) screen.FindPreference ("ms_emdk_decoders_upcean_screen_BooklandCode")).Checked = true;
-			scanner.SettingsUpdateOnPreferenceActivityExit ();
-			var c = SymbologyTests.Config (scanner);
-			return titles + "; Code39: " + code39Settings + "; applied: " + string.Join (" ", c.Ean13.Enabled, c.Code39.Length1, c.Code39.VerifyCheckDigit, c.UpcEanParams.BooklandCode);
+			Assert.True (app.WaitForForm ("BarcodeLoginForm"));
+			app.Execute ("tap Кладовщик");
+			Assert.True (app.WaitForForm ("MainForm"));
+			app.Execute ("menu");
+			app.Execute ("tap Настройки");
+			return app.Execute ("tap \"Настройки сканера\"");
 		}
 	}
 }
