@@ -76,7 +76,8 @@ namespace Alnotor.CompactForms
 			owner.MenuItems.Clear ();
 			foreach (var item in form.MenuItems)
 				owner.MenuItems.Add (item);
-			if (owner.ActionBarManager != null && form.Text != null)
+			// A brand name, once applied, stays the title.
+			if (owner.ActionBarManager != null && form.Text != null && !Warehouse.Compact.Rebranding.HasBrandNameApplied)
 				owner.ActionBarManager.SetTitle (form.Text);
 			Warehouse.Compact.CommonDevice.UpdateScanner (form);
 			owner.ActionBarManager?.SetActionBarVisibility (owner.ActionBarShowDefault);

@@ -14,19 +14,22 @@ namespace Alnotor.Tests.App
 		}
 
 		// Issue 4 job 4: the app-wide splash logo while no application is known, the
-		// application's side logo once it is open, and its splash logo on the next start.
+		// application's side logo and brand name (the title over its forms, issue 17) once it is
+		// open, and its splash logo on the next start.
 		[Fact]
-		public void LogosOfTheApplicationAreUsed ()
+		public void LogosAndBrandNameOfTheApplicationAreUsed ()
 		{
 			var data = AppRun.NewDataDirectory ();
 			var main = Path.Combine (data, "MobileSMARTS");
 			Logo (Path.Combine (main, "Rebranding"), "splash.png", 1);
 			Logo (Path.Combine (main, "Documents", "demo", "Rebranding"), "splash.png", 2);
 			Logo (Path.Combine (main, "Documents", "demo", "Rebranding"), "side.png", 3);
+			File.WriteAllText (Path.Combine (main, "Documents", "demo", "Rebranding", "brandname.txt"), "Склад Север\n");
 			using (var app = AppRun.Start ("unknown/unknown", data)) {
 				Assert.True (app.WaitForForm ("BarcodeLoginForm"));
 				Assert.Equal ("image splash 1x1", app.Splash ()[0]);
 				Assert.Contains ("ImageView #imgExampleImage \"image side 3x3\"", app.Screen ());
+				Assert.Contains ("Toolbar #toolbar [Toolbar] \"Склад Север\"", app.Screen ());
 			}
 			using (var app = AppRun.Start ("unknown/unknown", data)) {
 				Assert.True (app.WaitForForm ("BarcodeLoginForm"));
