@@ -40,8 +40,10 @@ namespace Alnotor.Infrastructure
 				FilePath = (string) e.Attribute ("url"),
 			}).ToList ();
 
+			// The version the user declined with "don't ask again" is not offered again.
 			var current = typeof (CheckUpdate).Assembly.GetName ().Version;
-			var app = all.FirstOrDefault (s => s.ProductName == AppProductName && s.Version > current);
+			var declined = Android.Preferences.PreferenceManager.GetDefaultSharedPreferences (Common.Context).GetString ("LastCheckUpdateVersion", null);
+			var app = all.FirstOrDefault (s => s.ProductName == AppProductName && s.Version > current && s.Version.ToString () != declined);
 			if (app != null)
 				UpdateAvailable?.Invoke (app, EventArgs.Empty);
 			else
