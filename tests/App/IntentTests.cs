@@ -23,6 +23,26 @@ namespace Alnotor.Tests.App
 			}
 		}
 
+		// Issue 17: the server refuses the device an application that needs authorization until a
+		// user with rights on it logs in; a user without them is told so and asked again.
+		[Fact]
+		public void LinkToAnApplicationNeedingAuthorizationForcesTheLogin ()
+		{
+			using (var server = new AndroidHost.ManagerServer ()) {
+				server.Publish ("wh8", "Склад 8", Config.Replace ("password=\"\"", "password=\"202cb962ac59075b964b07152d234b70\""), "71");
+				using (var app = AppRun.StartByIntent ("mobilesmarts://127.0.0.1:" + server.Port + "/wh8", null)) {
+					Assert.True (app.WaitForForm ("BarcodeLoginForm"));
+					foreach (var user in new[] { "Оператор 7", "Оператор 8" }) {
+						app.Execute ("tap \"" + user + "\"");
+						app.Execute ("text Пароль 123");
+						app.Execute ("tap Войти");
+					}
+					Assert.True (app.WaitForForm ("MainForm"));
+					Assert.Contains ("\"Оператор 8 / Склад 7\"", app.Screen ());
+				}
+			}
+		}
+
 		// Issue 4 job 1: another app starts this one by the action com.alnotor.mobilesmarts; its
 		// extras go to the session.
 		[Fact]

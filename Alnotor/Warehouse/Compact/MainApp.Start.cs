@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Net;
 using System.Xml.Linq;
 using Alnotor.CompactForms;
 using Alnotor.Infrastructure;
@@ -77,9 +78,7 @@ namespace Alnotor.Warehouse.Compact
 			if (info == null || string.IsNullOrEmpty (info.MSServerAddress))
 				return info;
 			try {
-				var service = ManagerService.GetService ("http://" + info.MSServerAddress + "/" + info.Id);
-				service.Timeout = 5000;
-				var fresh = DataExchanging.Serializer.Deserialize (service.GetServerAppInstanceById (info.Id)) as AppInstanceInfo;
+				var fresh = DataExchanging.Serializer.Deserialize (Service (info).GetServerAppInstanceById (info.Id)) as AppInstanceInfo;
 				if (fresh == null || fresh.Id != info.Id)
 					return info;
 				fresh.MSServerAddress = info.MSServerAddress;
@@ -93,8 +92,16 @@ namespace Alnotor.Warehouse.Compact
 			}
 		}
 
+		static ManagerService Service (AppInstanceInfo info)
+		{
+			var service = ManagerService.GetService ("http://" + info.MSServerAddress + "/" + info.Id);
+			service.Timeout = 5000;
+			return service;
+		}
+
 		// Opens the application: its configuration and environment; callback(false) when it
-		// cannot be read.
+		// cannot be read. UnauthorizedAccessException when its server refuses this device: the
+		// caller then asks for the forced login, with the application's users loaded.
 		public static void SelectApp (AppInstanceInfo info, Action<bool> callback, bool quick)
 		{
 			bool ok;
@@ -115,20 +122,36 @@ namespace Alnotor.Warehouse.Compact
 				// The application's style may fix another orientation.
 				var owner = FormStack.OwnerForm;
 				owner?.RunOnUiThread (owner.UpdateScreenOrientation);
+				AuthorizeDevice (info);
 				ok = true;
-			} catch (Exception e) {
+			} catch (Exception e) when (!(e is UnauthorizedAccessException)) {
 				Log.Write ("SelectApp " + info?.Id, e);
 				ok = false;
 			}
 			callback?.Invoke (ok);
 		}
 
+		// The server of an application registered from it may refuse this device until a user
+		// with rights on it logs in (the forced login's user and password go with the request).
+		// A server out of reach leaves the application working.
+		static void AuthorizeDevice (AppInstanceInfo info)
+		{
+			if (string.IsNullOrEmpty (info.MSServerAddress))
+				return;
+			var user = BarcodeLoginForm.IsForceAuth ? FormStack.Session["currentUser"] as User : null;
+			try {
+				Service (info).AuthorizeDevice (info.Id, DeviceId, user?.Id, BarcodeLoginForm.ForceAuthPwd);
+			} catch (WebException e) when ((e.Response as HttpWebResponse)?.StatusCode == HttpStatusCode.Forbidden) {
+				throw new UnauthorizedAccessException (info.Id, e);
+			} catch (WebException e) {
+				Log.Write ("AuthorizeDevice " + info.Id, e);
+			}
+		}
+
 		// An application registered from its server gets its configuration from there.
 		static void DownloadConfiguration (AppInstanceInfo info, string file)
 		{
-			var service = ManagerService.GetService ("http://" + info.MSServerAddress + "/" + info.Id);
-			service.Timeout = 5000;
-			var text = service.GetConfiguration (info.Id);
+			var text = Service (info).GetConfiguration (info.Id);
 			Directory.CreateDirectory (Path.GetDirectoryName (file));
 			File.WriteAllText (file, text);
 		}
