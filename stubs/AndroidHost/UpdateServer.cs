@@ -18,7 +18,8 @@ namespace AndroidHost
 
 		public string VersionsUrl => "http://127.0.0.1:" + Port + "/versions.xml";
 
-		public UpdateServer () : base (0, "UpdateServer")
+		/// <param name="port">The port on 127.0.0.1; 0 takes a free one.</param>
+		public UpdateServer (int port = 0) : base (port, "UpdateServer")
 		{
 		}
 
