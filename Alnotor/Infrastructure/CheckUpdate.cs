@@ -26,7 +26,7 @@ namespace Alnotor.Infrastructure
 		public static event DownloadProgressChangedEventHandler DownloadProgress;
 		public static event AsyncCompletedEventHandler DownloadComplete;
 
-		public const string AppProductName = "MobileSMARTS";
+		public const string AppProductName = "Alnotor";
 
 		// Asks the server; the plug-ins are the packages installed beside the app, by name.
 		public static void Check (string serverUrl)

@@ -23,7 +23,7 @@ namespace AndroidHost
 		{
 		}
 
-		// product: "MobileSMARTS" for the app, a plug-in's package name for a plug-in.
+		// product: CheckUpdate.AppProductName for the app, a plug-in's package name for a plug-in.
 		public void Offer (string product, string version, string fileName, byte[] package)
 		{
 			lock (offers) {

@@ -30,7 +30,7 @@ namespace Alnotor.Tests.App
 		public void UpdateIsOfferedDownloadedAndInstalled ()
 		{
 			using (var server = new AndroidHost.UpdateServer ()) {
-				server.Offer ("MobileSMARTS", "9.9.9.9", "app.apk", Encoding.ASCII.GetBytes ("APK"));
+				server.Offer ("Alnotor", "9.9.9.9", "app.apk", Encoding.ASCII.GetBytes ("APK"));
 				server.Offer ("alnotor.com.plugin.newlandn2sbarcodescanner", "9.0.0.0", "n2s.apk", Encoding.ASCII.GetBytes ("N2S"));
 				using (var app = CheckUpdates (server)) {
 					Assert.True (app.WaitForScreen ("до 9.9.9.9. Скачать обновление и обновить сейчас?"));
@@ -47,7 +47,7 @@ namespace Alnotor.Tests.App
 		public void DeclinedVersionIsNotOfferedAgain ()
 		{
 			using (var server = new AndroidHost.UpdateServer ()) {
-				server.Offer ("MobileSMARTS", "9.9.9.9", "app.apk", Encoding.ASCII.GetBytes ("APK"));
+				server.Offer ("Alnotor", "9.9.9.9", "app.apk", Encoding.ASCII.GetBytes ("APK"));
 				using (var app = CheckUpdates (server)) {
 					Assert.True (app.WaitForScreen ("до 9.9.9.9. Скачать обновление и обновить сейчас?"));
 					app.Execute ("tap \"Больше не спрашивать\"");

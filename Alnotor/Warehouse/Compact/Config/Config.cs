@@ -16,7 +16,7 @@ namespace Alnotor.Warehouse.Compact.Config
 
 		public static Config Instance { get; } = new Config ();
 
-		public string AppTypeId { get; set; } = "MobileSMARTS.Warehouse";
+		public string AppTypeId { get; set; } = "Alnotor.Warehouse";
 
 		public bool NeedExtractDemo => DemoInfoFile != null && !AppInstanceInfo.SearchEarlyConnectedApps (true).Any (a => a.IsDemo);
 
