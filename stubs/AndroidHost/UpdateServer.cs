@@ -18,11 +18,12 @@ namespace AndroidHost
 
 		public string VersionsUrl => "http://127.0.0.1:" + Port + "/versions.xml";
 
-		public UpdateServer () : base (0, "UpdateServer")
+		/// <param name="port">The port on 127.0.0.1; 0 takes a free one.</param>
+		public UpdateServer (int port = 0) : base (port, "UpdateServer")
 		{
 		}
 
-		// product: "MobileSMARTS" for the app, a plug-in's package name for a plug-in.
+		// product: CheckUpdate.AppProductName for the app, a plug-in's package name for a plug-in.
 		public void Offer (string product, string version, string fileName, byte[] package)
 		{
 			lock (offers) {
