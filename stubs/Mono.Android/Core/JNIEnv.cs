@@ -86,7 +86,7 @@ namespace Android.Runtime
 
 		public static unsafe IntPtr StartCreateInstance (string jniClassName, string jniCtorSignature, JValue* constructorParameters)
 		{
-			return JavaVM.Handle (JavaVM.NewInstance (jniClassName, jniCtorSignature, JavaVM.ArgsOf (jniCtorSignature, constructorParameters)));
+			return JavaVM.NewNamed (jniClassName, jniCtorSignature, JavaVM.ArgsOf (jniCtorSignature, constructorParameters));
 		}
 
 		public static unsafe IntPtr StartCreateInstance (string jniClassName, string jniCtorSignature, params JValue[] constructorParameters)

@@ -32,7 +32,8 @@
 //  - JavaVM.Call (obj, "onScan", "(Ljava/lang/String;)V", "1234") calls a Java method on an object
 //    a stand-in was handed (a listener): dispatched as above, so it reaches the app's code.
 //    JavaVM.CallStatic (className, name, signature, args), JavaVM.New (className, signature, args),
-//    JavaVM.GetField/SetField (obj, name), JavaVM.ClassNameOf (obj), JavaVM.IsInstanceOf (obj, className).
+//    JavaVM.GetField/SetField (obj, name), JavaVM.GetStatic (className, name) (an enum constant),
+//    JavaVM.ClassNameOf (obj), JavaVM.IsInstanceOf (obj, className).
 //  - JavaVM.CallLog / JavaVM.ClearLog (); JavaVM.LogWriter (when set, each call is printed there).
 //  - JavaVM.Programs ["logcat"] = argv => exitCode: a program that Runtime.exec runs (JavaRuntime.cs).
 //  - JavaVM.Handle (obj) / JavaVM.Target (handle) convert between Java objects and handles.
@@ -204,6 +205,18 @@ namespace Android.Runtime
 			var h = Handle (o);
 			lock (sync)
 				pending.Add (h);
+			return h;
+		}
+
+		// The Java object of a class made by name. A class the runtime generates for a managed type
+		// (an …Implementor's mono/… class, registered without DoNotGenerateAcw) is that type's
+		// callable wrapper: its calls reach the managed object constructed with it.
+		internal static IntPtr NewNamed (string cls, string sig, object[] args)
+		{
+			var h = Handle (NewInstance (cls, sig, args));
+			if (BoundTypes (cls).Any (t => t.GetCustomAttribute<RegisterAttribute> (false)?.DoNotGenerateAcw == false))
+				lock (sync)
+					pending.Add (h);
 			return h;
 		}
 
@@ -735,6 +748,13 @@ namespace Android.Runtime
 		internal static void SetField (IntPtr obj, IntPtr id, object value)
 		{
 			SetField (Target (obj), Member (id).Name, value);
+		}
+
+		// A static field as Java code reads it; by default one of the class's own type (an enum constant).
+		public static object GetStatic (string className, string name, string signature = null)
+		{
+			var cls = ClassHandle (className);
+			return GetStatic (cls, MemberId (cls, name, signature ?? "L" + className + ";", true));
 		}
 
 		internal static object GetStatic (IntPtr cls, IntPtr id)
