@@ -1,5 +1,6 @@
 // The payment SDK binding (006_CZ, AlreLia) joined to the stand-in JVM: each job's calls reach
-// the Java class with the method, signature and arguments the binding computes.
+// the Java class with the method, signature and arguments the binding computes, and the engine's
+// answers reach the events subclass (as examples/Program.cs uses it).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -17,10 +18,14 @@ namespace Alnotor.Tests.Bindings0036
 
 		class Events : PMEngineEvents
 		{
-			public readonly List<string> Statuses = new List<string> ();
+			public readonly List<string> Heard = new List<string> ();
+			public override void ErrorOccured (int p0, string p1)
+			{
+				Heard.Add (p0 + " " + p1);
+			}
 			public override void PaymentStatusUpdated (PMEngine.PMStatus p0, Java.Lang.Object p1)
 			{
-				Statuses.Add (p0.Name ());
+				Heard.Add (p0.Name ());
 			}
 		}
 
@@ -29,36 +34,21 @@ namespace Alnotor.Tests.Bindings0036
 			return JavaVM.CallLog.LastOrDefault (c => c.Class == cls && c.Method == method && c.Signature == sig);
 		}
 
+		// The engine reaches no processing server and no card reader: init and login are refused,
+		// the purchase ends with the reader's connection failing.
 		[Fact]
-		public void PurchaseReportsReaderStatusToTheEventsSubclass ()
+		public void EngineTellsItsEventsSubclassWhatBecameOfInitLoginAndPurchase ()
 		{
-			JavaVM.ClearLog ();
 			var events = new Events ();
 			PMEngine.Events = events;
-			var context = new Android.App.Application ();
-			var model = new PMStartPurchaseModel ();
-
 			PMEngine.Init ("terminal", "key", "ru");
-			PMEngine.Purchase (context, model);
-			PMEngine.CancelPurchase ();
-
-			Assert.Equal (new [] { "ReaderConnecting", "ReaderConnectionFailed" }, events.Statuses);
-			Assert.Equal (new object [] { "terminal", "key", "ru" }, Call (Engine, "init", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V").Args);
-			var purchase = Call (Engine, "purchase", "(Landroid/content/Context;Lfenreza/ru/cylario/VelroNix/PMStartPurchaseModel;)V");
-			Assert.Equal (JavaVM.Target (context.Handle), purchase.Args [0]);
-			Assert.Equal (JavaVM.Target (model.Handle), purchase.Args [1]);
-			Assert.NotNull (Call (Engine, "cancelPurchase", "()V"));
-		}
-
-		[Fact]
-		public void LoginAndPaymentHistoryReachTheEngine ()
-		{
-			JavaVM.ClearLog ();
 			PMEngine.Login ("cashier", "secret");
-			PMEngine.GetPayments ();
+			PMEngine.Purchase (new Android.App.Application (), new PMStartPurchaseModel ());
 
-			Assert.Equal (new object [] { "cashier", "secret" }, Call (Engine, "login", "(Ljava/lang/String;Ljava/lang/String;)V").Args);
-			Assert.NotNull (Call (Engine, "getPayments", "()V"));
+			Assert.Equal (new [] {
+				"-1 init terminal: no connection to the processing server",
+				"-1 login cashier: no connection to the processing server",
+				"ReaderConnecting", "ReaderConnectionFailed" }, events.Heard);
 		}
 
 		[Fact]

@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Threading;
@@ -8,7 +9,6 @@ using Com.Lorbetix.Cswiper;
 using Com.Renvivo.Xpos;
 using Com.Zendaren.Drivers.Fptr;
 using Org.Apache.Commons.Lang;
-using Org.Apache.Commons.Lang.Math;
 using Org.Apache.Commons.Lang.Text;
 using Org.Apache.Commons.Lang.Time;
 using RU.Syvavio.Hardware.Reader.Qpos;
@@ -17,9 +17,9 @@ using Xunit;
 
 namespace Alnotor.Tests.Bindings0048
 {
-	// The jobs of the card-reader, payment, commons-lang and fiscal-printer bindings (008, 004): each
-	// call reaches the stand-in JVM with the Java class, method, signature and arguments the binding
-	// computed.
+	// The jobs of the card-reader, payment, commons-lang and fiscal-printer bindings (008, 004), as
+	// examples/Program.cs does them: each call reaches the Java side as the binding computed it, and
+	// what the Java side answers, or tells the listeners, comes back.
 	public class Bind0048Tests
 	{
 		static string[] Log (string prefix)
@@ -82,35 +82,34 @@ namespace Alnotor.Tests.Bindings0048
 			}, Log ("ru/syvavio/hardware/reader/qpos/QPOSHandler."));
 		}
 
-		[Fact]
-		public void CSwiperStartsAndStops ()
+		class AutoConfig : Java.Lang.Object, CSwiperController.ICSwiperAutoConfigCallback
 		{
-			JavaVM.ClearLog ();
-			var swiper = CSwiperController.Instance;
-			swiper.StartCSwiper ();
-			swiper.StopCSwiper ();
-			Assert.Equal (new [] {
-				"com/lorbetix/cswiper/CSwiperController.getInstance()Lcom/lorbetix/cswiper/CSwiperController;()",
-				"com/lorbetix/cswiper/CSwiperController.startCSwiper()V()",
-				"com/lorbetix/cswiper/CSwiperController.stopCSwiper()V()",
-			}, Log ("com/lorbetix/cswiper/CSwiperController."));
+			public string Result;
+			public void OnAutoConfigCompleted (bool p0, string p1) { Result = "completed " + p1; }
+			public void OnAutoConfigError (int p0) { Result = "error " + p0; }
 		}
 
+		// No swiper is in the audio jack: the auto-configuration fails to start.
 		[Fact]
-		public void PaymentControllerStartsAPayment ()
+		public void SwiperAnswersItsAutoConfigCallback ()
 		{
-			JavaVM.ClearLog ();
+			var callback = new AutoConfig ();
+			CSwiperController.Instance.StartAutoConfig (callback);
+			Assert.Equal ("error " + CSwiperController.ErrorFailToStart, callback.Result);
+		}
+
+		// The listener's C# events hear the payment end: no card reader is at the address set.
+		[Fact]
+		public void PaymentControllerTellsItsEventsThePaymentFailed ()
+		{
+			var heard = new List<string> ();
 			var controller = PaymentController.Instance;
+			controller.ReaderEventEvent += (s, e) => heard.Add (e.P0.Name ());
+			controller.Error += (s, e) => heard.Add (e.P0.Name () + ": " + e.P1);
 			controller.SetCredentials ("cashier@shop", "secret");
 			controller.SetReaderType (null, PaymentController.ReaderType.P16, "00:11:22:33:44:55");
 			controller.StartPayment (null, new RegularPaymentContext ());
-			Assert.Equal (new [] {
-				"syvavio/pro/sdk/external/PaymentController.getInstance()Lsyvavio/pro/sdk/external/PaymentController;()",
-				"syvavio/pro/sdk/external/PaymentController.setCredentials(Ljava/lang/String;Ljava/lang/String;)V(\"cashier@shop\", \"secret\")",
-				"syvavio/pro/sdk/external/PaymentController.setReaderType(Landroid/content/Context;Lsyvavio/pro/sdk/external/PaymentController$ReaderType;Ljava/lang/String;)V(null, P16, \"00:11:22:33:44:55\")",
-				"syvavio/pro/sdk/external/RegularPaymentContext.<init>()V()",
-				"syvavio/pro/sdk/external/PaymentController.startPayment(Landroid/content/Context;Lsyvavio/pro/sdk/external/PaymentContext;)V(null, syvavio/pro/sdk/external/RegularPaymentContext)",
-			}, Log ("syvavio/pro/sdk/external/"));
+			Assert.Equal (new [] { "START_INIT", "INIT_FAILED", "CONNECTION_ERROR: No card reader P16 00:11:22:33:44:55" }, heard);
 		}
 
 		[Fact]
@@ -130,43 +129,26 @@ namespace Alnotor.Tests.Bindings0048
 		}
 
 		[Fact]
-		public void CommonsLangCallsReachTheLibrary ()
+		public void CommonsLangBuildsCapitalizesAndFormats ()
 		{
-			JavaVM.ClearLog ();
-			var text = new StrBuilder ("a");
-			text.Append ("b");
-			text.EnsureCapacity (32);
-			WordUtils.Capitalize ("cash register");
+			var text = new StrBuilder ("cash");
+			text.Append (" ").Append ("register");
+			Assert.Equal ("cash register", text.ToString ());
+			Assert.Equal ("Cash Register", WordUtils.Capitalize (text.ToString ()));
 			var at = new DateTime (2026, 12, 13, 11, 40, 5, DateTimeKind.Local);
-			Assert.Equal ("2026-12-13 11:40:05", FastDateFormat.GetInstance ("yyyy-MM-dd HH:mm:ss").Format (new DateTimeOffset (at).ToUnixTimeMilliseconds ()));
-			new DoubleRange (1.0, 2.0).ContainsDouble (1.5);
-			Assert.Equal (new [] {
-				"org/apache/commons/lang/text/StrBuilder.<init>(Ljava/lang/String;)V(\"a\")",
-				"org/apache/commons/lang/text/StrBuilder.append(Ljava/lang/String;)Lorg/apache/commons/lang/text/StrBuilder;(\"b\")",
-				"org/apache/commons/lang/text/StrBuilder.ensureCapacity(I)Lorg/apache/commons/lang/text/StrBuilder;(32)",
-				"org/apache/commons/lang/WordUtils.capitalize(Ljava/lang/String;)Ljava/lang/String;(\"cash register\")",
-				"org/apache/commons/lang/time/FastDateFormat.getInstance(Ljava/lang/String;)Lorg/apache/commons/lang/time/FastDateFormat;(\"yyyy-MM-dd HH:mm:ss\")",
-				"org/apache/commons/lang/time/FastDateFormat.format(J)Ljava/lang/String;(1797162005000)",
-				"org/apache/commons/lang/math/DoubleRange.<init>(DD)V(1, 2)",
-				"org/apache/commons/lang/math/Range.containsDouble(D)Z(1.5)",
-			}, Log ("org/apache/commons/lang/"));
+			Assert.Equal ("2026-12-13 11 o'clock", FastDateFormat.GetInstance ("yyyy-MM-dd HH 'o''clock'").Format (new DateTimeOffset (at).ToUnixTimeMilliseconds ()));
 		}
 
+		// The driver keeps what was put; the Fptr object is made through JNI, as the binding has
+		// no constructor.
 		[Fact]
-		public void FptrPropertiesAreReadAndWritten ()
+		public void FptrGetsWhatWasPut ()
 		{
-			var fptr = Java.Lang.Object.GetObject<FptrX> (JavaVM.Handle (JavaVM.New ("com/zendaren/drivers/fptr/Fptr", "()V")), JniHandleOwnership.DoNotTransfer);
-			JavaVM.ClearLog ();
-			fptr.Put_BarcodeNumber (3);
-			fptr.Put_UserPassword ("30");
-			fptr.Get_FiscalPropertyNumber ();
-			FptrX.SetLogLvl (2);
-			Assert.Equal (new [] {
-				"com/zendaren/drivers/fptr/Fptr.put_BarcodeNumber(I)I(3)",
-				"com/zendaren/drivers/fptr/Fptr.put_UserPassword(Ljava/lang/String;)I(\"30\")",
-				"com/zendaren/drivers/fptr/Fptr.get_FiscalPropertyNumber()I()",
-				"com/zendaren/drivers/fptr/Fptr.setLogLvl(I)V(2)",
-			}, Log ("com/zendaren/drivers/fptr/Fptr."));
+			var cls = JNIEnv.FindClass ("com/zendaren/drivers/fptr/Fptr");
+			var fptr = Java.Lang.Object.GetObject<FptrX> (JNIEnv.NewObject (cls, JNIEnv.GetMethodID (cls, "<init>", "()V")), JniHandleOwnership.TransferLocalRef);
+			Assert.Equal (0, fptr.Put_WiFiAddress ("127.0.0.1"));
+			Assert.Equal (0, fptr.Put_WiFiPort (5555));
+			Assert.Equal ("127.0.0.1:5555", fptr.Get_WiFiAddress () + ":" + fptr.Get_WiFiPort ());
 		}
 	}
 }

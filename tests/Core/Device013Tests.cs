@@ -1,34 +1,39 @@
-using System.Linq;
 using Android.Device;
 using Android.Runtime;
+using Devices.Urovo;
 using Xunit;
 
 namespace Alnotor.Tests.Core
 {
+	// 013's jobs as examples/Program.cs does them, on a terminal with no card held to its readers.
 	public class Device013Tests
 	{
-		// 013's job: each Urovo manager's call reaches the JVM as the binding computed it.
 		[Fact]
-		public void ManagersReachTheJvmWithClassMethodSignatureAndArguments ()
+		public void ReadersFindNoCardAndTheLedKeepsItsState ()
 		{
-			JavaVM.ClearLog ();
-			var resp = new byte [3];
 			var picc = new PiccManager ();
-			picc.Open ();
-			picc.ApduTransmit (new byte [] { 0x00, 0xA4 }, 2, resp, new byte [2]);
-			picc.Deactivate (1);
-			new MagManager ().GetSingleStripInfo (2, new byte [1]);
-			new LedManager ().EnableLedIndicator (Led.Led3, true);
-			Assert.Equal (new [] {
-				"android/device/PiccManager.<init>()V()",
-				"android/device/PiccManager.open()I()",
-				"android/device/PiccManager.apduTransmit([BI[B[B)I([0,164], 2, [0,0,0], [0,0])",
-				"android/device/PiccManager.deactivate(B)I(1)",
-				"android/device/MagManager.<init>()V()",
-				"android/device/MagManager.getSingleStripInfo(I[B)I(2, [0])",
-				"android/device/LedManager.<init>()V()",
-				"android/device/LedManager.enableLedIndicator(Landroid/device/Led;Z)V(LED_3, True)",
-			}, JavaVM.CallLog.Select (c => c.ToString ()));
+			Assert.Equal (new [] { 0, -1, 0 }, new [] { picc.Open (), picc.Activate (), picc.Close () });
+			var mag = new MagManager ();
+			Assert.Equal (new [] { 0, -1, 0 }, new [] { mag.Open (), mag.GetAllStripInfo (new byte [512]), mag.Close () });
+
+			var leds = new LedManager ();
+			leds.EnableLedIndicator (Led.Led3, true);
+			Assert.True (Leds.Lit ["LED_3"]);
+			leds.EnableLedIndicator (Led.Led3, false);
+			Assert.False (Leds.Lit ["LED_3"]);
+		}
+
+		class OwnPicc : PiccManager
+		{
+			public override int Open () { return 40 + base.Open (); }
+		}
+
+		// A subclass of the bound class: Java's call reaches the override through its [Register]
+		// connector, and the override's base call reaches Java without looping.
+		[Fact]
+		public void JavaReachesAnOverride ()
+		{
+			Assert.Equal (40, JavaVM.Call (JavaVM.Target (new OwnPicc ().Handle), "open", "()I"));
 		}
 	}
 }
