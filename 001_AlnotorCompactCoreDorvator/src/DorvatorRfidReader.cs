@@ -113,10 +113,8 @@ namespace Alnotor.Compact.Core.Dorvator
         {
             if ((instance == null) || (!turnedOn))
                 return;
-            // This returns while the state is Active, so key-up only reaches
-            // ProcessStartStopByTrigger(false) while Scanning, Writing or another non-Active
-            // state.
-            if (state == RfidReaderState.Active) return;
+            // Key-up clears keyDowned in any state (a press that started nothing, or a release
+            // before the read began, must not leave the trigger dead).
             if (e.Event.RepeatCount > 0) return;
             Android.Views.Keycode key = e.KeyCode;
             if (key == Android.Views.Keycode.F9)
@@ -763,8 +761,8 @@ namespace Alnotor.Compact.Core.Dorvator
             ThreadPool.QueueUserWorkItem((objParam) =>
             {
                 // The check runs on the pool thread, so the state can change between the key press
-                // and this point.
-                if (state != RfidReaderState.Active)
+                // and this point; a trigger already released in Start mode starts nothing.
+                if (state != RfidReaderState.Active || (TriggerMode == RfidTriggerMode.Start && !keyDowned))
                     return;
                 try
                 {

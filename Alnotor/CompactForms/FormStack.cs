@@ -32,7 +32,8 @@ namespace Alnotor.CompactForms
 
 		public static void Show (Type formType) => Show (formType, true);
 
-		// visible = false: the form works without taking the screen (handlers run unseen).
+		// visible = false: the form works without taking the screen (handlers run unseen) unless
+		// it asks for it on load.
 		public static void Show (Type formType, bool visible)
 		{
 			var form = (Form) Activator.CreateInstance (formType);
@@ -41,7 +42,7 @@ namespace Alnotor.CompactForms
 				stack.Add (form);
 			Invoke (() => {
 				form.Load (OwnerForm);
-				if (visible)
+				if (form.Visible)
 					Display (form);
 			});
 		}

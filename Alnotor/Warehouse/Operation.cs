@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using Alnotor.Warehouse.Compact;
 
 namespace Alnotor.Warehouse
 {
@@ -13,6 +14,8 @@ namespace Alnotor.Warehouse
 		public List<Action> Actions { get; } = new List<Action> ();
 		// The activity the operation returns to; null = the main activity.
 		public Android.App.Activity ParentActivity { get; set; }
+		// A document type's operation works on a new document of that type; null for the others.
+		public string DocumentTypeName { get; set; }
 	}
 
 	public partial class OperationCollection : List<Operation>
@@ -28,6 +31,30 @@ namespace Alnotor.Warehouse
 		public string Name { get; set; }
 		public bool Interactive { get; set; }
 
-		public virtual void Run () { }
+		public virtual void Run (ActionForm form) { }
+	}
+
+	/// <summary>
+	/// Evaluates its line through the script engine against the action session (the open document
+	/// is its variable Document; the types of GlobalScope.Usings are reached by name).
+	/// </summary>
+	public partial class ScriptAction : Action
+	{
+		public string Script { get; set; }
+
+		public override void Run (ActionForm form) => Parsing.CompiledExpression.Compile (Script).Evaluate (ActionSession.ActiveSession);
+	}
+
+	/// <summary>
+	/// Puts each scanned barcode and each RFID tag read into the document's lines until back.
+	/// </summary>
+	public partial class ReadAction : Action
+	{
+		public ReadAction ()
+		{
+			Interactive = true;
+		}
+
+		public override void Run (ActionForm form) => form.Read ();
 	}
 }

@@ -8,7 +8,10 @@ namespace Alnotor.Warehouse.Compact
 		// <warehouses><warehouse id=".." name=".." /></warehouses>
 		// <users><user id=".." name=".." password=".." warehouses="id1,id2" group=".." /></users>
 		// <groups><group name=".." onStart=".." /></groups>
-		// <documentTypes><documentType name=".." virtual="false" /></documentTypes>
+		// <documentTypes><documentType name=".." virtual="false">actions</documentType></documentTypes>
+		// <operations><operation name="..">actions</operation></operations>
+		// <onStart>actions</onStart> <onExit>actions</onExit>
+		// where the actions, run in order, are <script>expression</script> and <read />.
 		static void LoadEnvironment (XElement root)
 		{
 			var warehouses = new WarehouseCollection ();
@@ -25,13 +28,36 @@ namespace Alnotor.Warehouse.Compact
 			}
 
 			var types = new DocumentTypeCollection ();
-			foreach (var e in root.Element ("documentTypes")?.Elements ("documentType") ?? new XElement[0])
+			var operations = new OperationCollection ();
+			foreach (var e in root.Element ("documentTypes")?.Elements ("documentType") ?? new XElement[0]) {
 				types.Add (new DocumentType { Name = (string) e.Attribute ("name"), Virtual = (bool?) e.Attribute ("virtual") ?? false });
+				operations.Add (LoadOperation (e, true));
+			}
+			foreach (var e in root.Element ("operations")?.Elements ("operation") ?? new XElement[0])
+				operations.Add (LoadOperation (e));
 
 			UserGroup.Load (root.Element ("groups"));
 			Environment.DocumentTypes = types;
 			Environment.Warehouses = warehouses;
 			Environment.Users = users;
+			Environment.Operations = operations;
+			Environment.OnStartHandler = LoadOperation (root.Element ("onStart"));
+			Environment.OnExitHandler = LoadOperation (root.Element ("onExit"));
+		}
+
+		static Operation LoadOperation (XElement e, bool ofDocumentType = false)
+		{
+			if (e == null)
+				return null;
+			var operation = new Operation { Name = (string) e.Attribute ("name") ?? e.Name.LocalName };
+			if (ofDocumentType)
+				operation.DocumentTypeName = operation.Name;
+			foreach (var a in e.Elements ())
+				if (a.Name == "script")
+					operation.Actions.Add (new ScriptAction { Name = a.Name.LocalName, Script = a.Value });
+				else if (a.Name == "read")
+					operation.Actions.Add (new ReadAction { Name = a.Name.LocalName });
+			return operation;
 		}
 	}
 }

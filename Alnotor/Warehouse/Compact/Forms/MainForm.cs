@@ -12,10 +12,20 @@ namespace Alnotor.Warehouse.Compact
 		{
 			Text = MainApp.CurrentApp?.Name ?? LR.Get ("Главное меню");
 			Prompt.Text = MainApp.CurrentUser?.Name + " / " + MainApp.CurrentWarehouse?.Name;
+			foreach (var operation in Environment.Operations)
+				AddChoice (operation.Name, () => Open (operation, operation.DocumentTypeName == null ? null : new Document {
+					Id = System.Guid.NewGuid ().ToString ("N"), DocumentTypeName = operation.DocumentTypeName, CreateDate = System.DateTime.Now,
+					UserId = MainApp.CurrentUser?.Id, WarehouseId = MainApp.CurrentWarehouseId }));
+			// The document open when the app was killed comes back once the main form shows.
+			var restored = DocumentStorage.Load (FormStack.Session.GetString ("OpenedDocumentTypeName"), FormStack.Session.GetString ("OpenedDocumentId"));
+			FormStack.Session["OpenedDocumentId"] = null;
+			if (restored != null)
+				new Android.OS.Handler (Android.OS.Looper.MainLooper).Post (() => Open (Environment.Operations.FindByName (restored.DocumentTypeName), restored));
 			BarcodeLoginForm.RememberUser (MainApp.CurrentUser);
 			MenuItems.Add (new MenuItem (LR.Get ("Сменить пользователя"), (s, e) => Close ()));
 			MenuItems.Add (new MenuItem (LR.Get ("Сменить приложение"), (s, e) => {
 				MainApp.ChangeAppFlag = true;
+				FormStack.Session["ChangeApp"] = true;
 				Close ();
 			}));
 			MenuItems.Add (new MenuItem (LR.Get ("Сохранить журнал"), (s, e) => Owner.DumpLogcat ()));
@@ -24,6 +34,14 @@ namespace Alnotor.Warehouse.Compact
 				FormStack.Session["EndApp"] = "true";
 				Close ();
 			}));
+		}
+
+		// The operation runs in the action form, on the document when it has one.
+		static void Open (Operation operation, Document document)
+		{
+			ActionSession.ActiveSession.Document = document;
+			FormStack.Session["editedDocument"] = operation;
+			FormStack.Show (typeof (ActionForm));
 		}
 
 		// The update server is the configuration's update/Url.

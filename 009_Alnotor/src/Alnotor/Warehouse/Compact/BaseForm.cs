@@ -1185,6 +1185,7 @@ namespace Alnotor.Warehouse.Compact
                 else
                     if (_startOnExitHandler)
                 {
+                    _startOnExitHandler = false;
                     if (FormStack.Session["ChangeApp"] != null && (bool)FormStack.Session["ChangeApp"])
                     {
                         SelectApp(false, null);
