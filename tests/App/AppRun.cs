@@ -24,6 +24,18 @@ namespace Alnotor.Tests.App
 
 		public static string NewDataDirectory () => Path.Combine (Path.GetTempPath (), "apptest-" + Guid.NewGuid ().ToString ("N"));
 
+		// A new data directory holding one application "Склад" with that configuration.
+		public static string DataWithApplication (string configuration)
+		{
+			var data = NewDataDirectory ();
+			var main = Path.Combine (data, "MobileSMARTS");
+			Directory.CreateDirectory (Path.Combine (main, "Apps"));
+			Directory.CreateDirectory (Path.Combine (main, "Documents", "app"));
+			File.WriteAllText (Path.Combine (main, "Apps", "app.xml"), "<app id=\"app\" name=\"Склад\" demo=\"false\" type=\"\" server=\"\" configuration=\"\" documents=\"\" />");
+			File.WriteAllText (Path.Combine (main, "Documents", "app", "configuration.xml"), configuration);
+			return data;
+		}
+
 		// data: the app's files, kept from an earlier run to start again on them.
 		public static AppRun Start (string device, string data = null, string savedState = null) => new AppRun (device, data ?? NewDataDirectory (), savedState, null, null, null);
 
@@ -41,9 +53,9 @@ namespace Alnotor.Tests.App
 		public bool Ended => run.Ended;
 		public string SaveState () => run.SaveState ();
 		public string[] Installed () => run.Installed ();
-		public void UseRfidReader () => run.UseRfidReader ();
 		public string Session (string key) => run.Session (key);
-		public void OpenDocument (string type, string id) => run.OpenDocument (type, id);
+		// A variable of the scripts' action session.
+		public string Variable (string name) => run.Variable (name);
 		public string MainPath => run.MainPath;
 
 		// The run's devices are let go; the domain stays loaded (unloading one whose device
@@ -66,16 +78,6 @@ namespace Alnotor.Tests.App
 
 			public string SaveState () => host.SaveState ();
 
-			// As a screen that reads tags does.
-			public void UseRfidReader ()
-			{
-				var reader = CommonDevice.Current.RfidReader;
-				reader.Initialize ();
-				reader.TurnOn ();
-				reader.ReadTags (new Alnotor.RFID.RfidReadCommand ());
-				HostRuntime.WaitFor (() => reader.State == Alnotor.RFID.RfidReaderState.Active);
-			}
-
 			public bool WaitForScreenWithout (string text) => HostRuntime.WaitFor (() => !host.Screen ().Contains (text));
 
 			// The APKs handed to the installer (waits for the first).
@@ -88,9 +90,7 @@ namespace Alnotor.Tests.App
 
 			public string Session (string key) => FormStack.Session.GetString (key);
 
-			// As a document form of the application does.
-			public void OpenDocument (string type, string id) =>
-				ActionSession.ActiveSession.Document = new Alnotor.Warehouse.Document { DocumentTypeName = type, Id = id };
+			public string Variable (string name) => ActionSession.ActiveSession[name]?.ToString ();
 
 			// The form is on top, shown, with the main activity over the splash.
 			public bool WaitForForm (string name) => HostRuntime.WaitFor (() =>

@@ -4,28 +4,34 @@ namespace Alnotor.Tests.App
 {
 	public class RestoreTests
 	{
-		// Issue 4 job 2: killed with a document open, the app comes back on the same
-		// application, user and warehouse, with the document's id in the session.
+		// Issue 4 job 2, issue 13: a document opened from the main form takes each scan as a line;
+		// killed with it open, the app comes back on it, and back returns to the main form of the
+		// same application, user and warehouse.
 		[Fact]
-		public void StateSavedBeforeKillComesBack ()
+		public void DocumentFilledByScansComesBackAfterKill ()
 		{
 			var data = AppRun.NewDataDirectory ();
 			string state;
-			using (var app = AppRun.Start ("unknown/unknown", data)) {
+			using (var app = AppRun.Start ("handheld/C4000", data)) {
 				Assert.True (app.WaitForForm ("BarcodeLoginForm"));
-				app.Execute ("tap \"Старший кладовщик\"");
-				app.Execute ("text Пароль 123");
-				app.Execute ("tap Войти");
-				Assert.True (app.WaitForForm ("WarehouseSelectionForm"));
-				app.Execute ("tap \"Склад готовой продукции\"");
+				app.Execute ("tap Кладовщик");
 				Assert.True (app.WaitForForm ("MainForm"));
-				app.OpenDocument ("Приход", "D1");
+				app.Execute ("tap Приход");
+				Assert.True (app.WaitForScreen ("\"Сканируйте\""));
+				foreach (var barcode in new[] { "4607001234567", "4607001234574" }) {
+					app.Execute ("scan " + barcode);
+					app.Execute ("key down F9");
+					app.Execute ("key up F9");
+					Assert.True (app.WaitForScreen ("\"" + barcode + "\""));
+				}
 				state = app.SaveState ();
 			}
-			using (var app = AppRun.Start ("unknown/unknown", data, state)) {
+			using (var app = AppRun.Start ("handheld/C4000", data, state)) {
+				Assert.True (app.WaitForScreen ("\"Сканируйте\""));
+				Assert.Contains ("\"Сканируйте\"\n              TextView \"4607001234567\"\n              TextView \"4607001234574\"", app.Screen ().Replace ("\r", ""));
+				app.Execute ("back");
 				Assert.True (app.WaitForForm ("MainForm"));
-				Assert.Contains ("\"Старший кладовщик / Склад готовой продукции\"", app.Screen ());
-				Assert.Equal ("D1", app.Session ("OpenedDocumentId"));
+				Assert.Contains ("\"Кладовщик / Основной склад\"", app.Screen ());
 			}
 		}
 	}

@@ -1,4 +1,3 @@
-using System.IO;
 using Xunit;
 
 namespace Alnotor.Tests.App
@@ -10,12 +9,7 @@ namespace Alnotor.Tests.App
 		[Fact]
 		public void ScreenFollowsConfigurationAndDevice ()
 		{
-			var data = AppRun.NewDataDirectory ();
-			var main = Path.Combine (data, "MobileSMARTS");
-			Directory.CreateDirectory (Path.Combine (main, "Apps"));
-			Directory.CreateDirectory (Path.Combine (main, "Documents", "scr"));
-			File.WriteAllText (Path.Combine (main, "Apps", "scr.xml"), "<app id=\"scr\" name=\"Склад\" demo=\"false\" type=\"\" server=\"\" configuration=\"\" documents=\"\" />");
-			File.WriteAllText (Path.Combine (main, "Documents", "scr", "configuration.xml"), "<configuration><section name=\"style\"><add key=\"ShowActionBar\" value=\"false\" /><add key=\"ScreenOrientation\" value=\"Landscape\" /></section>"
+			var data = AppRun.DataWithApplication ("<configuration><section name=\"style\"><add key=\"ShowActionBar\" value=\"false\" /><add key=\"ScreenOrientation\" value=\"Landscape\" /></section>"
 				+ "<warehouses><warehouse id=\"1\" name=\"Склад 1\" /></warehouses><users><user id=\"1\" name=\"Оператор\" password=\"202cb962ac59075b964b07152d234b70\" warehouses=\"1\" /></users></configuration>");
 			using (var app = AppRun.Start ("Zebra Technologies/MC33", data)) {
 				Assert.True (app.WaitForForm ("BarcodeLoginForm"));
@@ -30,17 +24,23 @@ namespace Alnotor.Tests.App
 			}
 		}
 	
-		// Issue 4 job 3: the RFID picture shows while the reader reads tags (trigger held) and
-		// goes when it stops.
+		// Issue 4 job 3, issue 13: on a C4050 a document's read puts the tags in the field into
+		// its lines while F9 is held, with the RFID picture showing; it goes when F9 is released.
 		[Fact]
 		public void RfidPictureWhileReading ()
 		{
 			using (var app = AppRun.Start ("handheld/C4050")) {
 				Assert.True (app.WaitForForm ("BarcodeLoginForm"));
-				app.UseRfidReader ();
+				app.Execute ("tap Кладовщик");
+				Assert.True (app.WaitForForm ("MainForm"));
+				app.Execute ("tap Приход");
+				Assert.True (app.WaitForScreen ("\"Сканируйте\""));
 				app.Execute ("tag E2000017221101441890ABCD");
+				app.Execute ("tag E2801160600002054E2A7B1CAABBCCDD");
 				app.Execute ("key down F9");
 				Assert.True (app.WaitForScreen ("ImageView [RFID 4] \"image alert32_rfid\""));
+				Assert.True (app.WaitForScreen ("\"E2000017221101441890ABCD\""));
+				Assert.True (app.WaitForScreen ("\"E2801160600002054E2A7B1CAABBCCDD\""));
 				app.Execute ("key up F9");
 				Assert.True (app.WaitForScreenWithout ("[RFID"));
 			}

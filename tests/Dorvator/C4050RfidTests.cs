@@ -20,15 +20,18 @@ namespace Alnotor.Tests.Dorvator
 			return heard;
 		}
 
+		// Issue 13: F9 pressed and released before any read command (key-up left keyDowned set
+		// while the reader was Active) leaves the trigger working for the read given after.
 		[Fact]
-		public void WhileTriggeredInventoryReportsTheFieldsTags ()
+		public void TriggerBeforeAnyReadCommandStaysAlive ()
 		{
 			using (var run = new C4050Run ()) {
 				var app = run.App;
 				app.Tag (Epc96, "TID=E2003412");
-				app.Tag (Epc128);
+				app.Execute ("key down F9");
+				app.Execute ("key up F9");
 				app.Read (RfidBankId.None, 0, 0);
-				Assert.Equal (new[] { Epc96 + " tid=E2003412", Epc128 }, Trigger (app, 2).OrderBy (l => l));
+				Assert.Equal (Epc96 + " tid=E2003412", Trigger (app, 1).Single ());
 			}
 		}
 

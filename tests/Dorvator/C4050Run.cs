@@ -11,8 +11,8 @@ using UHF = Com.Dorvivex.Deviceapi.RFIDWithUHF;
 namespace Alnotor.Tests.Dorvator
 {
 	// The app started by AndroidHost on a C4050 in its own AppDomain (as AppRun does), with the
-	// device's RFID reader set up as the framework would (nothing in the app starts it yet):
-	// Initialize, TurnOn, and each read or write result kept as a line.
+	// device's RFID reader driven directly for what no screen does (reads of a bank, writes,
+	// power): Initialize, TurnOn, and each read or write result kept as a line.
 	public sealed class C4050Run : IDisposable
 	{
 		readonly AppDomain domain;

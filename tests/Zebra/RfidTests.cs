@@ -12,14 +12,16 @@ namespace Alnotor.Tests.Zebra
 	{
 		const string Epc = "300833B2DDD9014000000001";
 
-		// Job 4: TC20 with the RFD2000 sled: a plain EPC inventory on the trigger reports the tag
-		// in the field (with its PC), a write to that tag locks the bank it wrote, the power set stays set.
+		// Job 4, issue 13: TC20 with the RFD2000 sled: a document's read puts the tag the trigger
+		// reads into its lines (the sled reports its PC), a write to that tag locks the bank it
+		// wrote, the power set stays set.
 		[Fact]
 		public void SledInventoryWriteLockAndPower ()
 		{
 			using (var run = ZebraRun.Start ("Zebra Technologies/TC20")) {
-				Assert.Equal ("Connected", run.Call (Prepare));
+				Assert.Equal ("Connected", Prepare (run));
 				run.Execute ("tag " + Epc, "key down 285");
+				Assert.True (run.WaitForScreen ("\"" + Epc + "\""));
 				Assert.Equal (Epc + " PC 3000", run.Call (FirstRead));
 				run.Execute ("key up 285");
 				Assert.Equal ("written CAFE0001, locked USER", run.Call (WriteUserAndLock));
@@ -32,7 +34,7 @@ namespace Alnotor.Tests.Zebra
 		public void PermanentUnlockUnlocks ()
 		{
 			using (var run = ZebraRun.Start ("Zebra Technologies/TC20")) {
-				Assert.Equal ("Connected", run.Call (Prepare));
+				Assert.Equal ("Connected", Prepare (run));
 				run.Execute ("tag " + Epc);
 				Assert.Equal ("written CAFE0001, locked ", run.Call (WriteUserAndPermaUnlock));
 			}
@@ -44,7 +46,7 @@ namespace Alnotor.Tests.Zebra
 		public void EpcBankWriteIsReadBack ()
 		{
 			using (var run = ZebraRun.Start ("Zebra Technologies/TC20")) {
-				Assert.Equal ("Connected", run.Call (Prepare));
+				Assert.Equal ("Connected", Prepare (run));
 				run.Execute ("tag " + Epc);
 				Assert.Equal ("written", run.Call (WriteEpc));
 				run.Execute ("key down 285");
@@ -70,15 +72,22 @@ namespace Alnotor.Tests.Zebra
 
 		static RfidReader Reader => CommonDevice.Current.RfidReader;
 
-		// What the app's RFID form does: initialise, give the read command, turn on.
-		static string Prepare ()
+		// Logged in, a document of the demo's "Приход" open: its read has the reader connected and
+		// on; the test hears the reader's results.
+		static string Prepare (ZebraRun run)
 		{
-			Reader.Initialize ();
+			run.Execute ("tap Кладовщик");
+			Assert.True (run.WaitForScreen ("Приход"));
+			run.Execute ("tap Приход");
+			Assert.True (run.WaitForScreen ("\"Сканируйте\""));
+			return run.Call (Listen);
+		}
+
+		static string Listen ()
+		{
 			Reader.TagsRead += (s, e) => { lock (read) read.AddRange (e.Tags); };
 			Reader.TagsWritten += (s, e) => written = "written";
 			Reader.WriteFailed += (s, e) => written = "failed " + e.Error?.Message;
-			Reader.ReadTags (new RfidReadCommand ());
-			Reader.TurnOn ();
 			return Reader.State.ToString ();
 		}
 

@@ -25,6 +25,9 @@ namespace Alnotor.Tests.Zebra
 
 		public void Execute (params string[] lines) => run.Execute (lines);
 
+		// Waits until the screen shows the text (10 s at most).
+		public bool WaitForScreen (string text) => run.WaitForScreen (text);
+
 		// A static method run in the app's domain.
 		public T Call<T> (Func<T> step) => run.Call (step);
 
@@ -61,6 +64,8 @@ namespace Alnotor.Tests.Zebra
 			}
 
 			public T Call<T> (Func<T> step) => step ();
+
+			public bool WaitForScreen (string text) => WaitFor (() => host.Screen ().Contains (text));
 
 			public override object InitializeLifetimeService () => null;
 		}

@@ -73,6 +73,7 @@ namespace Alnotor.Warehouse.Compact
 			FormStack.Invoke (() => {
 				reading = true;
 				CommonDevice.UpdateScanner (this);
+				Prompt.Text = LR.Get ("Сканируйте");
 			});
 			readEnded.WaitOne ();
 			if (reader != null) {
@@ -103,6 +104,7 @@ namespace Alnotor.Warehouse.Compact
 				return;
 			reading = false;
 			CommonDevice.UpdateScanner (this);
+			Prompt.Text = Text;
 			readEnded.Set ();
 		}
 	}
