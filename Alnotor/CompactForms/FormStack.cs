@@ -32,7 +32,8 @@ namespace Alnotor.CompactForms
 
 		public static void Show (Type formType) => Show (formType, true);
 
-		// visible = false: the form works without taking the screen (handlers run unseen).
+		// visible = false: the form works without taking the screen (handlers run unseen) unless
+		// it asks for it on load.
 		public static void Show (Type formType, bool visible)
 		{
 			var form = (Form) Activator.CreateInstance (formType);
@@ -41,7 +42,7 @@ namespace Alnotor.CompactForms
 				stack.Add (form);
 			Invoke (() => {
 				form.Load (OwnerForm);
-				if (visible)
+				if (form.Visible)
 					Display (form);
 			});
 		}
@@ -76,7 +77,8 @@ namespace Alnotor.CompactForms
 			owner.MenuItems.Clear ();
 			foreach (var item in form.MenuItems)
 				owner.MenuItems.Add (item);
-			if (owner.ActionBarManager != null && form.Text != null)
+			// A brand name, once applied, stays the title.
+			if (owner.ActionBarManager != null && form.Text != null && !Warehouse.Compact.Rebranding.HasBrandNameApplied)
 				owner.ActionBarManager.SetTitle (form.Text);
 			Warehouse.Compact.CommonDevice.UpdateScanner (form);
 			owner.ActionBarManager?.SetActionBarVisibility (owner.ActionBarShowDefault);

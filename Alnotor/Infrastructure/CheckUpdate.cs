@@ -26,7 +26,7 @@ namespace Alnotor.Infrastructure
 		public static event DownloadProgressChangedEventHandler DownloadProgress;
 		public static event AsyncCompletedEventHandler DownloadComplete;
 
-		public const string AppProductName = "MobileSMARTS";
+		public const string AppProductName = "Alnotor";
 
 		// Asks the server; the plug-ins are the packages installed beside the app, by name.
 		public static void Check (string serverUrl)
@@ -40,8 +40,10 @@ namespace Alnotor.Infrastructure
 				FilePath = (string) e.Attribute ("url"),
 			}).ToList ();
 
+			// The version the user declined with "don't ask again" is not offered again.
 			var current = typeof (CheckUpdate).Assembly.GetName ().Version;
-			var app = all.FirstOrDefault (s => s.ProductName == AppProductName && s.Version > current);
+			var declined = Android.Preferences.PreferenceManager.GetDefaultSharedPreferences (Common.Context).GetString ("LastCheckUpdateVersion", null);
+			var app = all.FirstOrDefault (s => s.ProductName == AppProductName && s.Version > current && s.Version.ToString () != declined);
 			if (app != null)
 				UpdateAvailable?.Invoke (app, EventArgs.Empty);
 			else

@@ -80,10 +80,24 @@ namespace Alnotor.Tests.Plugins
 			}
 		}
 
-		// Job 3; once the plug-in is let go, its scanner takes no more broadcasts.
+		// Job 3, as the app runs it on UBX/EA600: after the trigger each read reaches the main form,
+		// typed by the code id the device sends with it (one the plug-in's table lacks: Unknown);
+		// once the plug-in is let go, its scanner takes no more broadcasts.
 		[Fact]
 		public void Ea600DecodeBroadcastReachesAppWithType ()
 		{
+			using (var app = Alnotor.Tests.App.AppRun.Start ("UBX/EA600")) {
+				Assert.True (app.WaitForForm ("BarcodeLoginForm"));
+				app.Execute ("tap Кладовщик");
+				Assert.True (app.WaitForForm ("MainForm"));
+				app.Execute ("key down 65535");
+				foreach (var read in new[] { "4607001234567 EAN-13 Ean13", "QR-1 QRCode QRCode", "IMB-1 Postal4state Unknown" }) {
+					var f = read.Split (' ');
+					app.Execute ("scan " + f[0] + " " + f[1]);
+					Assert.True (HostRuntime.WaitFor (() => app.Screen ().Contains ("\n" + f[0] + "\""), 15000));
+					Assert.Contains ("Scan: " + f[0] + " (" + f[2] + ")", app.NewLog ());
+				}
+			}
 			using (var device = Connect (Ea600)) {
 				device.Scanner.TurnOn ();
 				HostInput.QueueBarcode ("4607001234567", "EAN13");
@@ -96,15 +110,14 @@ namespace Alnotor.Tests.Plugins
 				Assert.DoesNotContain (Log.Entries, l => l.Contains ("Plug-in scan: 1 "));
 		}
 
-		// Job 4.
+		// Job 4: the scanner settings entry of the app's settings (from the main form's drawer)
+		// opens the plug-in's settings screen.
 		[Fact]
-		public void Ea600SettingsScreenOpensFromPlugin ()
+		public void Ea600SettingsScreenOpensFromAppSettings ()
 		{
-			using (var device = Connect (Ea600)) {
-				Assert.True (device.Scanner.IsSettingsAvailable);
-				device.Scanner.ShowSettings ();
-				Assert.True (HostRuntime.WaitFor (() => HostRuntime.CurrentActivity is ScannerSettingsActivity));
-				HostRuntime.Invoke (() => HostRuntime.CurrentActivity.Finish ());
+			using (var app = Alnotor.Tests.App.AppRun.Start ("UBX/EA600")) {
+				Alnotor.Tests.Zebra.SettingsTests.OpenScannerSettings (app);
+				Assert.True (app.WaitForScreen ("[ScannerSettingsActivity]"));
 			}
 		}
 	}
