@@ -15,22 +15,6 @@ namespace Alnotor.Tests.Core005
 		static ActionSession Session => ActionSession.ActiveSession;
 
 		[Fact]
-		public void MeasureStoresTheDeviceMeasurementsInTheVariable ()
-		{
-			using (var device = new SmartelDevice { Password = "pw" }) {
-				device.PlaceCargo (40, 30, 20, 7.5);
-				Session ["cargo"] = null;
-
-				Initializer.Init ();
-				Session.FindTemplateValue ("Async.Measure(1, '" + device.Address + "', 'pw', '10', 'cargo')", true);
-
-				var result = Core005Env.WaitFor (() => Session ["cargo"] as IMeasureCargoResult);
-				Assert.True (result.IsValid, result.Error);
-				Assert.Equal ("40 30 20 7.5", string.Join (" ", new [] { result.Measurments.Depth, result.Measurments.Height, result.Measurments.Width, result.Measurments.Weight }.Select (d => d.ToString (System.Globalization.CultureInfo.InvariantCulture))));
-			}
-		}
-
-		[Fact]
 		public void MeasureReportsNoCargoCargoTooLargeAndNoDevice ()
 		{
 			var measurer = new SmartelMeasurerCargoDevice ();

@@ -19,7 +19,11 @@ namespace Alnotor.Warehouse.Compact
 
 		public object this [string name] {
 			get { return variables [name]; }
-			set { variables [name] = value; }
+			set {
+				variables [name] = value;
+				// What a script, or a call it started, puts in the session shows in the log.
+				Log.Write (name + " = " + Newtonsoft.Json.JsonConvert.SerializeObject (value), Log.LogType.Detailed);
+			}
 		}
 
 		public Document Document {
@@ -49,7 +53,7 @@ namespace Alnotor.Warehouse.Compact
 
 		public object GetVariableValue (string name) => variables [name];
 
-		public void SetVariableValue (string name, object value) => variables [name] = value;
+		public void SetVariableValue (string name, object value) => this [name] = value;
 
 		public object GetPropertyValue (object obj, string propertyName)
 		{

@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Xml.Linq;
 
 namespace Alnotor.Warehouse.Compact
@@ -11,7 +12,9 @@ namespace Alnotor.Warehouse.Compact
 		// <documentTypes><documentType name=".." virtual="false">actions</documentType></documentTypes>
 		// <operations><operation name="..">actions</operation></operations>
 		// <onStart>actions</onStart> <onExit>actions</onExit>
-		// where the actions, run in order, are <script>expression</script> and <read />.
+		// where the actions, run in order, are <script>expression</script> and <read />;
+		// <section name="globalVars"><add key=".." value=".." /></section>: the global variables
+		// (FtpServer, FtpUser, FtpPassword: where 005 uploads pictures).
 		static void LoadEnvironment (XElement root)
 		{
 			var warehouses = new WarehouseCollection ();
@@ -36,6 +39,8 @@ namespace Alnotor.Warehouse.Compact
 			foreach (var e in root.Element ("operations")?.Elements ("operation") ?? new XElement[0])
 				operations.Add (LoadOperation (e));
 
+			foreach (var e in root.Elements ("section").Where (s => (string) s.Attribute ("name") == "globalVars").Elements ("add"))
+				GlobalVars.GetOne ().SetField ((string) e.Attribute ("key"), (string) e.Attribute ("value"));
 			UserGroup.Load (root.Element ("groups"));
 			Environment.DocumentTypes = types;
 			Environment.Warehouses = warehouses;
