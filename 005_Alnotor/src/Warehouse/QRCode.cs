@@ -223,6 +223,8 @@ namespace Alnotor.Warehouse
             }
             else
             {
+                if (document.DocumentType == null)
+                    throw new Exception(string.Format("Не найден тип документа в конфигурации '{0}'", document.DocumentTypeName));
                 _converter.ExportDocument(document, document.DocumentType, null, out filepath2);
             }
             XmlDocument xmlDoc = new XmlDocument();

@@ -22,7 +22,7 @@ namespace Alnotor.Warehouse.Compact
 			set {
 				variables [name] = value;
 				// What a script, or a call it started, puts in the session shows in the log.
-				Log.Write (name + " = " + Newtonsoft.Json.JsonConvert.SerializeObject (value), Log.LogType.Detailed);
+				Log.Write (name + " = " + Newtonsoft.Json.JsonConvert.SerializeObject (value, new Newtonsoft.Json.JsonSerializerSettings { ReferenceLoopHandling = Newtonsoft.Json.ReferenceLoopHandling.Ignore }), Log.LogType.Detailed);
 			}
 		}
 
