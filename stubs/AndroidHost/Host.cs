@@ -37,7 +37,7 @@ namespace AndroidHost
 			HostRuntime.ResourceDirectory = Path.Combine (baseDir, "Resources");
 			HostRuntime.AssetDirectory = Path.Combine (baseDir, "Assets");
 			HostRuntime.ResourceClass = typeof (MobileSMARTS.Resource);
-			Alnotor.Warehouse.PathConfiguration.MainPath = Path.Combine (HostRuntime.DataDirectory, "MobileSMARTS");
+			Alnotor.Warehouse.PathConfiguration.MainPath = Path.Combine (HostRuntime.DataDirectory, "Alnotor");
 			lock (Alnotor.Log.Entries)
 				logPrinted = Alnotor.Log.Entries.Count;
 		}

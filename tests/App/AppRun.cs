@@ -28,7 +28,7 @@ namespace Alnotor.Tests.App
 		public static string DataWithApplication (string configuration)
 		{
 			var data = NewDataDirectory ();
-			var main = Path.Combine (data, "MobileSMARTS");
+			var main = Path.Combine (data, "Alnotor");
 			Directory.CreateDirectory (Path.Combine (main, "Apps"));
 			Directory.CreateDirectory (Path.Combine (main, "Documents", "app"));
 			File.WriteAllText (Path.Combine (main, "Apps", "app.xml"), "<app id=\"app\" name=\"Склад\" demo=\"false\" type=\"\" server=\"\" configuration=\"\" documents=\"\" />");

@@ -11,7 +11,7 @@ namespace Alnotor.Tests.App
 		public void UnreadableApplicationShowsErrorThenSelection ()
 		{
 			var data = AppRun.NewDataDirectory ();
-			var main = Path.Combine (data, "MobileSMARTS");
+			var main = Path.Combine (data, "Alnotor");
 			Directory.CreateDirectory (Path.Combine (main, "Apps"));
 			Directory.CreateDirectory (Path.Combine (main, "Documents", "bad"));
 			File.WriteAllText (Path.Combine (main, "Apps", "bad.xml"), "<app id=\"bad\" name=\"Склад\" demo=\"false\" type=\"\" server=\"\" configuration=\"\" documents=\"\" />");

@@ -20,7 +20,7 @@ namespace Alnotor.Tests.App
 		public void LogosAndBrandNameOfTheApplicationAreUsed ()
 		{
 			var data = AppRun.NewDataDirectory ();
-			var main = Path.Combine (data, "MobileSMARTS");
+			var main = Path.Combine (data, "Alnotor");
 			Logo (Path.Combine (main, "Rebranding"), "splash.png", 1);
 			Logo (Path.Combine (main, "Documents", "demo", "Rebranding"), "splash.png", 2);
 			Logo (Path.Combine (main, "Documents", "demo", "Rebranding"), "side.png", 3);

@@ -12,7 +12,7 @@ namespace Alnotor.Tests.App
 		static AppRun CheckUpdates (AndroidHost.UpdateServer server)
 		{
 			var data = AppRun.NewDataDirectory ();
-			var main = Path.Combine (data, "MobileSMARTS");
+			var main = Path.Combine (data, "Alnotor");
 			Directory.CreateDirectory (Path.Combine (main, "Apps"));
 			Directory.CreateDirectory (Path.Combine (main, "Documents", "upd"));
 			File.WriteAllText (Path.Combine (main, "Apps", "upd.xml"), "<app id=\"upd\" name=\"Склад\" demo=\"false\" type=\"\" server=\"\" configuration=\"\" documents=\"\" />");
