@@ -2,14 +2,17 @@
 // caller's part with the inputs on its command line and prints what comes back.
 using System;
 using System.Collections;
+using System.Collections.Concurrent;
 using System.IO;
 using System.Linq;
 using System.Threading;
 using Alnotor.Compact.Core.CYSANO;
+using Alnotor.Barcoding;
 using Alnotor.CompactForms;
 using Alnotor.Data.Convertion;
 using Alnotor.RFID;
 using Alnotor.Warehouse;
+using Alnotor.Warehouse.Compact;
 using Android.App;
 using Android.Device;
 using Android.Runtime;
@@ -40,8 +43,9 @@ namespace Alnotor.Examples
 			case "urovo": Urovo (int.Parse (a [0])); break;
 			case "exchange": Exchange (a [0], a [1], a [2], a [3], a [4], a.Skip (5).ToArray ()); break;
 			case "rfid": Rfid (a [0], a [1], a [2], (LockPayload) Enum.Parse (typeof (LockPayload), a [3]), uint.Parse (a [4])); break;
+			case "barcodetypes": BarcodeTypes (a [0], a [1], (BarcodeType) Enum.Parse (typeof (BarcodeType), a [2]), a.Skip (3).ToArray ()); break;
 			default:
-				Console.WriteLine ("commands: pmengine, qpos, paycontroller, commonslang, fptr, urovo, exchange, rfid (see README)");
+				Console.WriteLine ("commands: pmengine, qpos, paycontroller, commonslang, fptr, urovo, exchange, rfid, barcodetypes (see README)");
 				return 1;
 			}
 			return 0;
@@ -194,6 +198,39 @@ namespace Alnotor.Examples
 			reader.WriteTags (command, true);
 			done.WaitOne (60000);
 			Console.WriteLine ("tag USER=" + HexString.GetString (tag.Banks ["USER"]) + " locked " + string.Join (",", tag.Locked));
+		}
+
+		// 001 (C4000), 002 (Zebra), 010 (Newland N2s), 011 (EA600): the scanner the app makes for
+		// the device when it starts there; its settings backed up, one barcode type only, each
+		// barcode scanned (with the trigger key, "-" for none), the settings restored, scanned again.
+		static void BarcodeTypes (string device, string key, BarcodeType type, string[] scans)
+		{
+			var host = new AndroidHost.Host (device);
+			host.StartApp ();
+			HostRuntime.WaitFor (() => CommonDevice.ListenedScanner?.IsTurnedOn == true, 30000);
+			var scanner = CommonDevice.ListenedScanner;
+			var reads = new BlockingCollection<string> ();
+			scanner.Scanned += (s, e) => reads.Add (e.Barcode + " " + e.BarcodeType);
+			scanner.BackupSymbologySettings ();
+			scanner.EnableBarcodeType (type, true);
+			Console.WriteLine ("only " + type);
+			Scan (host, scanner, key, scans, reads);
+			scanner.RestoreSymbologySettings ();
+			Console.WriteLine ("restored");
+			Scan (host, scanner, key, scans, reads);
+		}
+
+		static void Scan (AndroidHost.Host host, BarcodeScanner scanner, string key, string[] scans, BlockingCollection<string> reads)
+		{
+			for (int i = 0; i + 1 < scans.Length; i += 2) {
+				HostRuntime.WaitFor (() => scanner.IsTurnedOn);
+				Devices.HostInput.QueueBarcode (scans [i], scans [i + 1]);
+				if (key != "-")
+					host.Execute ("key down " + key);
+				Console.WriteLine ("scan " + scans [i] + " (" + scans [i + 1] + "): " + (reads.TryTake (out var read, 3000) ? "read " + read : "not read"));
+				if (key != "-")
+					host.Execute ("key up " + key);
+			}
 		}
 	}
 }

@@ -1,4 +1,7 @@
+using System;
 using System.Collections.Concurrent;
+using System.Diagnostics;
+using System.IO;
 using Alnotor.Barcoding;
 using Alnotor.Warehouse.Compact;
 using Alnotor.Warehouse.Compact.Plugins;
@@ -108,6 +111,17 @@ namespace Alnotor.Tests.Plugins
 			HostRuntime.WaitIdle ();
 			lock (Log.Entries)
 				Assert.DoesNotContain (Log.Entries, l => l.Contains ("Plug-in scan: 1 "));
+		}
+
+		// Job 2 on the EA600, by the examples' barcodetypes command on the scanner the app binds
+		// there: only the type enabled is read, with its type; once restored, both are.
+		[Fact]
+		public void Ea600ReadsOnlyTheEnabledTypeUntilRestored ()
+		{
+			var examples = Path.Combine (AppDomain.CurrentDomain.BaseDirectory, "../../../../examples/bin/Debug/net48/Examples.exe");
+			var run = Process.Start (new ProcessStartInfo ("mono", "\"" + examples + "\" barcodetypes UBX/EA600 - Code39 ABC-1 \"Code 39\" 4607001234567 EAN-13") { UseShellExecute = false, RedirectStandardOutput = true });
+			Assert.Equal (new[] { "only Code39", "scan ABC-1 (Code 39): read ABC-1 Code39", "scan 4607001234567 (EAN-13): not read", "restored",
+				"scan ABC-1 (Code 39): read ABC-1 Code39", "scan 4607001234567 (EAN-13): read 4607001234567 Ean13", "" }, run.StandardOutput.ReadToEnd ().Split ('\n'));
 		}
 
 		// Job 4: the scanner settings entry of the app's settings (from the main form's drawer)
