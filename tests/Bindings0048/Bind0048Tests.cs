@@ -137,6 +137,8 @@ namespace Alnotor.Tests.Bindings0048
 			Assert.Equal ("Cash Register", WordUtils.Capitalize (text.ToString ()));
 			var at = new DateTime (2026, 12, 13, 11, 40, 5, DateTimeKind.Local);
 			Assert.Equal ("2026-12-13 11 o'clock", FastDateFormat.GetInstance ("yyyy-MM-dd HH 'o''clock'").Format (new DateTimeOffset (at).ToUnixTimeMilliseconds ()));
+			Assert.Equal ("", FastDateFormat.GetInstance ("").Format (0));
+			Assert.Throws<Java.Lang.IllegalArgumentException> (() => FastDateFormat.GetInstance ("dd.MM.yyyy q"));
 		}
 
 		// The driver keeps what was put; the Fptr object is made through JNI, as the binding has

@@ -19,11 +19,11 @@ namespace Devices.Qpos
 
 		public string format (long millis)
 		{
-			return DateTimeOffset.FromUnixTimeMilliseconds (millis).ToLocalTime ().ToString (net.Length == 1 ? "%" + net : net);
+			return net == "" ? "" : DateTimeOffset.FromUnixTimeMilliseconds (millis).ToLocalTime ().ToString (net.Length == 1 ? "%" + net : net);
 		}
 
 		// Java pattern letters to .NET custom format; quoted text stays literal, and '' is a quote
-		// inside quoted text or out of it.
+		// inside quoted text or out of it. Another letter is refused as an illegal component.
 		static string ToNet (string p)
 		{
 			var sb = new StringBuilder ();
@@ -40,7 +40,9 @@ namespace Devices.Qpos
 					while (i + n < p.Length && p [i + n] == c) n++;
 					sb.Append (c == 'S' ? new string ('f', n) : c == 'a' ? "tt" : c == 'E' ? (n >= 4 ? "dddd" : "ddd") : new string (c, n));
 					i += n - 1;
-				} else if (quoted || char.IsLetter (c) || c == '"' || c == '\\' || c == '%')
+				} else if (!quoted && (c >= 'a' && c <= 'z' || c >= 'A' && c <= 'Z'))
+					throw new Java.Lang.IllegalArgumentException ("Illegal pattern component: " + c);
+				else if (quoted || char.IsLetter (c) || c == '"' || c == '\\' || c == '%')
 					sb.Append ('\\').Append (c);
 				else
 					sb.Append (c);
