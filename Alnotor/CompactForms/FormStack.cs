@@ -36,6 +36,9 @@ namespace Alnotor.CompactForms
 		// it asks for it on load.
 		public static void Show (Type formType, bool visible)
 		{
+			// A form is not put over one of its own type (the forced login and the start's login).
+			if (Current?.GetType () == formType)
+				return;
 			var form = (Form) Activator.CreateInstance (formType);
 			form.Visible = visible;
 			lock (stack)
@@ -77,7 +80,7 @@ namespace Alnotor.CompactForms
 			owner.MenuItems.Clear ();
 			foreach (var item in form.MenuItems)
 				owner.MenuItems.Add (item);
-			// A brand name, once applied, stays the title.
+			// An application's brand name, once applied, stays the title until it is left.
 			if (owner.ActionBarManager != null && form.Text != null && !Warehouse.Compact.Rebranding.HasBrandNameApplied)
 				owner.ActionBarManager.SetTitle (form.Text);
 			Warehouse.Compact.CommonDevice.UpdateScanner (form);

@@ -28,7 +28,8 @@ namespace Alnotor.Infrastructure
 
 		public const string AppProductName = "Alnotor";
 
-		// Asks the server; the plug-ins are the packages installed beside the app, by name.
+		// Asks the server; the plug-ins are the packages installed beside the app, by name. The app
+		// and each plug-in are offered their newest version.
 		public static void Check (string serverUrl)
 		{
 			string xml;
@@ -38,7 +39,7 @@ namespace Alnotor.Infrastructure
 				ProductName = (string) e.Attribute ("product"),
 				Version = Version.Parse ((string) e.Attribute ("version")),
 				FilePath = (string) e.Attribute ("url"),
-			}).ToList ();
+			}).OrderByDescending (s => s.Version).ToList ();
 
 			// The version the user declined with "don't ask again" is not offered again.
 			var current = typeof (CheckUpdate).Assembly.GetName ().Version;
@@ -50,7 +51,7 @@ namespace Alnotor.Infrastructure
 				UpdateUnavailable?.Invoke (null, EventArgs.Empty);
 
 			var installed = Common.Context.PackageManager.GetInstalledPackages (Android.Content.PM.PackageInfoFlags.None);
-			var plugins = all.Where (s => installed.Any (p => p.PackageName == s.ProductName && Version.Parse (p.VersionName) < s.Version)).ToArray ();
+			var plugins = all.Where (s => installed.Any (p => p.PackageName == s.ProductName && Version.Parse (p.VersionName) < s.Version)).GroupBy (s => s.ProductName).Select (g => g.First ()).ToArray ();
 			if (plugins.Length > 0)
 				PluginsUpdateAvailable?.Invoke (plugins, EventArgs.Empty);
 		}

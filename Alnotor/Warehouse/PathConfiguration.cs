@@ -47,12 +47,15 @@ namespace Alnotor.Warehouse
 	/// </summary>
 	public partial class GlobalVars : Expandable
 	{
-		static readonly GlobalVars one = new GlobalVars ();
+		static GlobalVars one = new GlobalVars ();
 
 		public static GlobalVars GetOne ()
 		{
 			return one;
 		}
+
+		// Each application starts with its own, none of the previous one's.
+		internal static void Reset () => one = new GlobalVars ();
 	}
 
 	/// <summary>

@@ -5,8 +5,8 @@ namespace Alnotor.Tests.App
 {
 	public class IntentTests
 	{
-		const string Config = "<configuration><warehouses><warehouse id=\"7\" name=\"Склад 7\" /></warehouses>"
-			+ "<users><user id=\"70\" name=\"Оператор 7\" password=\"\" warehouses=\"7\" /><user id=\"71\" name=\"Оператор 8\" password=\"\" warehouses=\"7\" /></users></configuration>";
+		const string Config = "<configuration><warehouses><warehouse id=\"7\" name=\"Склад 7\" /><warehouse id=\"9\" name=\"Склад 9\" /></warehouses>"
+			+ "<users><user id=\"70\" name=\"Оператор 7\" password=\"\" warehouses=\"7\" /><user id=\"71\" name=\"Оператор 8\" password=\"\" warehouses=\"7,9\" /></users></configuration>";
 
 		// Issue 4 job 1: a mobilesmarts:// link registers the application the manager server
 		// publishes and opens it (its users at the login).
@@ -24,7 +24,8 @@ namespace Alnotor.Tests.App
 		}
 
 		// Issue 17: the server refuses the device an application that needs authorization until a
-		// user with rights on it logs in; a user without them is told so and asked again.
+		// user with rights on it logs in; a user without them is told so and asked again. His
+		// warehouse chosen, the main form shows.
 		[Fact]
 		public void LinkToAnApplicationNeedingAuthorizationForcesTheLogin ()
 		{
@@ -37,6 +38,8 @@ namespace Alnotor.Tests.App
 						app.Execute ("text Пароль 123");
 						app.Execute ("tap Войти");
 					}
+					Assert.True (app.WaitForForm ("WarehouseSelectionForm"));
+					app.Execute ("tap \"Склад 7\"");
 					Assert.True (app.WaitForForm ("MainForm"));
 					Assert.Contains ("\"Оператор 8 / Склад 7\"", app.Screen ());
 				}

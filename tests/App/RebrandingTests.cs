@@ -15,7 +15,7 @@ namespace Alnotor.Tests.App
 
 		// Issue 4 job 4: the app-wide splash logo while no application is known, the
 		// application's side logo and brand name (the title over its forms, issue 17) once it is
-		// open, and its splash logo on the next start.
+		// open and until it is left (issue 22), and its splash logo on the next start.
 		[Fact]
 		public void LogosAndBrandNameOfTheApplicationAreUsed ()
 		{
@@ -30,6 +30,11 @@ namespace Alnotor.Tests.App
 				Assert.Equal ("image splash 1x1", app.Splash ()[0]);
 				Assert.Contains ("ImageView #imgExampleImage \"image side 3x3\"", app.Screen ());
 				Assert.Contains ("Toolbar #toolbar [Toolbar] \"Склад Север\"", app.Screen ());
+				app.Execute ("tap Кладовщик");
+				Assert.True (app.WaitForForm ("MainForm"));
+				app.Execute ("tap \"Сменить приложение\"");
+				Assert.True (app.WaitForForm ("AppSelectionForm"));
+				Assert.Contains ("Toolbar #toolbar [Toolbar] \"Выбор приложения\"", app.Screen ());
 			}
 			using (var app = AppRun.Start ("unknown/unknown", data)) {
 				Assert.True (app.WaitForForm ("BarcodeLoginForm"));

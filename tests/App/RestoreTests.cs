@@ -6,7 +6,7 @@ namespace Alnotor.Tests.App
 	{
 		// Issue 4 job 2, issue 13: a document opened from the main form takes each scan as a line;
 		// killed with it open, the app comes back on it, and back returns to the main form of the
-		// same application, user and warehouse.
+		// same application, user and warehouse; a change of user then asks for the login.
 		[Fact]
 		public void DocumentFilledByScansComesBackAfterKill ()
 		{
@@ -32,6 +32,8 @@ namespace Alnotor.Tests.App
 				app.Execute ("back");
 				Assert.True (app.WaitForForm ("MainForm"));
 				Assert.Contains ("\"Кладовщик / Основной склад\"", app.Screen ());
+				app.Execute ("tap \"Сменить пользователя\"");
+				Assert.True (app.WaitForForm ("BarcodeLoginForm"));
 			}
 		}
 	}

@@ -25,7 +25,8 @@ namespace Alnotor.Tests.App
 		}
 	
 		// Issue 4 job 3, issue 13: on a C4050 a document's read puts the tags in the field into
-		// its lines while F9 is held, with the RFID picture showing; it goes when F9 is released.
+		// its lines while F9 is held, with the RFID picture showing; it goes when F9 is released,
+		// and when back ends the read with F9 still held.
 		[Fact]
 		public void RfidPictureWhileReading ()
 		{
@@ -42,6 +43,10 @@ namespace Alnotor.Tests.App
 				Assert.True (app.WaitForScreen ("\"E2000017221101441890ABCD\""));
 				Assert.True (app.WaitForScreen ("\"E2801160600002054E2A7B1CAABBCCDD\""));
 				app.Execute ("key up F9");
+				Assert.True (app.WaitForScreenWithout ("[RFID"));
+				app.Execute ("key down F9");
+				Assert.True (app.WaitForScreen ("[RFID"));
+				app.Execute ("back");
 				Assert.True (app.WaitForScreenWithout ("[RFID"));
 			}
 		}

@@ -1,3 +1,4 @@
+using System.IO;
 using System.Threading;
 using Devices.Smartel;
 using Xunit;
@@ -26,6 +27,35 @@ namespace Alnotor.Tests.App
 					}
 					Assert.Contains ("cargo = {\"Error\":\"\",\"IsValid\":true,\"Measurments\":{\"Depth\":40.0,\"Height\":30.0,\"Weight\":7.5,\"Width\":20.0}}", log);
 				}
+			}
+		}
+
+		// Issue 22: each application has its own global variables: after a change of application
+		// to one without globalVars a picture stays where it is, not sent to the first one's FTP.
+		[Fact]
+		public void GlobalVariablesAreThoseOfTheOpenApplication ()
+		{
+			const string users = "<warehouses><warehouse id=\"1\" name=\"Склад 1\" /></warehouses><users><user id=\"1\" name=\"Оператор\" password=\"\" warehouses=\"1\" /></users>";
+			var main = Path.Combine (AppRun.DataWithApplication ("<configuration><section name=\"globalVars\"><add key=\"FtpServer\" value=\"ftp://127.0.0.1:1/upload/\" /></section>" + users + "</configuration>"), "Alnotor");
+			var shot = Path.Combine (main, "shot.jpg");
+			File.WriteAllBytes (shot, new byte[] { 0xFF, 0xD8, 0xFF, 0xC0, 0, 11, 8, 0, 16, 0, 32, 1, 1, 0x11, 0, 0xFF, 0xD9 });
+			File.WriteAllText (Path.Combine (main, "Apps", "south.xml"), "<app id=\"south\" name=\"Юг\" demo=\"false\" type=\"\" server=\"\" configuration=\"\" documents=\"\" />");
+			Directory.CreateDirectory (Path.Combine (main, "Documents", "south"));
+			File.WriteAllText (Path.Combine (main, "Documents", "south", "configuration.xml"), "<configuration>" + users + "<documentTypes><documentType name=\"Фото\">"
+				+ "<script>Async.GetPicture(\"" + shot + "\", \"pic\")</script><read /><script>url = Async.AttachPicture(Document, pic)</script></documentType></documentTypes></configuration>");
+			using (var app = AppRun.Start ("unknown/unknown", Path.GetDirectoryName (main))) {
+				Assert.True (app.WaitForForm ("AppSelectionForm"));
+				app.Execute ("tap Склад");
+				Assert.True (app.WaitForForm ("MainForm"));
+				app.Execute ("tap \"Сменить приложение\"");
+				Assert.True (app.WaitForForm ("AppSelectionForm"));
+				app.Execute ("tap Юг");
+				Assert.True (app.WaitForForm ("MainForm"));
+				app.Execute ("tap Фото");
+				Assert.True (app.WaitForScreen ("\"Сканируйте\"") && SpinWait.SpinUntil (() => app.Variable ("pic") != null, 10000));
+				app.Execute ("back");
+				Assert.True (app.WaitForForm ("MainForm"));
+				Assert.Equal (shot, app.Variable ("url"));
 			}
 		}
 	}

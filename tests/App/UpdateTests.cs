@@ -25,11 +25,14 @@ namespace Alnotor.Tests.App
 		}
 
 		// Issue 4 job 7: a newer app and plug-in on the update server reach the start's
-		// handlers; the app's update, accepted, is downloaded and handed to the installer.
+		// handlers (the newest of each, issue 22); the app's update, accepted, is downloaded and
+		// handed to the installer.
 		[Fact]
 		public void UpdateIsOfferedDownloadedAndInstalled ()
 		{
 			using (var server = new AndroidHost.UpdateServer ()) {
+				server.Offer ("Alnotor", "2.0.0.0", "old.apk", Encoding.ASCII.GetBytes ("OLD"));
+				server.Offer ("alnotor.com.plugin.newlandn2sbarcodescanner", "8.0.0.0", "n2s-old.apk", Encoding.ASCII.GetBytes ("N2S"));
 				server.Offer ("Alnotor", "9.9.9.9", "app.apk", Encoding.ASCII.GetBytes ("APK"));
 				server.Offer ("alnotor.com.plugin.newlandn2sbarcodescanner", "9.0.0.0", "n2s.apk", Encoding.ASCII.GetBytes ("N2S"));
 				using (var app = CheckUpdates (server)) {
@@ -38,6 +41,8 @@ namespace Alnotor.Tests.App
 					app.Execute ("tap Да");
 					var file = app.Installed ().Single ().Substring ("file://".Length);
 					Assert.Equal ("APK", File.ReadAllText (file));
+					app.Execute ("tap Нет");
+					Assert.False (app.WaitForScreen ("версия 8.0.0.0"));
 				}
 			}
 		}

@@ -39,6 +39,7 @@ namespace Alnotor.Warehouse.Compact
 			foreach (var e in root.Element ("operations")?.Elements ("operation") ?? new XElement[0])
 				operations.Add (LoadOperation (e));
 
+			GlobalVars.Reset ();
 			foreach (var e in root.Elements ("section").Where (s => (string) s.Attribute ("name") == "globalVars").Elements ("add"))
 				GlobalVars.GetOne ().SetField ((string) e.Attribute ("key"), (string) e.Attribute ("value"));
 			UserGroup.Load (root.Element ("groups"));

@@ -161,6 +161,7 @@ namespace Alnotor.Warehouse.Compact
 			CurrentUser = null;
 			CurrentWarehouse = null;
 			FormStack.Session["currentUser"] = null;
+			Rebranding.HasBrandNameApplied = false;
 			LoadEnvironment (new XElement ("configuration"));
 		}
 

@@ -78,6 +78,7 @@ namespace Alnotor.Warehouse.Compact
 			readEnded.WaitOne ();
 			if (reader != null) {
 				reader.TagsRead -= TagsRead;
+				FormStack.Invoke (reader.StopReading);
 				reader.TurnOff ();
 			}
 		}

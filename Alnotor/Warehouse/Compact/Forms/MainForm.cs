@@ -16,9 +16,10 @@ namespace Alnotor.Warehouse.Compact
 				AddChoice (operation.Name, () => Open (operation, operation.DocumentTypeName == null ? null : new Document {
 					Id = System.Guid.NewGuid ().ToString ("N"), DocumentTypeName = operation.DocumentTypeName, CreateDate = System.DateTime.Now,
 					UserId = MainApp.CurrentUser?.Id, WarehouseId = MainApp.CurrentWarehouseId }));
-			// The document open when the app was killed comes back once the main form shows.
+			// The document open when the app was killed comes back once the main form shows; the
+			// quick run (restore, link) ends there, later logins ask.
 			var restored = DocumentStorage.Load (FormStack.Session.GetString ("OpenedDocumentTypeName"), FormStack.Session.GetString ("OpenedDocumentId"));
-			FormStack.Session["OpenedDocumentId"] = null;
+			FormStack.Session["OpenedDocumentId"] = FormStack.Session["QuickRun"] = null;
 			if (restored != null)
 				new Android.OS.Handler (Android.OS.Looper.MainLooper).Post (() => Open (Environment.Operations.FindByName (restored.DocumentTypeName), restored));
 			BarcodeLoginForm.RememberUser (MainApp.CurrentUser);
