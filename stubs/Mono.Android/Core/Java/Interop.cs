@@ -268,26 +268,6 @@ namespace Java.Interop
 				return want.Assembly.GetType (want.FullName + "Invoker") ?? want;
 			return want;
 		}
-
-		public static void RemoveEventHandler<TInterface, TImplementor> (ref WeakReference implementor, Func<TImplementor, bool> empty, Action<TInterface> unsetListener, Action<TImplementor> remove)
-			where TImplementor : Java.Lang.Object, TInterface
-		{
-			TImplementor impl = null;
-			if (implementor == null || !TryGet (implementor, out impl))
-				return;
-			remove (impl);
-			if (empty (impl)) {
-				unsetListener (impl);
-				impl.Dispose ();
-				implementor = null;
-			}
-		}
-
-		static bool TryGet<T> (WeakReference r, out T value) where T : class
-		{
-			value = r.Target as T;
-			return value != null;
-		}
 	}
 }
 
