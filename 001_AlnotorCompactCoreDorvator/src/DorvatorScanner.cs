@@ -135,7 +135,8 @@ namespace Alnotor.Compact.Core.Dorvator
 
         private void GetBarcode()
         {
-            // Loops until StopScan clears _scanning; each Scan call blocks until a code is read or
+            // Loops until StopScan clears _scanning or a newer worker thread replaces this one;
+            // each Scan call blocks until a code is read or
             // the reader's scan is stopped, then waits 100 ms before the next try.
             do
             {
@@ -148,7 +149,15 @@ namespace Alnotor.Compact.Core.Dorvator
                     Scanner_OnBarcode(strBarcode);
                 }
                 Thread.Sleep(SleepTime);
-            } while (_scanning);
+            } while (IsCurrentWorker());
+        }
+
+        private bool IsCurrentWorker()
+        {
+            lock (_lockObj)
+            {
+                return _scanning && _thread == Thread.CurrentThread;
+            }
         }
 
         private void StopScan()
