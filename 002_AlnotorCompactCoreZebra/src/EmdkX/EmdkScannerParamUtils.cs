@@ -136,12 +136,10 @@ namespace Alnotor.Compact.Core.Zebra.EmdkX
                 var decoder = property.GetValue(cfg.DecoderParams) as BaseDecoder;
                 if (decoder != null)
                 {
-                    var scannerName = GetDecoderPrintableName(decoder);
-                    // This uses a substring match, not equality. For example, a screen key
-                    // containing "Ean13" also contains "Ean1", so the first reflected decoder
-                    // whose name is contained in the key wins. If none matches, the fragment's
+                    // The whole screen key is compared, so only the decoder whose own screen key
+                    // equals it matches. If none matches, the fragment's
                     // screen is left unchanged.
-                    if (s.Contains(scannerName))
+                    if (s == GetDecoderCustomScreenKey(decoder))
                     {
                         parentFragment.PreferenceScreen = CreateCustomDecoderPreferenceScreen(decoder, ctw, parentFragment.PreferenceManager);
                         break;
