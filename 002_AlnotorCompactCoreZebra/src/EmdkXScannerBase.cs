@@ -540,8 +540,10 @@ namespace Alnotor.Compact.Core.Zebra
                 }
                 scanner = null;
 
-                emdkManager.Release(EMDKManager.FEATURE_TYPE.Barcode);
+                emdkManager?.Release(EMDKManager.FEATURE_TYPE.Barcode);
                 emdkManager = null;
+                barcodeManager = null;
+                openedScannerService = false;
             }
         }
 
