@@ -145,6 +145,13 @@ namespace Alnotor.Compact.Core.Zebra
                 {
                 }
 
+                if (readTimer != null)
+                {
+                    readTimer.Change(Timeout.Infinite, Timeout.Infinite);
+                    readTimer.Dispose();
+                    readTimer = null;
+                }
+
                 turnedOn = false;
                 rfidReaderState = RfidReaderState.On;
                 OnStateChanged();
@@ -312,6 +319,9 @@ namespace Alnotor.Compact.Core.Zebra
             if (command == null)
                 throw new System.ArgumentNullException("command");
             
+            if (reader == null)
+                return;
+
             reader.Actions.TagAccess.OperationSequence.DeleteAll();
             reader.Actions.PreFilters.DeleteAll();
             reader.Actions.PurgeTags();
@@ -338,6 +348,8 @@ namespace Alnotor.Compact.Core.Zebra
                 throw new System.ArgumentNullException("command");
             if (command.WriteParams.Count == 0)
                 throw new System.ArgumentException("Банки для записи не заданы.");
+            if (reader == null)
+                return;
             lock(_writeStateLock)
             {
                 LoadBannedTags();
@@ -1092,6 +1104,13 @@ namespace Alnotor.Compact.Core.Zebra
         /// </summary>
         void Shutdown()
         {
+            if (readTimer != null)
+            {
+                readTimer.Change(Timeout.Infinite, Timeout.Infinite);
+                readTimer.Dispose();
+                readTimer = null;
+            }
+
             if (reader != null)
             {
                 if (reader.IsConnected)
@@ -1115,6 +1134,7 @@ namespace Alnotor.Compact.Core.Zebra
             }
             reader = null;
             initialized = false;
+            rfidReaderState = RfidReaderState.Off;
             OnStateChanged();
         }
 
