@@ -50,14 +50,15 @@ namespace Alnotor.Compact.Core.CYSANO
         /// not locked, so concurrent first use of a type can fail.
         /// </summary>
         private static Dictionary<Type, XmlSerializer> _dictSerializers = new Dictionary<Type, XmlSerializer>();
+        private static Dictionary<Type, XmlSerializer> _dictWriteSerializers = new Dictionary<Type, XmlSerializer>();
         public static T Deserialize<T>(TextReader reader)
         {
             try
             {
                 var t = typeof(T);
                 XmlSerializer xmlSerializer;
-                // The cache is shared with Serialize, so a type serialized first keeps its
-                // namespace-less serializer for later deserialization too.
+                // Serialize keeps its own cache, so serializers here are always built with the
+                // default namespace.
                 if (!_dictSerializers.TryGetValue(t, out xmlSerializer))
                 {
                     xmlSerializer = new XmlSerializer(t, DEFAULT_NAMESPACE);
@@ -95,10 +96,10 @@ namespace Alnotor.Compact.Core.CYSANO
                 var t = obj.GetType();
 
                 XmlSerializer xmlSerializer;
-                if (!_dictSerializers.TryGetValue(t, out xmlSerializer))
+                if (!_dictWriteSerializers.TryGetValue(t, out xmlSerializer))
                 {
                     xmlSerializer = new XmlSerializer(t);
-                    _dictSerializers.Add(t, xmlSerializer);
+                    _dictWriteSerializers.Add(t, xmlSerializer);
                 }
 
                 using (StringWriter strWriter = new StringWriter())
