@@ -325,7 +325,16 @@ namespace Alnotor.Data.Convertion
 				bDoc = mem.ToArray();
 			}
 
-			return Encoding.UTF8.GetString(bDoc);
+			using (StreamReader reader = new StreamReader(new MemoryStream(bDoc), GetDeclaredEncoding(destDocument), true))
+				return reader.ReadToEnd();
+		}
+
+		private static Encoding GetDeclaredEncoding(XmlDocument document)
+		{
+			XmlDeclaration decl = document.FirstChild as XmlDeclaration;
+			if (decl != null && !string.IsNullOrEmpty(decl.Encoding))
+				return Encoding.GetEncoding(decl.Encoding);
+			return Encoding.UTF8;
 		}
 
 		public override void ExportDocument(Document doc, DocumentType docType, string templateFilename)
