@@ -75,7 +75,7 @@ namespace Alnotor.MobileSMARTS
             ArrayList alParsedUnixInput = new ArrayList();
 
             // calculate input data length
-            intInputLength = strInputString.Length;
+            intInputLength = line.Length;
 
             // initially strCurrElem contains empty string
             strCurrElem = strCurrElem.Append("");
@@ -85,12 +85,12 @@ namespace Alnotor.MobileSMARTS
             // iteration through chars of input data
             for (num = 0; num < intInputLength; num++)
             {
-                // The scan runs over the untrimmed input, so trimming only affects the comment
-                // check; surrounding spaces stay in the first and last fields.
-                intState = aActionDecider[intState][GetInputID(strInputString[num], separator)];
+                // The scan runs over the trimmed input, so surrounding whitespace is not kept in
+                // the first and last fields.
+                intState = aActionDecider[intState][GetInputID(line[num], separator)];
 
                 // at this moment we can get next input char.
-                PerformAction(ref intState, strInputString[num], ref strCurrElem, ref alParsedUnixInput);
+                PerformAction(ref intState, line[num], ref strCurrElem, ref alParsedUnixInput);
             }
 
             // after exiting the loop we get key element which must always exists
