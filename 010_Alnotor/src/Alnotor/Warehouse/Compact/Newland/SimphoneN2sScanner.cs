@@ -15,7 +15,7 @@ namespace Alnotor.Warehouse.Compact.Newland {
         #region Поля
 
         /// <summary>
-        /// Null until Initialize succeeds, so Dispose and TurnOn need Initialize to have run first.
+        /// Null until Initialize succeeds, so TurnOn needs Initialize to have run first.
         /// </summary>
         private ScannerManager manager;
         private static Dictionary<string, BarcodeType> barcodeTypePrefixes;
@@ -87,12 +87,16 @@ namespace Alnotor.Warehouse.Compact.Newland {
         protected override void Dispose(bool disposing) {
             // The listener is removed before it is disposed so the manager never calls into a
             // disposed Java object.
-            manager.RemoveScannerStatusListenerEx(listener);
+            if (manager != null) {
+                manager.RemoveScannerStatusListenerEx(listener);
+            }
             if (listener != null) {
                 listener.Dispose();
                 listener = null;
             }
-            manager.InvokeScannerEnable(false);
+            if (manager != null) {
+                manager.InvokeScannerEnable(false);
+            }
             manager = null;
             base.Dispose(disposing);
         }
