@@ -100,10 +100,14 @@ namespace Alnotor.Warehouse.Compact.Brinotia
 
         protected override void Dispose(bool disposing)
         {
+            if (_scanReceiverObject != null)
+            {
+                context.UnregisterReceiver(_scanReceiverObject);
+                _scanReceiverObject = null;
+            }
             // The saved mode is restored while _manager is still set. This relies on Initialize
             // having created the manager.
             _manager.SwitchOutputMode(_outputMode);
-            context.UnregisterReceiver(_scanReceiverObject);
             _manager = null;
             base.Dispose(disposing);
         }
