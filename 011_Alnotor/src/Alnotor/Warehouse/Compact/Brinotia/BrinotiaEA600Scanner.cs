@@ -105,9 +105,9 @@ namespace Alnotor.Warehouse.Compact.Brinotia
                 context.UnregisterReceiver(_scanReceiverObject);
                 _scanReceiverObject = null;
             }
-            // The saved mode is restored while _manager is still set. This relies on Initialize
-            // having created the manager.
-            _manager.SwitchOutputMode(_outputMode);
+            // The saved mode is restored while _manager is still set. After a failed Initialize
+            // or a second Dispose there is no manager and nothing to restore.
+            _manager?.SwitchOutputMode(_outputMode);
             _manager = null;
             base.Dispose(disposing);
         }
