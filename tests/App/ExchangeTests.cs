@@ -11,7 +11,7 @@ namespace Alnotor.Tests.App
 		const string Config = "<configuration><warehouses><warehouse id=\"7\" name=\"Склад 7\" /></warehouses><users>"
 			+ "<user id=\"70\" name=\"Оператор 7\" password=\"\" warehouses=\"7\" /><user id=\"71\" name=\"Оператор 8\" password=\"\" warehouses=\"7\" /></users></configuration>";
 
-		// Issue 14 job 2: an application opened from its server syncs the QR templates with the
+		// An application opened from its server syncs the QR templates with the
 		// application server (the setting ALNOTOR_SERVER) once the user has logged in: it sends the
 		// MD5 of each local template (as a GUID, "" when absent) and writes those the server sends.
 		[Fact]

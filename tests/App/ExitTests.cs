@@ -14,7 +14,7 @@ namespace Alnotor.Tests.App
 			return app;
 		}
 
-		// Issue 4 job 5: "Выход" ends the process.
+		// "Выход" ends the process.
 		[Fact]
 		public void ExitEndsTheApp ()
 		{
@@ -24,7 +24,7 @@ namespace Alnotor.Tests.App
 			}
 		}
 
-		// Issue 4 job 6: the log dump writes the system log to MainPath/logcat.log.
+		// The log dump writes the system log to MainPath/logcat.log.
 		[Fact]
 		public void LogDumpWritesTheLogFile ()
 		{

@@ -4,7 +4,7 @@ namespace Alnotor.Tests.App
 {
 	public class HandlerTests
 	{
-		// Issue 13: the application's start handler runs before the login, the user's group's
+		// The application's start handler runs before the login, the user's group's
 		// login handler (a read: it shows) before the main form, the exit handler on a change of
 		// application (the selection follows) and on exit (the app ends).
 		[Fact]

@@ -8,7 +8,7 @@ namespace Alnotor.Tests.App
 		const string Config = "<configuration><warehouses><warehouse id=\"7\" name=\"Склад 7\" /><warehouse id=\"9\" name=\"Склад 9\" /></warehouses>"
 			+ "<users><user id=\"70\" name=\"Оператор 7\" password=\"\" warehouses=\"7\" /><user id=\"71\" name=\"Оператор 8\" password=\"\" warehouses=\"7,9\" /></users></configuration>";
 
-		// Issue 4 job 1: a mobilesmarts:// link registers the application the manager server
+		// A mobilesmarts:// link registers the application the manager server
 		// publishes and opens it (its users at the login).
 		[Fact]
 		public void LinkOpensTheApplicationOfTheServer ()
@@ -23,7 +23,7 @@ namespace Alnotor.Tests.App
 			}
 		}
 
-		// Issue 17: the server refuses the device an application that needs authorization until a
+		// The server refuses the device an application that needs authorization until a
 		// user with rights on it logs in; a user without them is told so and asked again. His
 		// warehouse chosen, the main form shows.
 		[Fact]
@@ -46,7 +46,7 @@ namespace Alnotor.Tests.App
 			}
 		}
 
-		// Issue 4 job 1: another app starts this one by the action com.alnotor.mobilesmarts; its
+		// Another app starts this one by the action com.alnotor.mobilesmarts; its
 		// extras go to the session.
 		[Fact]
 		public void ActionOfAnotherAppPutsItsExtrasInTheSession ()

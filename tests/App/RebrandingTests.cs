@@ -13,9 +13,9 @@ namespace Alnotor.Tests.App
 			File.WriteAllBytes (Path.Combine (folder, name), png);
 		}
 
-		// Issue 4 job 4: the app-wide splash logo while no application is known, the
-		// application's side logo and brand name (the title over its forms, issue 17) once it is
-		// open and until it is left (issue 22), and its splash logo on the next start.
+		// The app-wide splash logo while no application is known, the application's side logo
+		// and brand name (the title over its forms) once it is open and until it is left, and its
+		// splash logo on the next start.
 		[Fact]
 		public void LogosAndBrandNameOfTheApplicationAreUsed ()
 		{

@@ -4,7 +4,7 @@ namespace Alnotor.Tests.App
 {
 	public class RestoreTests
 	{
-		// Issue 4 job 2, issue 13: a document opened from the main form takes each scan as a line;
+		// A document opened from the main form takes each scan as a line;
 		// killed with it open, the app comes back on it, and back returns to the main form of the
 		// same application, user and warehouse; a change of user then asks for the login.
 		[Fact]

@@ -4,7 +4,7 @@ namespace Alnotor.Tests.App
 {
 	public class ScreenTests
 	{
-		// Issue 4 job 3: the application's style turns the screen to landscape (side panel) and
+		// The application's style turns the screen to landscape (side panel) and
 		// hides the action bar; MC33 has no bottom bar; the login's floating button logs in.
 		[Fact]
 		public void ScreenFollowsConfigurationAndDevice ()
@@ -24,7 +24,7 @@ namespace Alnotor.Tests.App
 			}
 		}
 	
-		// Issue 4 job 3, issue 13: on a C4050 a document's read puts the tags in the field into
+		// On a C4050 a document's read puts the tags in the field into
 		// its lines while F9 is held, with the RFID picture showing; it goes when F9 is released,
 		// and when back ends the read with F9 still held.
 		[Fact]

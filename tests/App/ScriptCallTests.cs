@@ -7,7 +7,7 @@ namespace Alnotor.Tests.App
 {
 	public class ScriptCallTests
 	{
-		// Issue 14 job 1: an operation's script measures the cargo on the Smartel device; the result
+		// An operation's script measures the cargo on the Smartel device; the result
 		// lands in the session variable the script names and shows in the log.
 		[Fact]
 		public void OperationScriptMeasuresTheCargo ()
@@ -30,7 +30,7 @@ namespace Alnotor.Tests.App
 			}
 		}
 
-		// Issue 22: each application has its own global variables: after a change of application
+		// Each application has its own global variables: after a change of application
 		// to one without globalVars a picture stays where it is, not sent to the first one's FTP.
 		[Fact]
 		public void GlobalVariablesAreThoseOfTheOpenApplication ()

@@ -4,7 +4,7 @@ namespace Alnotor.Tests.App
 {
 	public class StartTests
 	{
-		// Job 1: splash with logo, status and version; TC20 chosen; login, warehouse, main form;
+		// Splash with logo, status and version; TC20 chosen; login, warehouse, main form;
 		// the splash closed.
 		[Fact]
 		public void StartGoesFromSplashThroughLoginToMainForm ()
@@ -27,7 +27,7 @@ namespace Alnotor.Tests.App
 			}
 		}
 
-		// Job 2: the main form's items in the drawer; tapping one runs it and closes the drawer.
+		// The main form's items in the drawer; tapping one runs it and closes the drawer.
 		[Fact]
 		public void DrawerItemRunsAndClosesDrawer ()
 		{
@@ -44,7 +44,7 @@ namespace Alnotor.Tests.App
 			}
 		}
 
-		// Job 3: each maker/model InitHardware maps to a class in the repo becomes the device,
+		// Each maker/model InitHardware maps to a class in the repo becomes the device,
 		// and its scanner is the one the app listens to.
 		[Theory]
 		[InlineData ("handheld/C4000", "Alnotor.Compact.Core.Dorvator.DorvatorMobileComputer")]

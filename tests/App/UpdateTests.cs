@@ -24,8 +24,8 @@ namespace Alnotor.Tests.App
 			return app;
 		}
 
-		// Issue 4 job 7: a newer app and plug-in on the update server reach the start's
-		// handlers (the newest of each, issue 22); the app's update, accepted, is downloaded and
+		// A newer app and plug-in on the update server reach the start's
+		// handlers (the newest of each); the app's update, accepted, is downloaded and
 		// handed to the installer.
 		[Fact]
 		public void UpdateIsOfferedDownloadedAndInstalled ()
@@ -47,7 +47,7 @@ namespace Alnotor.Tests.App
 			}
 		}
 
-		// Issue 17: the version declined with "Больше не спрашивать" is not offered again.
+		// The version declined with "Больше не спрашивать" is not offered again.
 		[Fact]
 		public void DeclinedVersionIsNotOfferedAgain ()
 		{

@@ -17,8 +17,8 @@ using Xunit;
 
 namespace Alnotor.Tests.Bindings0048
 {
-	// The jobs of the card-reader, payment, commons-lang and fiscal-printer bindings (008, 004), as
-	// examples/Program.cs does them: each call reaches the Java side as the binding computed it, and
+	// Calls into the card-reader, payment, commons-lang and fiscal-printer bindings (008, 004), made
+	// as examples/Program.cs makes them: each call reaches the Java side as the binding computed it, and
 	// what the Java side answers, or tells the listeners, comes back.
 	public class Bind0048Tests
 	{

@@ -5,7 +5,8 @@ using Xunit;
 
 namespace Alnotor.Tests.Core
 {
-	// 013's jobs as examples/Program.cs does them, on a terminal with no card held to its readers.
+	// The card readers and LEDs as examples/Program.cs drives them, on a terminal with no card held
+	// to its readers.
 	public class Device013Tests
 	{
 		[Fact]

@@ -59,7 +59,7 @@ namespace Alnotor.Tests.Core005
 			}
 		}
 
-		// C11: server calls answered out of order each reach their own variable or rows.
+		// Server calls answered out of order each reach their own variable or rows.
 		[Fact]
 		public void ServerCallsAnsweredOutOfOrderReachTheirOwnVariables ()
 		{

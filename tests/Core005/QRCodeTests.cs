@@ -38,7 +38,7 @@ namespace Alnotor.Tests.Core005
 				Assert.Equal ("{\"CargoReceiptData\":{\"@CargoBarcode\":\"CB7\",\"CargoIndex\":\"ИНД-7\",\"mCargoItems\":[{\"ItemBarcode\":\"B1\",\"Weight\":\"12.5\"}]}}", text.ReadToEnd ());
 		}
 
-		// C9: the payload is read from where the export wrote it, also for two exports in a row
+		// The payload is read from where the export wrote it, also for two exports in a row
 		// after an application change (another documents folder); no exported file stays.
 		[Fact]
 		public void OutAfterAnApplicationChangeReadsTheExportItWrote ()

@@ -5,7 +5,7 @@ namespace Alnotor.Tests.Dorvator
 {
 	public class C4000ScanTests
 	{
-		// Job 1, from the start: F9 down scans the barcode the host queued and the form on top gets
+		// From the start: F9 down scans the barcode the host queued and the form on top gets
 		// it; after F9 up the engine no longer takes queued barcodes.
 		[Fact]
 		public void F9ScansTheQueuedBarcodeAndReleaseStops ()

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Alnotor.Tests.Dorvator
 {
-	// The C4050 RFID jobs from the AndroidHost start: F9 through the host's keys, tags in the
+	// The C4050's RFID reads and writes from the AndroidHost start: F9 through the host's keys, tags in the
 	// host's field.
 	public class C4050RfidTests
 	{
@@ -20,7 +20,7 @@ namespace Alnotor.Tests.Dorvator
 			return heard;
 		}
 
-		// Issue 13: F9 pressed and released before any read command (key-up left keyDowned set
+		// F9 pressed and released before any read command (key-up left keyDowned set
 		// while the reader was Active) leaves the trigger working for the read given after.
 		[Fact]
 		public void TriggerBeforeAnyReadCommandStaysAlive ()

@@ -40,7 +40,7 @@ namespace Alnotor.Tests.Plugins
 			return read;
 		}
 
-		// Job 1, as the app runs it: InitHardware on alps/simphone binds the Newland plug-in, and
+		// As the app runs it: InitHardware on alps/simphone binds the Newland plug-in, and
 		// each read reaches the form on top (the app turns the scanner on again after each).
 		[Fact]
 		public void NewlandScanReachesLoginFormThroughPlugin ()
@@ -55,7 +55,7 @@ namespace Alnotor.Tests.Plugins
 			}
 		}
 
-		// Job 2: only-this enable, then defaults backed up, a disable, and the restore (which must
+		// Only-this enable, then defaults backed up, a disable, and the restore (which must
 		// bring back the defaults, not the only-this state).
 		[Fact]
 		public void NewlandSymbologySettingsReachDevice ()
@@ -83,7 +83,7 @@ namespace Alnotor.Tests.Plugins
 			}
 		}
 
-		// Job 3, as the app runs it on UBX/EA600: after the trigger each read reaches the main form,
+		// As the app runs it on UBX/EA600: after the trigger each read reaches the main form,
 		// typed by the code id the device sends with it (one the plug-in's table lacks: Unknown);
 		// once the plug-in is let go, its scanner takes no more broadcasts.
 		[Fact]
@@ -113,8 +113,8 @@ namespace Alnotor.Tests.Plugins
 				Assert.DoesNotContain (Log.Entries, l => l.Contains ("Plug-in scan: 1 "));
 		}
 
-		// Job 2 on the EA600, by the examples' barcodetypes command on the scanner the app binds
-		// there: only the type enabled is read, with its type; once restored, both are.
+		// The symbology settings on the EA600, by the examples' barcodetypes command on the scanner
+		// the app binds there: only the type enabled is read, with its type; once restored, both are.
 		[Fact]
 		public void Ea600ReadsOnlyTheEnabledTypeUntilRestored ()
 		{
@@ -124,7 +124,7 @@ namespace Alnotor.Tests.Plugins
 				"scan ABC-1 (Code 39): read ABC-1 Code39", "scan 4607001234567 (EAN-13): read 4607001234567 Ean13", "" }, run.StandardOutput.ReadToEnd ().Split ('\n'));
 		}
 
-		// Job 4: the scanner settings entry of the app's settings (from the main form's drawer)
+		// The scanner settings entry of the app's settings (from the main form's drawer)
 		// opens the plug-in's settings screen.
 		[Fact]
 		public void Ea600SettingsScreenOpensFromAppSettings ()

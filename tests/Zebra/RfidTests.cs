@@ -12,7 +12,7 @@ namespace Alnotor.Tests.Zebra
 	{
 		const string Epc = "300833B2DDD9014000000001";
 
-		// Job 4, issue 13: TC20 with the RFD2000 sled: a document's read puts the tag the trigger
+		// TC20 with the RFD2000 sled: a document's read puts the tag the trigger
 		// reads into its lines (the sled reports its PC), a write to that tag locks the bank it
 		// wrote, the power set stays set.
 		[Fact]

@@ -6,7 +6,7 @@ namespace Alnotor.Tests.Zebra
 {
 	public class ScanTests
 	{
-		// Job 1: with the scanner on, the model's trigger key reads the queued barcode; a GS1-128
+		// With the scanner on, the model's trigger key reads the queued barcode; a GS1-128
 		// one reaches the app formatted by its type.
 		[Theory]
 		[InlineData ("TC20", 285)]

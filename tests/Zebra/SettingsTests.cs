@@ -5,7 +5,7 @@ namespace Alnotor.Tests.Zebra
 {
 	public class SettingsTests
 	{
-		// Job 3: the app's settings (from the main form's drawer) show the internal scanner's
+		// The app's settings (from the main form's drawer) show the internal scanner's
 		// screens built from the decoder parameters; a symbology switched off there is not read
 		// once the settings are left, while the others are.
 		[Fact]

@@ -9,7 +9,7 @@ namespace Alnotor.Tests.Zebra
 {
 	public class SymbologyTests
 	{
-		// Job 2: enabling one type only, disabling it, and restoring the backup reach the
+		// Enabling one type only, disabling it, and restoring the backup reach the
 		// scanner's own configuration.
 		[Fact]
 		public void EnableDisableBackupRestoreReachScannerConfig ()
