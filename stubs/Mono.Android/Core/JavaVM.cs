@@ -4,7 +4,7 @@
 // arrays, java.lang.Integer/Long/Boolean/... are boxed .NET values, java.util lists/maps/sets are
 // .NET ArrayList/Hashtable/HashSet<object>, a class handle names a Java class, a method or field id
 // names (class, name, signature). One object has one handle for its whole life.
-// A call goes (DESIGN "The JNI stand-in"):
+// A call goes:
 //  1. to a Java-side stand-in: a C# class marked [JavaClass ("pkg/Name")] (any loaded assembly,
 //     also ones loaded later; stubs/Devices is loaded from the program's folder when needed);
 //  2. else to the managed peer (a C# object deriving Java.Lang.Object that the program created,
