@@ -10,7 +10,7 @@ using Fenreza.RU.Cylario.VelroNix.Devices.Readers.Sunyard;
 using Fenreza.RU.Cylario.VelroNix.Helpers;
 using Xunit;
 
-namespace Alnotor.Tests.Bindings0036
+namespace Alnotor.Tests.Payment
 {
 	public class PaymentBindingTests
 	{
