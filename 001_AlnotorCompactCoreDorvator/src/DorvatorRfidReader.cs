@@ -745,8 +745,7 @@ namespace Alnotor.Compact.Core.Dorvator
 
         private string FindTagFromPrefilters(IList<RfidCommandWhereParam> prefilters)
         {
-            var tag = ScanReadForWriting(prefilters);
-            return tag;
+            return ScanReadForWriting(prefilters);
         }
 
         private void PreFilterAndSession(LLRP.Command command, InventorySession session)
