@@ -15,12 +15,12 @@ using RU.Syvavio.Hardware.Reader.Qpos;
 using Syvavio.Pro.Sdk.External;
 using Xunit;
 
-namespace Alnotor.Tests.Bindings0048
+namespace Alnotor.Tests.CardReaders
 {
 	// Calls into the card-reader, payment, commons-lang and fiscal-printer bindings (008, 004), made
 	// as examples/Program.cs makes them: each call reaches the Java side as the binding computed it, and
 	// what the Java side answers, or tells the listeners, comes back.
-	public class Bind0048Tests
+	public class CardReaderBindingTests
 	{
 		static string[] Log (string prefix)
 		{
