@@ -145,7 +145,7 @@ namespace Alnotor.Compact.Core.Dorvator
                 byte MatchAdr = 0x00;
                 try
                 {
-                    bool res = instance.StartInventoryTag((int)MatchAdr, (int)MatchLen, BitConverter.ToInt32(accessPassword, 0));
+                    bool res = instance.StartInventoryTag(MatchAdr, MatchLen, BitConverter.ToInt32(accessPassword, 0));
                     if (res)
                     {
 
@@ -186,7 +186,7 @@ namespace Alnotor.Compact.Core.Dorvator
                     byte[] accessPassword = { 0x00, 0x00, 0x00, 0x00 };
                     byte MatchLen = 0x00;
                     byte MatchAdr = 0x00;
-                    bool res = instance.StartInventoryTag((int)MatchAdr, (int)MatchLen, BitConverter.ToInt32(accessPassword, 0));
+                    bool res = instance.StartInventoryTag(MatchAdr, MatchLen, BitConverter.ToInt32(accessPassword, 0));
                     if (res)
                     {
 
@@ -972,7 +972,7 @@ namespace Alnotor.Compact.Core.Dorvator
                 int num1 = tXvalue - 10;
                 if (num1 > 0)
                 {
-                    uint num2 = (uint)Math.Round((double)num1 * 7.14, 1);
+                    uint num2 = (uint)Math.Round(num1 * 7.14, 1);
                     // A uint is never below zero, so only the upper clamp has any effect.
                     if (num2 < 0U)
                         num2 = 0U;
@@ -998,7 +998,7 @@ namespace Alnotor.Compact.Core.Dorvator
                 value = 100;
             // Reverse of GetPowerPercent: level = percent / 7.14 + 10, so 100% gives 14 + 10 = 24
             // and 1% gives 10.
-            int num = (int)Math.Round((double)value / 7.14, 1);
+            int num = (int)Math.Round(value / 7.14, 1);
             int tXvalue = num + 10;
             if (!this.instance.SetPower(tXvalue))
             {
