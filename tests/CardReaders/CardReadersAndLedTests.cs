@@ -3,11 +3,11 @@ using Android.Runtime;
 using Devices.Urovo;
 using Xunit;
 
-namespace Alnotor.Tests.Core
+namespace Alnotor.Tests.CardReaders
 {
 	// The card readers and LEDs as examples/Program.cs drives them, on a terminal with no card held
 	// to its readers.
-	public class Device013Tests
+	public class CardReadersAndLedTests
 	{
 		[Fact]
 		public void ReadersFindNoCardAndTheLedKeepsItsState ()
