@@ -969,16 +969,16 @@ namespace Alnotor.Compact.Core.Dorvator
         {
             if (!this.powerValue.HasValue)
             {
-                int num1 = tXvalue - 10;
-                if (num1 > 0)
+                int levelAboveBase = tXvalue - 10;
+                if (levelAboveBase > 0)
                 {
-                    uint num2 = (uint)Math.Round(num1 * 7.14, 1);
+                    uint percent = (uint)Math.Round(levelAboveBase * 7.14, 1);
                     // A uint is never below zero, so only the upper clamp has any effect.
-                    if (num2 < 0U)
-                        num2 = 0U;
-                    if (num2 > 100U)
-                        num2 = 100U;
-                    this.powerValue = new uint?(num2);
+                    if (percent < 0U)
+                        percent = 0U;
+                    if (percent > 100U)
+                        percent = 100U;
+                    this.powerValue = new uint?(percent);
                 }
             }
             if (this.powerValue.HasValue)
@@ -998,8 +998,8 @@ namespace Alnotor.Compact.Core.Dorvator
                 value = 100;
             // Reverse of GetPowerPercent: level = percent / 7.14 + 10, so 100% gives 14 + 10 = 24
             // and 1% gives 10.
-            int num = (int)Math.Round(value / 7.14, 1);
-            int tXvalue = num + 10;
+            int levelAboveBase = (int)Math.Round(value / 7.14, 1);
+            int tXvalue = levelAboveBase + 10;
             if (!this.instance.SetPower(tXvalue))
             {
                 Log.Write("Error while set rfid power");
