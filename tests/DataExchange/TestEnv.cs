@@ -6,14 +6,14 @@ using System.Net.Sockets;
 using System.Threading;
 using Alnotor.Warehouse;
 
-namespace Alnotor.Tests.Core005
+namespace Alnotor.Tests.DataExchange
 {
 	// The application's folders in a fresh temporary place (set before QRCode reads them).
-	static class Core005Env
+	static class TestEnv
 	{
-		public static readonly string Root = Path.Combine (Path.GetTempPath (), "core005-" + Guid.NewGuid ().ToString ("N"));
+		public static readonly string Root = Path.Combine (Path.GetTempPath (), "dataexchange-" + Guid.NewGuid ().ToString ("N"));
 
-		static Core005Env ()
+		static TestEnv ()
 		{
 			PathConfiguration.MainPath = Root;
 			PathConfiguration.DocumentsPath = Path.Combine (Root, "Documents");
@@ -64,14 +64,14 @@ namespace Alnotor.Tests.Core005
 
 		public FtpServer ()
 		{
-			string dir = Core005Env.Dir ("ftp-" + Guid.NewGuid ().ToString ("N"));
+			string dir = TestEnv.Dir ("ftp-" + Guid.NewGuid ().ToString ("N"));
 			string root = Path.Combine (dir, "root");
 			Upload = Path.Combine (root, "upload");
 			Directory.CreateDirectory (Upload);
 			new DirectoryInfo (Upload).Attributes = FileAttributes.Normal;
 			Process.Start ("chmod", "777 " + Upload).WaitForExit ();
 			Process.Start ("chmod", "555 " + root).WaitForExit ();
-			int port = Core005Env.FreePort (), pasv = Core005Env.FreePort ();
+			int port = TestEnv.FreePort (), pasv = TestEnv.FreePort ();
 			string conf = Path.Combine (dir, "vsftpd.conf");
 			File.WriteAllText (conf, string.Join ("\n", "listen=YES", "listen_address=127.0.0.1", "listen_port=" + port, "background=NO",
 				"anonymous_enable=YES", "local_enable=NO", "write_enable=YES", "anon_upload_enable=YES", "anon_root=" + root,

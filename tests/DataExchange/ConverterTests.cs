@@ -6,15 +6,15 @@ using Alnotor.Warehouse;
 using Xunit;
 using Env = Alnotor.Warehouse.Environment;
 
-namespace Alnotor.Tests.Core005
+namespace Alnotor.Tests.DataExchange
 {
 	public class ConverterTests
 	{
 		static XmlConverter Converter (StorageAccessProviderBase provider, string dir)
 		{
 			return new XmlConverter (provider) {
-				UploadFolder = Core005Env.Dir (dir + "/in"), UploadTemplatesFolder = Core005Env.Dir (dir + "/in-templates"),
-				DownloadFolder = Core005Env.Dir (dir + "/out"), DownloadTemplatesFolder = Core005Env.Dir (dir + "/out-templates"),
+				UploadFolder = TestEnv.Dir (dir + "/in"), UploadTemplatesFolder = TestEnv.Dir (dir + "/in-templates"),
+				DownloadFolder = TestEnv.Dir (dir + "/out"), DownloadTemplatesFolder = TestEnv.Dir (dir + "/out-templates"),
 			};
 		}
 
@@ -32,7 +32,7 @@ namespace Alnotor.Tests.Core005
 			var provider = new StorageAccessProviderBase ();
 			var c = Converter (provider, "import-" + Guid.NewGuid ().ToString ("N"));
 			Env.Warehouses = new WarehouseCollection { new Alnotor.Warehouse.Warehouse { Id = "W1" } };
-			Core005Env.Type ("Приход");
+			TestEnv.Type ("Приход");
 
 			c.ImportProductsAndUpload (Book (c, "Номенклатура",
 				"<p><Product isMSRow='1' Id='{Product.Id}'><Name>{Product.Name}</Name><Barcode>{Packing.Barcode}</Barcode></Product></p>",
@@ -68,7 +68,7 @@ namespace Alnotor.Tests.Core005
 		public void ExportWritesTheDocumentThroughItsTypeTemplate ()
 		{
 			var c = Converter (new StorageAccessProviderBase (), "export-" + Guid.NewGuid ().ToString ("N"));
-			Core005Env.Type ("Отгрузка");
+			TestEnv.Type ("Отгрузка");
 			File.WriteAllText (Path.Combine (c.DownloadTemplatesFolder, "Отгрузка.xml"),
 				"<Doc><Name>{Document.Name}</Name><Paid>{Document.Paid}</Paid><Date>{Document.CreateDate}</Date>" +
 				"<Note template_element_visible='{Document.Note != null}'>{Document.Note}</Note>" +

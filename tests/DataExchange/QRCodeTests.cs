@@ -4,15 +4,15 @@ using System.Text;
 using Alnotor.Warehouse;
 using Xunit;
 
-namespace Alnotor.Tests.Core005
+namespace Alnotor.Tests.DataExchange
 {
 	public class QRCodeTests
 	{
 		[Fact]
 		public void OutCutsThePayloadIntoBlocksThatParseBackWhole ()
 		{
-			Core005Env.Type ("ГРУЗ");
-			File.WriteAllText (Core005Env.Template ("ГРУЗ"),
+			TestEnv.Type ("ГРУЗ");
+			File.WriteAllText (TestEnv.Template ("ГРУЗ"),
 				"<CargoReceiptData CargoBarcode='{Document.Barcode}'><CargoIndex>{Document.Name}</CargoIndex><Document.CurrentItems>" +
 				"<mCargoItems><ItemBarcode>{Item.ItemBarcode}</ItemBarcode><Weight>{Item.Weight}</Weight></mCargoItems>" +
 				"</Document.CurrentItems></CargoReceiptData>");
@@ -43,12 +43,12 @@ namespace Alnotor.Tests.Core005
 		[Fact]
 		public void OutAfterAnApplicationChangeReadsTheExportItWrote ()
 		{
-			Core005Env.Type ("ПРЕДОФ");
-			File.WriteAllText (Core005Env.Template ("ПРЕДОФ"), "<Pre Id='{Document.Id}'/>");
+			TestEnv.Type ("ПРЕДОФ");
+			File.WriteAllText (TestEnv.Template ("ПРЕДОФ"), "<Pre Id='{Document.Id}'/>");
 			var doc = new Document { Id = "P1", DocumentTypeName = "ПРЕДОФ" };
 			string loaded = PathConfiguration.DocumentsPath, before = QRCode.Out (doc, 100) [0];
 
-			PathConfiguration.DocumentsPath = Core005Env.Dir ("other-app");
+			PathConfiguration.DocumentsPath = TestEnv.Dir ("other-app");
 			try {
 				Assert.Equal (before, QRCode.Out (doc, 100) [0]);
 				Assert.Equal (before, QRCode.Out ("ПРЕДОФ", doc, 100) [0]);

@@ -2,7 +2,7 @@ using Alnotor.Data;
 using Alnotor.Warehouse;
 using Xunit;
 
-namespace Alnotor.Tests.Core005
+namespace Alnotor.Tests.DataExchange
 {
 	public class TemplateTests
 	{

@@ -4,7 +4,7 @@ using Alnotor.Warehouse;
 using Xunit;
 using WR = Alnotor.Compact.Core.CYSANO.WebReferenceAndroid;
 
-namespace Alnotor.Tests.Core005
+namespace Alnotor.Tests.DataExchange
 {
 	public class CysanoTests
 	{

@@ -8,7 +8,7 @@ using Alnotor.Warehouse.Compact;
 using Devices.Smartel;
 using Xunit;
 
-namespace Alnotor.Tests.Core005
+namespace Alnotor.Tests.DataExchange
 {
 	public class AsyncTests
 	{
@@ -23,20 +23,20 @@ namespace Alnotor.Tests.Core005
 				device.PlaceCargo (40, 30, 100, 7.5);
 				Assert.Equal ("Габариты превышают пределы измеряемой зоны.", measurer.Measure (1, device.Address, null, "10").Error);
 			}
-			Assert.Equal ("Измерительное устройство не отвечает!", measurer.Measure (1, "127.0.0.1:" + Core005Env.FreePort (), null, "10").Error);
+			Assert.Equal ("Измерительное устройство не отвечает!", measurer.Measure (1, "127.0.0.1:" + TestEnv.FreePort (), null, "10").Error);
 		}
 
 		[Fact]
 		public void PictureIsTakenAttachedAndUploadedByFtp ()
 		{
-			string camera = Path.Combine (Core005Env.Dir ("camera"), "shot.jpg");
+			string camera = Path.Combine (TestEnv.Dir ("camera"), "shot.jpg");
 			byte[] jpeg = { 0xFF, 0xD8, 0xFF, 0xC0, 0, 11, 8, 0, 16, 0, 32, 1, 1, 0x11, 0, 0xFF, 0xD9 };
 			File.WriteAllBytes (camera, jpeg);
 			var doc = new Document { Id = "D1", DocumentTypeName = "ГРУЗ" };
 			Session ["pic"] = null;
 
 			Async.GetPicture (camera, "pic");
-			var pic = Core005Env.WaitFor (() => Session ["pic"] as Picture);
+			var pic = TestEnv.WaitFor (() => Session ["pic"] as Picture);
 			Assert.Equal (camera, Async.AttachPicture (doc, pic));
 			Assert.Same (pic, doc.Attachments.Single ());
 
@@ -49,7 +49,7 @@ namespace Alnotor.Tests.Core005
 
 					Assert.StartsWith (ftp.Url, url);
 					string uploaded = Path.Combine (ftp.Upload, url.Substring (ftp.Url.Length));
-					Core005Env.WaitFor (() => File.Exists (uploaded) && new FileInfo (uploaded).Length == jpeg.Length ? "" : null, 15000);
+					TestEnv.WaitFor (() => File.Exists (uploaded) && new FileInfo (uploaded).Length == jpeg.Length ? "" : null, 15000);
 					Assert.Equal (jpeg, File.ReadAllBytes (uploaded));
 				} finally {
 					GlobalVars.GetOne ().SetField ("FtpServer", null);
@@ -81,11 +81,11 @@ namespace Alnotor.Tests.Core005
 				Async.BeginPackingCargo ("cysano", "pack");
 				Async.ReportUnloadingCargoProgress ("cysano", doc, rows);
 
-				Assert.Equal ("второй/MSK/B2/1", Core005Env.WaitFor (() => Session ["idx2"] as InvokeResult)?.Result);
-				Assert.Equal ("упаковка", Core005Env.WaitFor (() => Session ["pack"] as InvokeResult)?.Result);
-				Assert.NotNull (Core005Env.WaitFor (() => rows.All (r => true.Equals (r ["Unloaded"])) ? "" : null));
+				Assert.Equal ("второй/MSK/B2/1", TestEnv.WaitFor (() => Session ["idx2"] as InvokeResult)?.Result);
+				Assert.Equal ("упаковка", TestEnv.WaitFor (() => Session ["pack"] as InvokeResult)?.Result);
+				Assert.NotNull (TestEnv.WaitFor (() => rows.All (r => true.Equals (r ["Unloaded"])) ? "" : null));
 				first.Set ();
-				Assert.Equal ("первый/MSK/B1/3", Core005Env.WaitFor (() => Session ["idx1"] as InvokeResult)?.Result);
+				Assert.Equal ("первый/MSK/B1/3", TestEnv.WaitFor (() => Session ["idx1"] as InvokeResult)?.Result);
 			}
 		}
 	}
