@@ -797,8 +797,8 @@ namespace Alnotor.Compact.Core.Zebra
                 {
                     if (read.BankId != RfidBankId.Epc)
                     {
-                        var then = new TagAccess();
-                        global::Com.Zebra.Rfid.Api3.TagAccess.Sequence.Operation op = new TagAccess.Sequence.Operation(new TagAccess.Sequence(then, then));
+                        var tagAccess = new TagAccess();
+                        global::Com.Zebra.Rfid.Api3.TagAccess.Sequence.Operation op = new TagAccess.Sequence.Operation(new TagAccess.Sequence(tagAccess, tagAccess));
                         op.AccessOperationCode = ACCESS_OPERATION_CODE.AccessOperationRead;
                         op.ReadAccessParams.AccessPassword = (long)command.AccessPassword;
                         op.ReadAccessParams.MemoryBank = ToMemoryBank(read.BankId);
@@ -1257,8 +1257,8 @@ namespace Alnotor.Compact.Core.Zebra
                 reader.Actions.TagAccess.OperationSequence.DeleteAll();
                 foreach (var write in command.Writes)
                 {
-                    var then = new TagAccess();
-                    global::Com.Zebra.Rfid.Api3.TagAccess.Sequence.Operation op = new TagAccess.Sequence.Operation(new TagAccess.Sequence(then, then));
+                    var tagAccess = new TagAccess();
+                    global::Com.Zebra.Rfid.Api3.TagAccess.Sequence.Operation op = new TagAccess.Sequence.Operation(new TagAccess.Sequence(tagAccess, tagAccess));
                     op.AccessOperationCode = ACCESS_OPERATION_CODE.AccessOperationWrite;
                     op.WriteAccessParams.AccessPassword = (long)command.AccessPassword;
                     op.WriteAccessParams.MemoryBank = ToMemoryBank(write.BankId);
