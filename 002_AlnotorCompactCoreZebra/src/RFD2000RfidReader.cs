@@ -53,8 +53,7 @@ namespace Alnotor.Compact.Core.Zebra
         #region Private methods
         private RfidTag ParseReadTag(string tagId)
         {
-            var rfidTag = new RfidTag(tagId);
-            return rfidTag;
+            return new RfidTag(tagId);
         }
         
         private void ProcessTags()
