@@ -510,7 +510,7 @@ namespace Alnotor.Compact.Core.Zebra
                         // the top index.
                         short max = (short)(powers.Length - 1);
                         float mulCoef = max / 100f;
-                        short power = (short)(((float)value) * mulCoef);
+                        short power = (short)(value * mulCoef);
                         if (power > max)
                             power = max;
                         var antennas = this.reader.Config.Antennas.GetAvailableAntennas();
@@ -1001,9 +1001,9 @@ namespace Alnotor.Compact.Core.Zebra
                     if (tagLockedError)
                     {
                         Log.Write("Запись метки не удалась. Метка защищена от записи!", e);
-                        ((Android.App.Activity)FormStack.OwnerForm).RunOnUiThread(() =>
+                        FormStack.OwnerForm.RunOnUiThread(() =>
                         {
-                            Android.Widget.Toast.MakeText((Android.App.Activity)FormStack.OwnerForm, "Метка защищена от записи!!! Попробуйте другую метку", Android.Widget.ToastLength.Long).Show();
+                            Android.Widget.Toast.MakeText(FormStack.OwnerForm, "Метка защищена от записи!!! Попробуйте другую метку", Android.Widget.ToastLength.Long).Show();
                         });
                     }
                     else
