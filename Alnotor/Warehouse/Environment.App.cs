@@ -14,7 +14,7 @@ namespace Alnotor.Warehouse
 
 	public partial class UserCollection
 	{
-		public User FindById (string id) => this.Cast<User> ().FirstOrDefault (u => u.Id == id);
+		public User FindById (string id) => this.FirstOrDefault (u => u.Id == id);
 	}
 
 	public partial class User
@@ -26,6 +26,6 @@ namespace Alnotor.Warehouse
 
 	public partial class WarehouseCollection
 	{
-		public Warehouse FindById (string id) => this.Cast<Warehouse> ().FirstOrDefault (w => w.Id == id);
+		public Warehouse FindById (string id) => this.FirstOrDefault (w => w.Id == id);
 	}
 }

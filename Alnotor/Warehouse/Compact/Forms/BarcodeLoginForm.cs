@@ -24,7 +24,7 @@ namespace Alnotor.Warehouse.Compact
 		{
 			Text = LR.Get ("Авторизация");
 			Prompt.Text = LR.Get ("Отсканируйте штрихкод пользователя или выберите его");
-			foreach (var user in Environment.Users.Cast<User> ())
+			foreach (var user in Environment.Users)
 				AddChoice (user.Name, () => Choose (user));
 			password = new EditText (Layout.Context) { Id = Common.GetNextId (), Hint = LR.Get ("Пароль") };
 			Layout.AddView (password);
