@@ -1169,7 +1169,7 @@ namespace Alnotor.Compact.Core.Zebra
                     foreach (var antenna in reader.Config.Antennas.GetAvailableAntennas())
                     {
                         var antConfig = (ushort)antenna;
-                        vInt = reader.Config.Antennas.GetAntennaConfig((int)antConfig).TransmitPowerIndex;
+                        vInt = reader.Config.Antennas.GetAntennaConfig(antConfig).TransmitPowerIndex;
                         break;
                     }
 
