@@ -179,16 +179,16 @@ namespace Alnotor.Compact.Core.Zebra.EmdkX
 
         PreferenceScreen CreateDecoderUPCEANScreen(PreferenceManager manager, ContextThemeWrapper ctw, ScannerConfig cfg)
         {
-            var enabledDecodersPref = manager.CreatePreferenceScreen(ctw);
-            enabledDecodersPref.Key = DECODERS_UPCEAN_SCREEN;
-            enabledDecodersPref.Title = "Настройки UPC/EAN";
+            var upceanPref = manager.CreatePreferenceScreen(ctw);
+            upceanPref.Key = DECODERS_UPCEAN_SCREEN;
+            upceanPref.Title = "Настройки UPC/EAN";
             // Container screens are not persisted. Only the leaf preferences inside them store
             // values.
-            enabledDecodersPref.Persistent = false;
+            upceanPref.Persistent = false;
             // The empty exclude list means every allowed UPC/EAN property is shown, including one
             // named "Enabled" if it exists.
-            AddObjectPreferencesByProperties(enabledDecodersPref, cfg.DecoderParams.UpcEanParams, new string[0], ctw, GetUPCEANPropertyKeyName);
-            return enabledDecodersPref;
+            AddObjectPreferencesByProperties(upceanPref, cfg.DecoderParams.UpcEanParams, new string[0], ctw, GetUPCEANPropertyKeyName);
+            return upceanPref;
         }
 
         string GetUPCEANPropertyKeyName(object obj, string propertyName)
