@@ -63,7 +63,7 @@ namespace Alnotor.Compact.Core.CYSANO
         public string Upload(Stream streamSource, string destination)
         {
             var ftpRequest = CreateRequest(CombinePath(uri, destination), WebRequestMethods.Ftp.UploadFile);
-            using (var sourceStream = ftpRequest.GetRequestStream())
+            using (var targetStream = ftpRequest.GetRequestStream())
             {
                 int readCount;
                 var buffer = new byte[bufferSize];
@@ -71,7 +71,7 @@ namespace Alnotor.Compact.Core.CYSANO
                 // not rewound.
                 while ((readCount = streamSource.Read(buffer, 0, buffer.Length)) > 0)
                 {
-                    sourceStream.Write(buffer, 0, readCount);
+                    targetStream.Write(buffer, 0, readCount);
                 }
             }
 
