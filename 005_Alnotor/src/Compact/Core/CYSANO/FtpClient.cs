@@ -40,8 +40,7 @@ namespace Alnotor.Compact.Core.CYSANO
             // upload response arrives.
             using (var fileStream = File.Open(source, FileMode.Open))
             {
-                var result = Upload(fileStream, destination);
-                return result;
+                return Upload(fileStream, destination);
             }
         }
 
