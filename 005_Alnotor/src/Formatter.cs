@@ -97,7 +97,7 @@ namespace Alnotor
                 if (value is bool)
                     return format;
 
-                return (string)((IFormattable)value).ToString(format, formatProvider);
+                return ((IFormattable)value).ToString(format, formatProvider);
             }
 
             // W keeps the first letter as produced, w lowercases it. Negative values throw in
@@ -137,7 +137,7 @@ namespace Alnotor
                     s = NumByWords.UsdPhrase(Convert.ToDecimal(value), true);
                 }
                 else
-                    return (string)((IFormattable)value).ToString(format, null);
+                    return ((IFormattable)value).ToString(format, null);
 
                 if (first_char == 'W')
                     return s;
@@ -165,7 +165,7 @@ namespace Alnotor
                 return string.Format(formatProvider, format, value);
             }
 
-            return (string)((IFormattable)value).ToString(format, formatProvider);
+            return ((IFormattable)value).ToString(format, formatProvider);
         }
 
         static int UnbracketedIndexOf(string str, string substr)
