@@ -286,9 +286,9 @@ namespace Alnotor.Warehouse
             {
                 using (var source = new MemoryStream(arrDecompressed))
                 {
-                    using (GZipStream stream1 = new GZipStream(destination, CompressionMode.Compress))
+                    using (GZipStream gzipStream = new GZipStream(destination, CompressionMode.Compress))
                     {
-                        source.CopyTo(stream1);
+                        source.CopyTo(gzipStream);
                     }
                 }
                 return destination.ToArray();
@@ -301,9 +301,9 @@ namespace Alnotor.Warehouse
             {
                 using (var source = new MemoryStream(arrCompressed))
                 {
-                    using (GZipStream stream1 = new GZipStream(source, CompressionMode.Decompress))
+                    using (GZipStream gzipStream = new GZipStream(source, CompressionMode.Decompress))
                     {
-                        stream1.CopyTo(destination);
+                        gzipStream.CopyTo(destination);
                     }
                 }
                 return destination.ToArray();
