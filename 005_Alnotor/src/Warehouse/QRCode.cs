@@ -209,7 +209,7 @@ namespace Alnotor.Warehouse
         }
         public static StringCollection Out(string templateName, Document document, int nBlockLength)
         {            
-            string filepath2;
+            string outputPath;
             if (!string.IsNullOrEmpty(templateName))
             {
                 string filepath = System.IO.Path.Combine(PATH_XLSCSV_TEMPLATE, templateName + ".xml");
@@ -219,20 +219,20 @@ namespace Alnotor.Warehouse
                     // falling back to the default export.
                     throw new Exception(string.Format("Шаблон QR кода не найден '{0}'", templateName));
                 }
-                _converter.ExportDocument(document, document.DocumentType, filepath, out filepath2);
+                _converter.ExportDocument(document, document.DocumentType, filepath, out outputPath);
             }
             else
             {
                 if (document.DocumentType == null)
                     throw new Exception(string.Format("Не найден тип документа в конфигурации '{0}'", document.DocumentTypeName));
-                _converter.ExportDocument(document, document.DocumentType, null, out filepath2);
+                _converter.ExportDocument(document, document.DocumentType, null, out outputPath);
             }
             XmlDocument xmlDoc = new XmlDocument();
             // The converter writes the export to a file; it is read back and then deleted, so no
             // copy stays on the device.
-            xmlDoc.Load(filepath2);
+            xmlDoc.Load(outputPath);
             xmlDoc.DocumentElement.SetAttribute("xmlns:json", "http://james.newtonking.com/projects/json");
-            System.IO.File.Delete(filepath2);
+            System.IO.File.Delete(outputPath);
             foreach (XmlNode node in xmlDoc.DocumentElement.ChildNodes)
             {
                 // These nodes are forced to be JSON arrays, so that a single child still
