@@ -1391,10 +1391,10 @@ namespace Alnotor.MobileSMARTS
         /// <returns></returns>
         protected DocumentTableInfo FindTableByName(string tableName)
         {
-            DocumentTableInfoCollection wk = storageAccessProvider.GetTableInfos();
-            if (wk != null)
+            DocumentTableInfoCollection tableInfos = storageAccessProvider.GetTableInfos();
+            if (tableInfos != null)
             {
-                return wk.FindByName(tableName);
+                return tableInfos.FindByName(tableName);
             }
             return null;
         }
