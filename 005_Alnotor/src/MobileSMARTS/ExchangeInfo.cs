@@ -64,10 +64,10 @@ namespace Alnotor.MobileSMARTS
                     XAttribute section_ = currentNode.Attribute("Filename");
                     if (section_ != null && section_.Value == section)
                     {
-                        XAttribute version_ = currentNode.Attribute(attribute);
-                        if (version_ == null)
+                        XAttribute attribute_ = currentNode.Attribute(attribute);
+                        if (attribute_ == null)
                             break;
-                        result = version_.Value;
+                        result = attribute_.Value;
                         break;
                     }
                 }
