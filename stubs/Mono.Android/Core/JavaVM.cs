@@ -471,7 +471,7 @@ namespace Android.Runtime
 			var t = StandIn (className);
 			var m = t == null ? null : Pick (t.GetMethods (BindingFlags.Public | BindingFlags.Static).Where (x => x.Name == name), signature, args);
 			if (m != null)
-				return Invoke (() => ((MethodInfo) m).Invoke (null, Adapt (m.GetParameters (), args)));
+				return Invoke (() => m.Invoke (null, Adapt (m.GetParameters (), args)));
 			return Default (Returns (signature));
 		}
 
@@ -500,7 +500,7 @@ namespace Android.Runtime
 			if (HasJavaClass (target.GetType ())) {
 				var m = Pick (target.GetType ().GetMethods (BindingFlags.Public | BindingFlags.Instance).Where (x => x.Name == name), sig, args);
 				if (m != null)
-					return Invoke (() => ((MethodInfo) m).Invoke (target, Adapt (m.GetParameters (), args)));
+					return Invoke (() => m.Invoke (target, Adapt (m.GetParameters (), args)));
 			}
 			return Builtin (target, name, sig, args);
 		}
@@ -551,7 +551,7 @@ namespace Android.Runtime
 			call [0] = IntPtr.Zero;
 			call [1] = h;
 			for (int i = 2; i < ps.Length; i++)
-				call [i] = ps [i].ParameterType == typeof (IntPtr) ? (object) Handle (args [i - 2]) : ConvertTo (args [i - 2], ps [i].ParameterType);
+				call [i] = ps [i].ParameterType == typeof (IntPtr) ? Handle (args [i - 2]) : ConvertTo (args [i - 2], ps [i].ParameterType);
 			var r = Invoke (() => d.DynamicInvoke (call));
 			result = r is IntPtr p ? Target (p) : r;
 			return true;
