@@ -2022,7 +2022,7 @@ namespace Alnotor.Warehouse.Compact
                             var url = "alnotor.com.plugin.casioitg400barcodescanner";
                             var apk = "com.alnotor.android.MobileSMARTS.v3.Casio.apk";
                             if (PluginManagerBase.FindPlugins(url))
-                                CommonDevice.Current = (MobileComputer)PluginBarcodeMobileComputer.ConnectPluginMobileComputer(url);
+                                CommonDevice.Current = PluginBarcodeMobileComputer.ConnectPluginMobileComputer(url);
                             else
                                 PluginManagerBase.DeployFromUrl(apk);
                             break;
@@ -2237,7 +2237,7 @@ namespace Alnotor.Warehouse.Compact
                             var pluginUrl = "alnotor.com.plugin.seuicpdtbarcodescanner";
                             var apkSource = "com.alnotor.android.MobileSMARTS.v3.Seuic.apk";
                             if (PluginManagerBase.FindPlugins(pluginUrl))
-                                CommonDevice.Current = (MobileComputer)PluginBarcodeMobileComputer.ConnectPluginMobileComputer(pluginUrl);
+                                CommonDevice.Current = PluginBarcodeMobileComputer.ConnectPluginMobileComputer(pluginUrl);
                             else
                                 PluginManagerBase.DeployFromUrl(apkSource);
                             MainApp.ShowBottomPanel = false;
@@ -2255,7 +2255,7 @@ namespace Alnotor.Warehouse.Compact
                             var pluginUrl = "alnotor.com.plugin.seuicpdtbarcodescanner";
                             var apkSource = "com.alnotor.android.MobileSMARTS.v3.Seuic.apk";
                             if (PluginManagerBase.FindPlugins(pluginUrl))
-                                CommonDevice.Current = (MobileComputer)PluginBarcodeMobileComputer.ConnectPluginMobileComputer(pluginUrl);
+                                CommonDevice.Current = PluginBarcodeMobileComputer.ConnectPluginMobileComputer(pluginUrl);
                             else
                                 PluginManagerBase.DeployFromUrl(apkSource);
                             MainApp.ShowBottomPanel = false;
@@ -2311,7 +2311,7 @@ namespace Alnotor.Warehouse.Compact
                             var pluginUrl = "alnotor.com.plugin.PointMobile80barcodescanner";
                             var apkSource = "com.alnotor.android.MobileSMARTS.v3.PointMobile.apk";
                             if (PluginManagerBase.FindPlugins(pluginUrl))
-                                CommonDevice.Current = (MobileComputer)PluginBarcodeMobileComputer.ConnectPluginMobileComputer(pluginUrl);
+                                CommonDevice.Current = PluginBarcodeMobileComputer.ConnectPluginMobileComputer(pluginUrl);
                             else
                                 PluginManagerBase.DeployFromUrl(apkSource);
                             break;
@@ -2325,14 +2325,14 @@ namespace Alnotor.Warehouse.Compact
                     if (model.StartsWith("c6000"))
                     {
                         if (PluginManagerBase.FindPlugins("alnotor.com.plugin.globalposbarcodescanner"))
-                            CommonDevice.Current = (MobileComputer)PluginBarcodeMobileComputer.ConnectPluginMobileComputer("alnotor.com.plugin.globalposbarcodescanner");
+                            CommonDevice.Current = PluginBarcodeMobileComputer.ConnectPluginMobileComputer("alnotor.com.plugin.globalposbarcodescanner");
                         else
                             PluginManagerBase.DeployFromUrl("com.alnotor.android.MobileSMARTS.v3.GlobalPos.apk");
                     }
                     else if (model.StartsWith("c5000"))
                     {
                         if (PluginManagerBase.FindPlugins("alnotor.com.plugin.globalposbarcodescanner"))
-                            CommonDevice.Current = (MobileComputer)PluginBarcodeMobileComputer.ConnectPluginMobileComputer("alnotor.com.plugin.globalposbarcodescanner");
+                            CommonDevice.Current = PluginBarcodeMobileComputer.ConnectPluginMobileComputer("alnotor.com.plugin.globalposbarcodescanner");
                         else
                             PluginManagerBase.DeployFromUrl("com.alnotor.android.MobileSMARTS.v3.GlobalPos.apk");
                     }
