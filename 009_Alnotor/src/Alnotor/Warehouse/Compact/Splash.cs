@@ -31,7 +31,7 @@ namespace Alnotor.Warehouse.Compact
 		protected override void OnCreate( Bundle savedInstanceState )
 		{
 			base.OnCreate( savedInstanceState );
-            this.RequestedOrientation = ((Activity)FormStack.OwnerForm).RequestedOrientation;
+            this.RequestedOrientation = FormStack.OwnerForm.RequestedOrientation;
 			
 			// Held weakly so the static Close and SetMessage can reach this screen without keeping
 			// a finished activity alive.
@@ -68,7 +68,7 @@ namespace Alnotor.Warehouse.Compact
 			anim.RepeatMode = RepeatMode.Reverse;
 			if( splashimg != null ) splashimg.StartAnimation( anim );
 
-			infolabel    = ( TextView ) FindViewById<TextView>( Resource.Id.infotext );
+			infolabel    = FindViewById<TextView>( Resource.Id.infotext );
 
 			var thisType = typeof (MainApp);
             String version;
@@ -83,7 +83,7 @@ namespace Alnotor.Warehouse.Compact
 				version = thisType.Assembly.GetName().Version.ToString();
 			}
 
-			TextView versioninfo = (TextView) FindViewById<TextView>( Resource.Id.versioninfo );
+			TextView versioninfo = FindViewById<TextView>( Resource.Id.versioninfo );
 			if( versioninfo != null )
 				versioninfo.Text = version;
 		}
