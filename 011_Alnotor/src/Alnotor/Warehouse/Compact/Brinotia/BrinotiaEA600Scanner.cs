@@ -455,8 +455,7 @@ namespace Alnotor.Warehouse.Compact.Brinotia
                 int[] parameterInts = this._manager.GetParameterInts(new[] { id });
                 if (parameterInts != null)
                 {
-                    int[] array = parameterInts;
-                    this._properties.Add(id, array[0]);
+                    this._properties.Add(id, parameterInts[0]);
                 }
             }
         }
