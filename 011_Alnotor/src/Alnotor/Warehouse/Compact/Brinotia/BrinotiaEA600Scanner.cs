@@ -526,7 +526,7 @@ namespace Alnotor.Warehouse.Compact.Brinotia
 
             public override void OnReceive(Context context, Intent intent)
             {
-                var type = intent.GetByteArrayExtra("barcode");
+                var barcodeBytes = intent.GetByteArrayExtra("barcode");
                 // The barcode type arrives as a byte, defaulting to 0. Ids missing from the table
                 // are reported as Unknown.
                 var iCodeType = (char)intent.GetByteExtra("barcodeType", 0);
@@ -537,7 +537,7 @@ namespace Alnotor.Warehouse.Compact.Brinotia
                 }
 
                 // Raw bytes are decoded with the platform default encoding.
-                string barcode = System.Text.Encoding.Default.GetString(type);
+                string barcode = System.Text.Encoding.Default.GetString(barcodeBytes);
                 _customBarcodeScanner.OnScan(barcode, barcodeType);
             }
 
