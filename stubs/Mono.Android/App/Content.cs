@@ -143,23 +143,23 @@ namespace Android.Content
 		public Intent AddFlags (ActivityFlags flags) { Flags |= flags; return this; }
 		public Intent SetFlags (ActivityFlags flags) { Flags = flags; return this; }
 
-		Bundle E => extras ?? (extras = new Bundle ());
-		public Intent PutExtra (string name, string value) { E.PutString (name, value); return this; }
-		public Intent PutExtra (string name, int value) { E.PutInt (name, value); return this; }
-		public Intent PutExtra (string name, long value) { E.PutLong (name, value); return this; }
-		public Intent PutExtra (string name, bool value) { E.PutBoolean (name, value); return this; }
-		public Intent PutExtra (string name, sbyte value) { E.PutByte (name, value); return this; }
-		public Intent PutExtra (string name, byte[] value) { E.PutByteArray (name, value); return this; }
-		public Intent PutExtras (Bundle b) { foreach (var k in b.KeySet ()) E_Put (k, b.Get (k)); return this; }
-		void E_Put (string k, object v)
+		Bundle WritableExtras => extras ?? (extras = new Bundle ());
+		public Intent PutExtra (string name, string value) { WritableExtras.PutString (name, value); return this; }
+		public Intent PutExtra (string name, int value) { WritableExtras.PutInt (name, value); return this; }
+		public Intent PutExtra (string name, long value) { WritableExtras.PutLong (name, value); return this; }
+		public Intent PutExtra (string name, bool value) { WritableExtras.PutBoolean (name, value); return this; }
+		public Intent PutExtra (string name, sbyte value) { WritableExtras.PutByte (name, value); return this; }
+		public Intent PutExtra (string name, byte[] value) { WritableExtras.PutByteArray (name, value); return this; }
+		public Intent PutExtras (Bundle b) { foreach (var k in b.KeySet ()) PutExtraValue (k, b.Get (k)); return this; }
+		void PutExtraValue (string k, object v)
 		{
 			switch (v) {
-			case string s: E.PutString (k, s); break;
-			case int i: E.PutInt (k, i); break;
-			case long l: E.PutLong (k, l); break;
-			case bool b: E.PutBoolean (k, b); break;
-			case sbyte sb: E.PutByte (k, sb); break;
-			case byte[] a: E.PutByteArray (k, a); break;
+			case string s: WritableExtras.PutString (k, s); break;
+			case int i: WritableExtras.PutInt (k, i); break;
+			case long l: WritableExtras.PutLong (k, l); break;
+			case bool b: WritableExtras.PutBoolean (k, b); break;
+			case sbyte sb: WritableExtras.PutByte (k, sb); break;
+			case byte[] a: WritableExtras.PutByteArray (k, a); break;
 			}
 		}
 		public bool HasExtra (string name) => extras != null && extras.ContainsKey (name);
