@@ -134,9 +134,9 @@ namespace Alnotor.Warehouse.Compact.Brinotia
 
         public override void ShowSettings()
         {
-            Intent show1 = new Intent("android.intent.action.SCANNER_SETTINGS");
-            show1.AddFlags(ActivityFlags.NewTask);
-            context.StartActivity(show1);
+            Intent settingsIntent = new Intent("android.intent.action.SCANNER_SETTINGS");
+            settingsIntent.AddFlags(ActivityFlags.NewTask);
+            context.StartActivity(settingsIntent);
         }
 
         protected override void OnGlobalKeyPress(View.KeyEventArgs e)
