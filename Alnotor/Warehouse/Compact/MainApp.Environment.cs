@@ -14,7 +14,7 @@ namespace Alnotor.Warehouse.Compact
 		// <onStart>actions</onStart> <onExit>actions</onExit>
 		// where the actions, run in order, are <script>expression</script> and <read />;
 		// <section name="globalVars"><add key=".." value=".." /></section>: the global variables
-		// (FtpServer, FtpUser, FtpPassword: where 005 uploads pictures).
+		// (FtpServer, FtpUser, FtpPassword: where Async.AttachPicture uploads pictures).
 		static void LoadEnvironment (XElement root)
 		{
 			var warehouses = new WarehouseCollection ();
