@@ -1009,7 +1009,7 @@ namespace Alnotor.Warehouse.Compact
             
             FLPmain = new RelativeLayout.LayoutParams(ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.WrapContent);
 
-            ((View)bottomBar).ContentDescription = "BottomBar";
+            bottomBar.ContentDescription = "BottomBar";
             bottomBarLayout.AddView(bottomBar, FLPmain);
 
             CompactForms.FloatingActionButton.NewOp.Create(this, _layoutMain , bottomBarLayout.Id, Resource.Id.main_fab_container, 0);
