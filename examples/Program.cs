@@ -51,7 +51,7 @@ namespace Alnotor.Examples
 			return 0;
 		}
 
-		// 006: the payment engine answers through its events.
+		// AlreLia: the payment engine answers through its events.
 		class EngineEvents : PMEngineEvents
 		{
 			public override void ErrorOccured (int p0, string p1) => Console.WriteLine ("error " + p0 + ": " + p1);
@@ -67,7 +67,7 @@ namespace Alnotor.Examples
 			PMEngine.Purchase (HostRuntime.Application, new PMStartPurchaseModel ());
 		}
 
-		// 008: the QPOS reader reports the card to its listener, a QPOSHandler.
+		// zenvaZo: the QPOS reader reports the card to its listener, a QPOSHandler.
 		class TradeHandler : QPOSHandler
 		{
 			public readonly ManualResetEvent Done = new ManualResetEvent (false);
@@ -92,7 +92,7 @@ namespace Alnotor.Examples
 			Console.WriteLine ("printed " + VposPrinter.Instance.PrintGbkText (receipt, null));
 		}
 
-		// 008: the payment controller and the swiper answer through their listeners.
+		// zenvaZo: the payment controller and the swiper answer through their listeners.
 		class AutoConfig : Java.Lang.Object, CSwiperController.ICSwiperAutoConfigCallback
 		{
 			public void OnAutoConfigCompleted (bool p0, string p1) => Console.WriteLine ("swiper configured " + p1);
@@ -110,7 +110,7 @@ namespace Alnotor.Examples
 			CSwiperController.Instance.StartAutoConfig (new AutoConfig ());
 		}
 
-		// 008: commons-lang.
+		// zenvaZo: commons-lang.
 		static void CommonsLang (string datePattern, string[] words)
 		{
 			Console.WriteLine (FastDateFormat.GetInstance (datePattern).Format (DateTimeOffset.Now.ToUnixTimeMilliseconds ()));
@@ -120,7 +120,7 @@ namespace Alnotor.Examples
 			Console.WriteLine (WordUtils.Capitalize (text.ToString ()));
 		}
 
-		// 004: the fiscal printer driver keeps the properties put.
+		// Com.Zendaren.Drivers.Fptr: the fiscal printer driver keeps the properties put.
 		static void Fptr (string wifiAddress, int wifiPort)
 		{
 			var cls = JNIEnv.FindClass ("com/zendaren/drivers/fptr/Fptr");
@@ -129,7 +129,7 @@ namespace Alnotor.Examples
 			Console.WriteLine ("get " + fptr.Get_WiFiAddress () + ":" + fptr.Get_WiFiPort ());
 		}
 
-		// 013: card reader, stripe reader and an LED of the terminal.
+		// Android.Device: card reader, stripe reader and an LED of the terminal.
 		static void Urovo (int ledNumber)
 		{
 			var picc = new PiccManager ();
@@ -143,7 +143,8 @@ namespace Alnotor.Examples
 			Console.WriteLine ("led " + led.Name () + " on, off");
 		}
 
-		// 005: a folder of exchange files into the app's storage, then its documents exported.
+		// Alnotor.Compact.Core.CYSANO: a folder of exchange files into the app's storage, then its
+		// documents exported.
 		static void Exchange (string folder, string templates, string outFolder, string outTemplates, string warehouse, string[] documentTypes)
 		{
 			Env.Warehouses.Add (new Alnotor.Warehouse.Warehouse { Id = warehouse });
@@ -175,7 +176,8 @@ namespace Alnotor.Examples
 			}
 		}
 
-		// 001 (C4050) and 002 (TC20): a tag written, its bank locked and the RF power set.
+		// The Dorvator C4050's and the Zebra TC20's readers: a tag written, its bank locked and the
+		// RF power set.
 		static void Rfid (string device, string epc, string userHex, LockPayload lockPayload, uint powerPercent)
 		{
 			HostRuntime.StartActivity (typeof (MainActivity));
@@ -200,9 +202,9 @@ namespace Alnotor.Examples
 			Console.WriteLine ("tag USER=" + HexString.GetString (tag.Banks ["USER"]) + " locked " + string.Join (",", tag.Locked));
 		}
 
-		// 001 (C4000), 002 (Zebra), 010 (Newland N2s), 011 (EA600): the scanner the app makes for
-		// the device when it starts there; its settings backed up, one barcode type only, each
-		// barcode scanned (with the trigger key, "-" for none), the settings restored, scanned again.
+		// The C4000, Zebra, Newland N2s and EA600 scanners: the scanner the app makes for the
+		// device when it starts there; its settings backed up, one barcode type only, each barcode
+		// scanned (with the trigger key, "-" for none), the settings restored, scanned again.
 		static void BarcodeTypes (string device, string key, BarcodeType type, string[] scans)
 		{
 			var host = new AndroidHost.Host (device);

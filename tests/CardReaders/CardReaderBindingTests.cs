@@ -17,9 +17,10 @@ using Xunit;
 
 namespace Alnotor.Tests.CardReaders
 {
-	// Calls into the card-reader, payment, commons-lang and fiscal-printer bindings (008, 004), made
-	// as examples/Program.cs makes them: each call reaches the Java side as the binding computed it, and
-	// what the Java side answers, or tells the listeners, comes back.
+	// Calls into the card-reader, payment, commons-lang and fiscal-printer bindings (zenvaZo,
+	// Com.Zendaren.Drivers.Fptr), made as examples/Program.cs makes them: each call reaches the
+	// Java side as the binding computed it, and what the Java side answers, or tells the listeners,
+	// comes back.
 	public class CardReaderBindingTests
 	{
 		static string[] Log (string prefix)

@@ -1,4 +1,4 @@
-// The payment SDK binding (006_CZ, AlreLia) joined to the stand-in JVM: each call reaches
+// The payment SDK binding (AlreLia) joined to the stand-in JVM: each call reaches
 // the Java class with the method, signature and arguments the binding computes, and the engine's
 // answers reach the events subclass (as examples/Program.cs uses it).
 using System;

@@ -1,8 +1,9 @@
 // Stand-in for the Android Support Library v7 preferences (Xamarin.Android.Support.v7.Preference,
-// pre-AndroidX; not served here): the preference tree that 002's scanner settings build in code
-// (EmdkScannerParamUtils). A preference keeps key, title and flags; a changed value is saved in the
-// app's default SharedPreferences under its key when it is persistent; an unsaved value reads as
-// its default. The fragment shows a screen's preferences as views the user taps.
+// pre-AndroidX; not served here): the preference tree that Alnotor.Compact.Core.Zebra's scanner
+// settings build in code (EmdkScannerParamUtils). A preference keeps key, title and flags; a
+// changed value is saved in the app's default SharedPreferences under its key when it is
+// persistent; an unsaved value reads as its default. The fragment shows a screen's preferences as
+// views the user taps.
 using System.Collections.Generic;
 using Android.Content;
 using Android.OS;

@@ -1,5 +1,5 @@
 // Stands in for the Java classes com.dorvivex.deviceapi.Device and Barcode1D of the Dorvator
-// terminals' device API (bound in 007_Com): the 1D scan engine. The engine is powered by open and
+// terminals' device API (bound in LorroNex): the 1D scan engine. The engine is powered by open and
 // close; scan blocks until the host queues a barcode (HostInput.QueueBarcode) or stopScan ends it.
 using Android.Runtime;
 

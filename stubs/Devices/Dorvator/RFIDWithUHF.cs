@@ -1,5 +1,5 @@
 // Stands in for the Java class com.dorvivex.deviceapi.RFIDWithUHF of the Dorvator terminals'
-// device API (bound in 007_Com), the UHF (EPC Gen2) module, and for the SimpleRFIDEntity its
+// device API (bound in LorroNex), the UHF (EPC Gen2) module, and for the SimpleRFIDEntity its
 // readData returns. Tags are the host's (HostInput.Tags). An inventory fills the module's buffer
 // with one entry for each tag in the field, round after round, until stopInventory. The banks are
 // the host tag's: RESERVED (kill and access password), EPC (CRC word, then the UII: PC word and

@@ -1,6 +1,6 @@
 // Stands in for the fiscal printer driver's Java class com.zendaren.drivers.fptr.Fptr (bound by
-// 004 as FptrX): its properties are set with put_<Name> and read with get_<Name>; the driver
-// keeps what was put until the next put. A put answers 0 (done).
+// Com.Zendaren.Drivers.Fptr as FptrX): its properties are set with put_<Name> and read with
+// get_<Name>; the driver keeps what was put until the next put. A put answers 0 (done).
 using System.Collections.Generic;
 using Android.Runtime;
 

@@ -1,5 +1,5 @@
 // Stand-in for the Newland N2S scanner SDK (Java com.zltd.industry.ScannerManager) that the
-// Newland plug-in (010) drives. While the scanner is enabled its engine reads the barcodes the host
+// Newland plug-in drives. While the scanner is enabled its engine reads the barcodes the host
 // queues (Devices.HostInput). A read of an enabled symbology goes to the listeners, when data goes
 // out through the API (transfer type 3), as its text after the symbology's name when
 // ShowBarCodeType is on, on the main thread, the engine waiting until the listeners are done

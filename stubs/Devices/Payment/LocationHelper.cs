@@ -1,5 +1,5 @@
 // Stands in for the payment SDK's Java class fenreza/ru/cylario/VelroNix/Helpers/LocationHelper
-// (bound by 006_CZ, AlreLia): one shared instance holding the device's latitude and longitude,
+// (bound by AlreLia): one shared instance holding the device's latitude and longitude,
 // which updateLocation refreshes from a location provider. This host has no location provider,
 // so updateLocation leaves the coordinates as they are.
 using Android.Runtime;

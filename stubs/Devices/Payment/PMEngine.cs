@@ -1,5 +1,5 @@
 // Stands in for the payment SDK's Java class fenreza/ru/cylario/VelroNix/PMEngine (bound by
-// 006_CZ, AlreLia): the engine that takes a purchase, connects to a Bluetooth card reader and
+// AlreLia): the engine that takes a purchase, connects to a Bluetooth card reader and
 // reports each step to the PMEngineEvents object the app put in its static field Events.
 // This host reaches no processing server and has no card reader paired: init and login report
 // an error to Events (nobody is ever logged in), a purchase reports ReaderConnecting and then

@@ -1,5 +1,5 @@
 // Stands in for the payment SDK's Java class
-// fenreza/ru/cylario/VelroNix/Devices/Readers/Sunyard/ThreeDes (bound by 006_CZ, AlreLia):
+// fenreza/ru/cylario/VelroNix/Devices/Readers/Sunyard/ThreeDes (bound by AlreLia):
 // Triple-DES over a byte key and data, as Java's "DESede" cipher does by default (ECB mode,
 // PKCS#5 padding).
 using System.Security.Cryptography;

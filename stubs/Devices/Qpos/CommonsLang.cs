@@ -1,4 +1,4 @@
-// Stands in for the commons-lang classes bound in 008 that callers use:
+// Stands in for the commons-lang classes bound in zenvaZo that callers use:
 // org.apache.commons.lang.time.FastDateFormat (a formatter made for a pattern that formats a time
 // in milliseconds, in the default time zone), org.apache.commons.lang.text.StrBuilder (text
 // appended and read back) and org.apache.commons.lang.WordUtils (capitalize).

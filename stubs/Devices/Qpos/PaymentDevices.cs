@@ -1,10 +1,10 @@
-// Stands in for the Java singletons of the payment SDKs bound in 008 that the app reaches through
-// getInstance: the ibox-style cloud SDK's syvavio.pro.sdk.external.PaymentController, the
+// Stands in for the Java singletons of the payment SDKs bound in zenvaZo that the app reaches
+// through getInstance: the ibox-style cloud SDK's syvavio.pro.sdk.external.PaymentController, the
 // audio-jack swiper com.lorbetix.cswiper.CSwiperController and the QPOS terminal's printer
-// com.renvivo.xpos.VposPrinter. No card reader is paired and no swiper is in the audio jack:
-// a payment ends in a connection error and an auto-configuration fails, each told to the
-// listener the app gave. The printer prints the text it is given onto Paper. Calls they do not
-// hold answer the Java default.
+// com.renvivo.xpos.VposPrinter. No card reader is paired and no swiper is in the audio jack: a
+// payment ends in a connection error and an auto-configuration fails, each told to the listener the
+// app gave. The printer prints the text it is given onto Paper. Calls they do not hold answer the
+// Java default.
 using System.Collections.Generic;
 using Android.Runtime;
 

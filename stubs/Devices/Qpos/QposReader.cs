@@ -1,6 +1,7 @@
-// Stands in for the QPOS card reader behind the Java SDK class com.renvivo.xpos.QPOSService (008):
-// the reader opened over UART/USB takes the card the host presents (HostInput.PresentCard) within
-// doTrade's timeout and reports it to the listener the app set with initListener.
+// Stands in for the QPOS card reader behind the Java SDK class com.renvivo.xpos.QPOSService
+// (zenvaZo): the reader opened over UART/USB takes the card the host presents
+// (HostInput.PresentCard) within doTrade's timeout and reports it to the listener the app set with
+// initListener.
 using System;
 using System.Collections;
 using System.Threading;

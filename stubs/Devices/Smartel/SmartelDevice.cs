@@ -1,8 +1,9 @@
-// Stands in for the Smartel ShelfScan cargo measuring unit: its HTTP API api.php as 005's
-// SmartelServer calls it (com=new starts a measuring job, com=check&idjob= polls it), served on
-// 127.0.0.1. The cargo on the platform comes from the host or test (PlaceCargo); a job scans for
-// ScanTime and then reports that cargo's dimensions (cm) and weight (kg), or that it was too large
-// for the platform or moved while scanned. The answer is HTML with one JSON object, as the unit sends.
+// Stands in for the Smartel ShelfScan cargo measuring unit: its HTTP API api.php as
+// Alnotor.Compact.Core.CYSANO's SmartelServer calls it (com=new starts a measuring job,
+// com=check&idjob= polls it), served on 127.0.0.1. The cargo on the platform comes from the host or
+// test (PlaceCargo); a job scans for ScanTime and then reports that cargo's dimensions (cm) and
+// weight (kg), or that it was too large for the platform or moved while scanned. The answer is HTML
+// with one JSON object, as the unit sends.
 using System;
 using System.Collections.Generic;
 using System.Globalization;

@@ -1,6 +1,6 @@
 // Stands in for the Urovo terminal's contactless card reader, magnetic stripe reader and LEDs
-// (Java android.device.PiccManager, MagManager and LedManager, bound by 013). No card is ever
-// held to the reader nor swiped: opening and closing a reader succeed (0), a card activation
+// (Java android.device.PiccManager, MagManager and LedManager, bound by Android.Device). No card is
+// ever held to the reader nor swiped: opening and closing a reader succeed (0), a card activation
 // and a stripe read answer -1, nothing read. The LEDs keep the state last set.
 using System.Collections.Generic;
 using Android.Runtime;

@@ -1,5 +1,5 @@
 // Stand-in for the Urovo platform scan SDK (Java android.device.ScanManager) that the EA600
-// plug-in (011) drives, and for the device's scanner settings screen. While the scanner is open
+// plug-in drives, and for the device's scanner settings screen. While the scanner is open
 // its engine reads the barcodes the host queues (Devices.HostInput); in intent output mode (0) a
 // read of an enabled symbology goes out as the broadcast android.intent.ACTION_DECODE_DATA with
 // the extras barcode (its bytes), length and barcodeType (the one-character code id of the read's

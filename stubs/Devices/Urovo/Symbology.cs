@@ -1,5 +1,5 @@
 // Stand-in for the Urovo scan SDK's symbology list and property ids (Java
-// android.device.scanner.configuration.Symbology and PropertyID) that the EA600 plug-in (011)
+// android.device.scanner.configuration.Symbology and PropertyID) that the EA600 plug-in
 // uses. The property that enables a symbology has the symbology's value as its id (ScanManager
 // keeps them so).
 namespace Android.Device.Scanner.Configuration

@@ -1,5 +1,6 @@
 // Stand-in for Android's binder types (android.os.IInterface, IBinder, Binder, Parcel) as far as
-// 012's bound AIDL interfaces (IRFIDDeviceInterface, IRFIDDeviceDataCallBack) name them.
+// RFD2000BindingLib's bound AIDL interfaces (IRFIDDeviceInterface, IRFIDDeviceDataCallBack) name
+// them.
 using System;
 using Android.Runtime;
 

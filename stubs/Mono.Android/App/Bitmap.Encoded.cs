@@ -1,7 +1,7 @@
-// Stands in for the members of Android.Graphics.Bitmap and BitmapFactory that 005's Picture uses
-// (the rest of Bitmap is in UtilGraphics.cs): DecodeByteArray reads the size of a JPEG or
-// PNG image and keeps its encoded bytes; Compress writes those bytes (the stand-in holds no pixels
-// to encode anew).
+// Stands in for the members of Android.Graphics.Bitmap and BitmapFactory that
+// Alnotor.Compact.Core.CYSANO's Picture uses (the rest of Bitmap is in UtilGraphics.cs):
+// DecodeByteArray reads the size of a JPEG or PNG image and keeps its encoded bytes; Compress
+// writes those bytes (the stand-in holds no pixels to encode anew).
 using System.IO;
 
 namespace Android.Graphics

@@ -1,4 +1,4 @@
-// Stand-in for Android's android.bluetooth classes that the payment-SDK bindings (006) name as
+// Stand-in for Android's android.bluetooth classes that the payment-SDK bindings (AlreLia) name as
 // parameter, field and return types: peer wrappers with the handle constructor.
 using System;
 using Android.Runtime;

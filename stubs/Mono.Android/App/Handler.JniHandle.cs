@@ -1,5 +1,5 @@
 // Adds to the Android.OS.Handler stand-in the activation constructor that bound subclasses
-// (008 PaymentController.PaymentHandler) call.
+// (zenvaZo's PaymentController.PaymentHandler) call.
 using System;
 using Android.Runtime;
 

@@ -1,4 +1,4 @@
-// Stand-in for android.os.PowerManager.WakeLock, the type of a QPOSService field (008).
+// Stand-in for android.os.PowerManager.WakeLock, the type of a QPOSService field (zenvaZo).
 using System;
 using Android.Runtime;
 

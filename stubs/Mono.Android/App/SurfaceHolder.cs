@@ -1,5 +1,5 @@
 // Stands in for Android's android.view.SurfaceHolder (Mono.Android's Android.Views.ISurfaceHolder):
-// 007's 2D soft decoder takes one for its camera preview. Only the type is used.
+// LorroNex's 2D soft decoder takes one for its camera preview. Only the type is used.
 using System;
 using Android.Runtime;
 

@@ -1,4 +1,4 @@
-// Stand-in for android.text.Layout.Alignment, which PaymentController.printText takes (008).
+// Stand-in for android.text.Layout.Alignment, which PaymentController.printText takes (zenvaZo).
 using System;
 using Android.Runtime;
 

@@ -1,4 +1,4 @@
-// Stand-in for android.hardware.usb.UsbDevice, which the QPOS binding (008) takes and returns.
+// Stand-in for android.hardware.usb.UsbDevice, which the QPOS binding (zenvaZo) takes and returns.
 using System;
 using Android.Runtime;
 

@@ -1,5 +1,5 @@
 // Adds to Android.Views.View the JNI handle constructor that a
-// bound view (006's PMSignatureView) chains to, as Mono.Android's View has it.
+// bound view (AlreLia's PMSignatureView) chains to, as Mono.Android's View has it.
 using System;
 using Android.Runtime;
 

@@ -1,7 +1,7 @@
 // Stand-in for Zebra's RFID API3 tag access (com.zebra.rfid.api3 TagAccess, PreFilters,
-// AccessFilter) as 002's RFD2000 readers call it: read, write and lock on the tags in the sled's
-// field that match the filter, each result reported as a read event; an operation sequence runs
-// its operations on each matching tag.
+// AccessFilter) as Alnotor.Compact.Core.Zebra's RFD2000 readers call it: read, write and lock on
+// the tags in the sled's field that match the filter, each result reported as a read event; an
+// operation sequence runs its operations on each matching tag.
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,6 +1,7 @@
 // Stand-in for the constant classes of Zebra's RFID API3 for Android (com.zebra.rfid.api3; the
-// library is not in the repo and no registry serves it): the values 002's RFD2000 readers name.
-// Compiled into RFD2000BindingLib with the rest of this folder (see RFD2000BindingLib.csproj).
+// library is not in the repo and no registry serves it): the values Alnotor.Compact.Core.Zebra's
+// RFD2000 readers name. Compiled into RFD2000BindingLib with the rest of this folder (see
+// RFD2000BindingLib.csproj).
 namespace Com.Zebra.Rfid.Api3
 {
 	public enum ENUM_TRANSPORT { ServiceSerial }

@@ -1,6 +1,6 @@
 // Stand-in for Zebra's RFID API3 events (com.zebra.rfid.api3 Events): the listeners a reader
-// reports to, and the Java side of the bound RfidReadEvents/RfidStatusEvents (012) that carry a
-// report to them through the JNI stand-in.
+// reports to, and the Java side of the bound RfidReadEvents/RfidStatusEvents (RFD2000BindingLib)
+// that carry a report to them through the JNI stand-in.
 using System;
 using System.Collections.Generic;
 using Android.Runtime;

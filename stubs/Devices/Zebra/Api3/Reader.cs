@@ -1,8 +1,8 @@
-// Stand-in for Zebra's RFID API3 for Android (com.zebra.rfid.api3), the reader side that 002's
-// RFD2000 readers call: the list of readers (the one sled), connecting, configuration, antennas,
-// power levels, inventory and the tag buffer. Written from 002's calls; compiled into
-// RFD2000BindingLib because the bound RfidReadEvents/RfidStatusEvents (012) and these types name
-// each other.
+// Stand-in for Zebra's RFID API3 for Android (com.zebra.rfid.api3), the reader side that
+// Alnotor.Compact.Core.Zebra's RFD2000 readers call: the list of readers (the one sled),
+// connecting, configuration, antennas, power levels, inventory and the tag buffer. Written from
+// Alnotor.Compact.Core.Zebra's calls; compiled into RFD2000BindingLib because the bound
+// RfidReadEvents/RfidStatusEvents (RFD2000BindingLib) and these types name each other.
 using System;
 using System.Collections.Generic;
 using System.Threading;

@@ -1,7 +1,7 @@
 // Stand-in for the RFD2000 sled behind Zebra's RFID API3: the radio that sees the tags the host
 // puts in the field (Devices.HostInput.Tags) and reads, writes and locks their memory there. One
 // sled for the process: its antenna settings (power, singulation) stay set across connections.
-// The PC is reported in the form RFD2000RfidReader.cs:267-270 takes it in: its hex digits read
+// The PC is reported as RFD2000RfidReader expects it: its hex digits read
 // as a decimal number (PC 0x3000 comes as 3000).
 using System;
 using System.Collections.Generic;

@@ -1,7 +1,7 @@
 // Stand-in for Zebra's EMDK for Xamarin (Symbol.XamarinEMDK): the manager that a Zebra terminal's
-// EMDK service hands to the app, written from 002's calls (EmdkXScannerBase). No registry serves
-// the real package. The manager opens asynchronously, as the service does, and gives out one
-// BarcodeManager over the terminal's scanner.
+// EMDK service hands to the app, written from Alnotor.Compact.Core.Zebra's calls
+// (EmdkXScannerBase). No registry serves the real package. The manager opens asynchronously, as the
+// service does, and gives out one BarcodeManager over the terminal's scanner.
 using System;
 using System.Threading;
 using Android.Content;

@@ -1,9 +1,9 @@
 // Stand-in for EMDK for Xamarin's barcode API (Symbol.XamarinEMDK.Barcode): the terminal's scanner
-// as 002's EmdkXScannerBase drives it. A read that the app starts waits for the barcode the host
-// queues (Devices.HostInput) while the read is pending, i.e. while the trigger is held, and hands
-// it to the Data event with its symbology; one whose decoder the configuration turns off is not
-// decoded (the beam goes on). The scanner keeps its own configuration: GetConfig gives a copy,
-// SetConfig takes the values over.
+// as Alnotor.Compact.Core.Zebra's EmdkXScannerBase drives it. A read that the app starts waits for
+// the barcode the host queues (Devices.HostInput) while the read is pending, i.e. while the trigger
+// is held, and hands it to the Data event with its symbology; one whose decoder the configuration
+// turns off is not decoded (the beam goes on). The scanner keeps its own configuration: GetConfig
+// gives a copy, SetConfig takes the values over.
 using System;
 using System.Collections.Generic;
 using System.Threading;

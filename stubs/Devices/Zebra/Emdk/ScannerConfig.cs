@@ -1,8 +1,8 @@
 // Stand-in for EMDK for Xamarin's ScannerConfig (Symbol.XamarinEMDK.Barcode): the decoder
-// parameters that 002 switches (EmdkXScannerBase.GetParam) and reflects over to build its
-// settings screens (EmdkScannerParamUtils): each decoder with its Enabled flag, a few decoders
-// with further settings of the three kinds the screens show (int, bool, Java enum), and the
-// UPC/EAN parameters. A decoder class is named after its property with "Decoder" appended.
+// parameters that Alnotor.Compact.Core.Zebra switches (EmdkXScannerBase.GetParam) and reflects over
+// to build its settings screens (EmdkScannerParamUtils): each decoder with its Enabled flag, a few
+// decoders with further settings of the three kinds the screens show (int, bool, Java enum), and
+// the UPC/EAN parameters. A decoder class is named after its property with "Decoder" appended.
 using System;
 using System.Reflection;
 using Android.Runtime;

@@ -1,5 +1,5 @@
-// Stands in for Java.Interop.EventHelper, with which bound classes (008 PaymentController's listener
-// events) attach and detach the one implementor object they hand to Java as listener.
+// Stands in for Java.Interop.EventHelper, with which bound classes (zenvaZo's PaymentController
+// listener events) attach and detach the one implementor object they hand to Java as listener.
 using System;
 
 namespace Java.Interop

@@ -1,5 +1,5 @@
-// Stand-in for Android's javax.net and javax.net.ssl classes that the payment-SDK bindings (006)
-// name as parameter and return types: peer wrappers with the handle constructor.
+// Stand-in for Android's javax.net and javax.net.ssl classes that the payment-SDK bindings
+// (AlreLia) name as parameter and return types: peer wrappers with the handle constructor.
 using System;
 using Android.Runtime;
 

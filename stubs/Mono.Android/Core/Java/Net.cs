@@ -1,4 +1,4 @@
-// Stand-in for Android's java.net classes that the payment-SDK bindings (006) name as parameter
+// Stand-in for Android's java.net classes that the payment-SDK bindings (AlreLia) name as parameter
 // and return types. The bindings only pass these objects through JNI, so each type is a peer
 // wrapper with the handle constructor and its real base type, nothing more.
 using System;

@@ -1,5 +1,5 @@
 // Stand-in for Android's legacy org.apache.http.impl.client.DefaultHttpClient, which
-// PaymentController.APIClient.getThreadSafeClient returns (008).
+// PaymentController.APIClient.getThreadSafeClient returns (zenvaZo).
 using System;
 using Android.Runtime;
 

@@ -1,4 +1,4 @@
-// Stand-in for org.json.JSONObject, from which the payment SDK's entities are built (008).
+// Stand-in for org.json.JSONObject, from which the payment SDK's entities are built (zenvaZo).
 using System;
 using Android.Runtime;
 

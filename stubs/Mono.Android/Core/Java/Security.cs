@@ -1,5 +1,5 @@
 // Stand-in for Android's java.security and java.nio.charset classes that the payment-SDK
-// bindings (006) name as parameter and return types: peer wrappers with the handle constructor.
+// bindings (AlreLia) name as parameter and return types: peer wrappers with the handle constructor.
 using System;
 using Android.Runtime;
 

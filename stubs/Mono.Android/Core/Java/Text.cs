@@ -1,4 +1,4 @@
-// Stand-in for java.text as the commons-lang binding (008) names it: Format, the base that
+// Stand-in for java.text as the commons-lang binding (zenvaZo) names it: Format, the base that
 // FastDateFormat overrides, and the positions its format/parseObject take.
 using System;
 using Android.Runtime;
