@@ -1,8 +1,6 @@
 // Stand-in for the RFD2000 sled behind Zebra's RFID API3: the radio that sees the tags the host
 // puts in the field (Devices.HostInput.Tags) and reads, writes and locks their memory there. One
 // sled for the process: its antenna settings (power, singulation) stay set across connections.
-// The PC is reported as RFD2000RfidReader expects it: its hex digits read
-// as a decimal number (PC 0x3000 comes as 3000).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -46,8 +44,7 @@ namespace Com.Zebra.Rfid.Api3
 		internal static int ReportedPc (FieldTag tag)
 		{
 			var epc = Bank (tag, MEMORY_BANK.MemoryBankEpc);
-			int pc = epc [2] << 8 | epc [3], asDigits;
-			return int.TryParse (pc.ToString ("X4"), out asDigits) ? asDigits : pc;
+			return epc [2] << 8 | epc [3];
 		}
 
 		internal static byte[] Hex (string hex)

@@ -263,10 +263,7 @@ namespace Alnotor.Compact.Core.Zebra
                     if (rfidTag == null)
                     {
                         var pc = t.PC;
-                        // The PC value is reparsed by reading its decimal text as hex digits, so a
-                        // PC that prints as "3000" becomes 0x3000 (12288). Text that is not valid
-                        // hex throws here, inside the read event.
-                        int new_pc = int.Parse(pc.ToString(), System.Globalization.NumberStyles.HexNumber);
+                        int new_pc = pc;
                         rfidTag = new RfidTagExpandable(this, t.AntennaID, t.PeakRSSI, t.TagID, (ushort)new_pc);
 
                         var memoryBank = FromMemoryBank(t.MemoryBank);
