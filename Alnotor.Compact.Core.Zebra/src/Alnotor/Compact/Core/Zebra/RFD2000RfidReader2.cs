@@ -463,7 +463,7 @@ namespace Alnotor.Compact.Core.Zebra
                 operation.WriteAccessParams.ByteOffset = ap.OffsetInWords * 2;
                 operation.WriteAccessParams.SetWriteData(BitStream.RotateBytes(ap.Data));
             }
-            operation.WriteAccessParams.WriteDataLength = operation.WriteAccessParams.WriteDataLength;
+            operation.WriteAccessParams.WriteDataLength = (ap.BankId == RfidBankId.Epc && ap.OffsetInWords == 0 ? ap.Data.Length - 2 : ap.Data.Length) / 2;
             Com.Zebra.Rfid.Api3.LOCK_PRIVILEGE enumLockDataPriv = Com.Zebra.Rfid.Api3.LOCK_PRIVILEGE.LockPrivilegeNone;
             switch (ap.Lock)
             {
