@@ -22,7 +22,7 @@ namespace CZ.Renlefen.Android.Httpclient.Client
 		/// <java-name>
 		/// retryRequest
 		/// </java-name>
-		[global::Android.Runtime.Register("retryRequest", "(Ljava/io/IOException;ILcz/renlefen/android/httpclient/protocol/HttpContext;)Z", "")]
+		[global::Android.Runtime.Register("retryRequest", "(Ljava/io/IOException;ILcz/renlefen/android/httpclient/protocol/HttpContext;)Z", "GetRetryRequest_Ljava_io_IOException_ILcz_renlefen_android_httpclient_protocol_HttpContext_Handler:CZ.Renlefen.Android.Httpclient.Client.IHttpRequestRetryHandlerInvoker, AlreLia")]
 		bool RetryRequest(global::Java.IO.IOException exception, int executionCount, global::CZ.Renlefen.Android.Httpclient.Protocol.IHttpContext context);
 	}
 
