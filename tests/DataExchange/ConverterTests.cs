@@ -58,6 +58,22 @@ namespace Alnotor.Tests.DataExchange
 			Assert.Equal ("Приход 12 Приход W1", doc.Name + " " + doc.DocumentTypeName + " " + doc.WarehouseId);
 		}
 
+		[Fact]
+		public void ImportLeavesTheWarehouseEmptyWhenNoneIsConfigured ()
+		{
+			var provider = new StorageAccessProviderBase ();
+			var c = Converter (provider, "import-" + Guid.NewGuid ().ToString ("N"));
+			Env.Warehouses = new WarehouseCollection ();
+			TestEnv.Type ("Возврат");
+			string docFile = Path.Combine (c.UploadFolder, "Возврат 4.xml");
+			File.WriteAllText (docFile, "<doc/>");
+
+			c.ImportDocumentAndUpload (docFile);
+
+			Document doc = provider.Documents.Single ();
+			Assert.Equal ("Возврат 4 Возврат ", doc.Name + " " + doc.DocumentTypeName + " " + doc.WarehouseId);
+		}
+
 		static string MD5Hex (string s)
 		{
 			using (var md5 = System.Security.Cryptography.MD5.Create ())

@@ -2341,7 +2341,7 @@ namespace Alnotor.MobileSMARTS
                         {
                             doc.WarehouseId = warehouses[0].Id;
                         }
-                        else
+                        else if (warehouses.Count > 1)
                         {
                             throw new Exception("В загружаемых данных отсутствует идентификатор склада при наличии нескольких складов в конфигурации. Требуется указать конкретный склад.");
                         }
