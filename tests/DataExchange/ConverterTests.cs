@@ -101,5 +101,16 @@ namespace Alnotor.Tests.DataExchange
 			Assert.Equal ("<Doc><Name>Отгрузка 3</Name><Paid>true</Paid><Date>2024-05-06T07:08:09</Date><Line Product=\"P1\" Qty=\"3\"></Line></Doc>",
 				System.Xml.Linq.XDocument.Load (file).ToString (System.Xml.Linq.SaveOptions.DisableFormatting));
 		}
+
+		[Fact]
+		public void ExportObjectFailsByNameWhenNoTemplateIsChosen ()
+		{
+			var c = Converter (new StorageAccessProviderBase (), "export-" + Guid.NewGuid ().ToString ("N"));
+			File.WriteAllText (Path.Combine (c.DownloadTemplatesFolder, "Pallet.xml"), "");
+			File.WriteAllText (Path.Combine (c.DownloadTemplatesFolder, "Pallet-2.xml"), "");
+
+			Assert.Throws<Exception> (() => c.ExportObject (new Pallet { Barcode = "PL01" }, "pallet"));
+			Assert.Empty (Directory.GetFiles (c.DownloadFolder));
+		}
 	}
 }

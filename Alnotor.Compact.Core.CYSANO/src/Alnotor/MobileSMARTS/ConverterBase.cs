@@ -1165,11 +1165,13 @@ namespace Alnotor.MobileSMARTS
             try
             {
                 bool fTemplateLoaded = false;
-                // SelectAndLoadTemplate throws when no template file matches. A null template is
-                // possible when several files match and none is selected.
+                // SelectAndLoadTemplate throws when no template file matches. A null template
+                // (several files match and none is selected, or none can be read) fails the export.
                 DocumentTemplateInfo template = SelectAndLoadTemplate(obj, "");
                 if (template != null)
                     fTemplateLoaded = true;
+                else
+                    throw new Exception(string.Format("Шаблон для '{0}' не выбран!", obj.GetType().Name));
                 string typeName = obj.GetType().Name;
                 if (string.IsNullOrEmpty(fileName))
                     fileName = string.Format("{0} {1}", typeName, DateTime.Now.ToString("dd.MM.yyyy HH.mm"));
