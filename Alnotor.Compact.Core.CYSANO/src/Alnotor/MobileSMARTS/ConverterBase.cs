@@ -973,6 +973,7 @@ namespace Alnotor.MobileSMARTS
             if (doc == null) return;
             string tempFileName = "";
             string destFileName = "";
+            bool fWritten = false;
             try
             {
                 // Template lookup order: the explicit file, then "<type name>", then "Документ",
@@ -1016,8 +1017,8 @@ namespace Alnotor.MobileSMARTS
                 Session.ActiveSession.DocumentType = docType;
                 Session.ActiveSession.SetWithoutEvent("Document", doc);
                 // The file is written to the temp folder and moved to the download folder only in
-                // finally. The destination therefore never holds a file that is only partly
-                // written while writing is going on.
+                // finally, and only when it was written to the end. The destination therefore never
+                // holds a file that is only partly written.
                 tempFileName = Path.Combine(Path.GetTempPath(), docName + GetExtension());
                 destFileName = Path.Combine(downloadFolder, docName + GetExtension());
 
@@ -1143,12 +1144,14 @@ namespace Alnotor.MobileSMARTS
                     }
                     if (docExporter != null)
                         docExporter.OnPostExport(docType, doc);
+                    fWritten = true;
                 }
             }
             finally
             {
                 DisposeExchanger();
-                MoveFile(tempFileName, destFileName);
+                if (fWritten)
+                    MoveFile(tempFileName, destFileName);
             }
         }
 
@@ -1162,6 +1165,7 @@ namespace Alnotor.MobileSMARTS
             if (obj == null) return;
             string tempFileName = "";
             string destFileName = "";
+            bool fWritten = false;
             try
             {
                 bool fTemplateLoaded = false;
@@ -1229,6 +1233,7 @@ namespace Alnotor.MobileSMARTS
                             IterateWriting(section, values);
                         }
                     }
+                    fWritten = true;
                 }
             }
             catch (Exception ex)
@@ -1239,7 +1244,8 @@ namespace Alnotor.MobileSMARTS
             finally
             {
                 DisposeExchanger();
-                MoveFile(tempFileName, destFileName);
+                if (fWritten)
+                    MoveFile(tempFileName, destFileName);
             }
         }
 
