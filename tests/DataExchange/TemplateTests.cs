@@ -24,6 +24,7 @@ namespace Alnotor.Tests.DataExchange
 				s.ProcessTemplate ("{Document.Name}: {SUM(Document.CurrentItems, '{Item.Qty}')} шт, оплачено {Paid}Да;Нет {Sum}WRUR и {{x}}"));
 			Assert.Equal (6, s.FindTemplateValue ("{Document.CurrentItems[0].Qty * 3}"));
 			Assert.Equal ("нет", s.FindTemplateValue ("{IF(Paid, Sum > 100 ? 'много' : 'нет', null)}"));
+			Assert.Equal ("Приход 5 6", Formatter.Format ("", doc.Name) + " " + Formatter.Format ("", 6));
 		}
 	}
 }

@@ -25,8 +25,8 @@ namespace Alnotor
                 return String.Format(russianCulture, format.Replace("(", "{").Replace(")", "}"), value);
             }
 
-            // Every string value is routed here, so its format must be a letter followed by a
-            // count.
+            // Every string value is routed here, so its format must be empty or a letter followed
+            // by a count.
             if (value is string)
                 return FormatString(format, value as string);
 
@@ -54,7 +54,8 @@ namespace Alnotor
 
         public static string FormatString(string format, string value)
         {
-            if (format == null || value == null)
+            // An empty format leaves the value as it is, as it does for the other types.
+            if (string.IsNullOrEmpty(format) || value == null)
                 return value;
 
             // The text after the first letter must be an integer, or int.Parse throws. "E10" keeps
