@@ -42,7 +42,7 @@ namespace Alnotor.Tests.App
 		// Started by a link (VIEW) or by another app's intent with an action and its extras (key, value, ...).
 		public static AppRun StartByIntent (string link, string action, params string[] extras) => new AppRun ("unknown/unknown", NewDataDirectory (), null, link, action, extras);
 
-		public bool WaitForForm (string name) => run.WaitForForm (name);
+		public bool WaitForForm (string name, int timeoutMs = 10000) => run.WaitForForm (name, timeoutMs);
 		public bool WaitForDevice () => run.WaitForDevice ();
 		public bool WaitForScreen (string text) => run.WaitForScreen (text);
 		public bool WaitForScreenWithout (string text) => run.WaitForScreenWithout (text);
@@ -94,8 +94,8 @@ namespace Alnotor.Tests.App
 			public string Variable (string name) => ActionSession.ActiveSession[name]?.ToString ();
 
 			// The form is on top, shown, with the main activity over the splash.
-			public bool WaitForForm (string name) => HostRuntime.WaitFor (() =>
-				FormStack.Current?.GetType ().Name == name && FormStack.Current.View?.Parent != null && HostRuntime.CurrentActivity is MainActivity);
+			public bool WaitForForm (string name, int timeoutMs) => HostRuntime.WaitFor (() =>
+				FormStack.Current?.GetType ().Name == name && FormStack.Current.View?.Parent != null && HostRuntime.CurrentActivity is MainActivity, timeoutMs);
 
 			public bool WaitForScreen (string text) => HostRuntime.WaitFor (() => host.Screen ().Contains (text));
 

@@ -13,6 +13,10 @@ using Xunit;
 
 namespace Alnotor.Tests.Plugins
 {
+	// A plug-in whose service hands out no binder, so that its client is never connected.
+	[Service (Name = "alnotor.com.plugin.PointMobile80barcodescanner")]
+	public class NeverConnectingPluginService : Service { }
+
 	// The app binds each scanner plug-in by name as InitHardware does (alps/simphone: Newland N2s,
 	// UBX/EA600: Brinotia EA600) and works its scanner through the plug-in's service.
 	public class PluginTests
@@ -122,6 +126,15 @@ namespace Alnotor.Tests.Plugins
 			var run = Process.Start (new ProcessStartInfo ("mono", "\"" + examples + "\" barcodetypes UBX/EA600 - Code39 ABC-1 \"Code 39\" 4607001234567 EAN-13") { UseShellExecute = false, RedirectStandardOutput = true });
 			Assert.Equal (new[] { "only Code39", "scan ABC-1 (Code 39): read ABC-1 Code39", "scan 4607001234567 (EAN-13): not read", "restored",
 				"scan ABC-1 (Code 39): read ABC-1 Code39", "scan 4607001234567 (EAN-13): read 4607001234567 Ean13", "" }, run.StandardOutput.ReadToEnd ().Split ('\n'));
+		}
+
+		// On POINTMOBILE/PM80 a plug-in is installed whose service never connects: the start waits
+		// for it a while, then goes on to the login (it hung there).
+		[Fact]
+		public void StartReachesLoginWhenThePluginNeverConnects ()
+		{
+			using (var app = Alnotor.Tests.App.AppRun.Start ("POINTMOBILE/PM80"))
+				Assert.True (app.WaitForForm ("BarcodeLoginForm", 40000));
 		}
 
 		// The scanner settings entry of the app's settings (from the main form's drawer)

@@ -1997,11 +1997,12 @@ namespace Alnotor.Warehouse.Compact
 
         #region Инициализация железа
 
+        // At most 20 s, as the LORBETIX start waits: a plug-in that connects later still brings its scanner.
         private static void WaitUntilPluginScannerConnected(MobileComputer comp)
         {
             if (comp != null)
             {
-                while (!comp.IsConnected)
+                for (int waited = 0; !comp.IsConnected && waited < 20000; waited += 100)
                 {
                     Thread.Sleep(100);
                 }
