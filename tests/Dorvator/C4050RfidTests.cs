@@ -90,6 +90,28 @@ namespace Alnotor.Tests.Dorvator
 			}
 		}
 
+		// A write for a tag that is not in the field: at once, it fails when the wait for the tag
+		// (15 s) ends; on the trigger, when the trigger is released. The reader is Active again.
+		[Fact]
+		public void WriteForATagNotInTheFieldFails ()
+		{
+			using (var run = new C4050Run ()) {
+				var app = run.App;
+				app.Tag (Epc96, "TID=E2003412");
+				app.Write (RfidBankId.User, 0, "CAFE", LockPayload.Hold, Epc128);
+				Assert.Equal ("write failed", app.WaitResults (1, 30000).Single ());
+				Assert.Equal (RfidReaderState.Active, app.State);
+
+				app.Write (RfidBankId.User, 0, "CAFE", LockPayload.Hold, Epc128, false);
+				app.ClearLog ();
+				app.Execute ("key down F9");
+				Assert.True (System.Threading.SpinWait.SpinUntil (() => app.CallLog ().Any (c => c.Contains ("startInventoryTag")), 10000));
+				app.Execute ("key up F9");
+				Assert.Equal (new[] { "write failed", "write failed" }, app.WaitResults (2));
+				Assert.Equal (RfidReaderState.Active, app.State);
+			}
+		}
+
 		[Fact]
 		public void PowerAndRegionAreKeptByTheModule ()
 		{

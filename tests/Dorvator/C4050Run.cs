@@ -58,10 +58,10 @@ namespace Alnotor.Tests.Dorvator
 
 			public string[] Results { get { lock (results) return results.ToArray (); } }
 
-			// Waits for count results; then the ones there are.
-			public string[] WaitResults (int count)
+			// Waits for count results (10 s unless told); then the ones there are.
+			public string[] WaitResults (int count, int milliseconds = 10000)
 			{
-				System.Threading.SpinWait.SpinUntil (() => Results.Length >= count, 10000);
+				System.Threading.SpinWait.SpinUntil (() => Results.Length >= count, milliseconds);
 				return Results;
 			}
 
@@ -94,11 +94,14 @@ namespace Alnotor.Tests.Dorvator
 				reader.ReadTags (command);
 			}
 
-			public void Write (RfidBankId bank, int offset, string value, LockPayload lockPayload)
+			// The write, to the tag with whereEpc when one is given, at once or on the trigger.
+			public void Write (RfidBankId bank, int offset, string value, LockPayload lockPayload, string whereEpc = null, bool immediately = true)
 			{
 				var command = new RfidWriteCommand ();
 				command.WriteParams.Add (new RfidCommandWriteParam { Field = new RfidField (bank, offset, value.Length / 4), Value = value, Lock = lockPayload });
-				reader.WriteTags (command, true);
+				if (whereEpc != null)
+					command.WhereParams.Add (new RfidCommandWhereParam { Field = new RfidField (RfidBankId.UII, 2), Value = whereEpc });
+				reader.WriteTags (command, immediately);
 			}
 
 			public uint TxPower { get { return reader.TxPower; } set { reader.TxPower = value; } }

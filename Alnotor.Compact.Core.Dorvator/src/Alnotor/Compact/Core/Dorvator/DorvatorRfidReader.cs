@@ -382,8 +382,9 @@ namespace Alnotor.Compact.Core.Dorvator
         private string ContinuousReadForWriting(IList<RfidCommandWhereParam> prefilters)
         {
             string ret = string.Empty;
-            // The calling thread blocks until the worker stops the loop, either on the first
-            // matching tag or when loopFlag is cleared elsewhere.
+            // The calling thread waits until the worker stops the loop, either on the first
+            // matching tag or when loopFlag is cleared elsewhere (StopWriting, StopScan), for 15
+            // seconds at most; then it clears loopFlag itself and no tag is returned.
             var waitEvent = new ManualResetEvent(false);
             waitEvent.Reset();
             ThreadPool.QueueUserWorkItem((objParam) => {
@@ -418,7 +419,8 @@ namespace Alnotor.Compact.Core.Dorvator
                 }
                 waitEvent.Set();
             });
-            waitEvent.WaitOne();
+            if (!waitEvent.WaitOne(15000))
+                loopFlag = false;
             return ret;
         }
 
@@ -523,6 +525,8 @@ namespace Alnotor.Compact.Core.Dorvator
                 return;
             SetState(RfidReaderState.Active);
             keyDowned = false;
+            // A write still waiting for its tag (ContinuousReadForWriting) ends, and fails.
+            loopFlag = false;
             CompactForms.FormStack.OwnerForm.RunOnUiThread(() => {
                 Android.Widget.Toast.MakeText(CompactForms.FormStack.OwnerForm, "Stop Writing...", ToastLength.Short).Show();
             });
