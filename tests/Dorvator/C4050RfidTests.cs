@@ -90,6 +90,20 @@ namespace Alnotor.Tests.Dorvator
 			}
 		}
 
+		// A new EPC written to the tag named by its EPC, and locked: the lock, sent to the old EPC,
+		// finds no tag, and the write is reported failed.
+		[Fact]
+		public void WriteWhoseLockFailsIsReportedFailed ()
+		{
+			using (var run = new C4050Run ()) {
+				var app = run.App;
+				app.Tag (Epc96, "TID=E2003412");
+				app.Write (RfidBankId.UII, 0, "0000" + "4000" + Epc128, LockPayload.Lock, Epc96);
+				Assert.Equal ("write failed", app.WaitResults (1).Single ());
+				Assert.False (app.Locked (Epc128, "EPC"));
+			}
+		}
+
 		// A write for a tag that is not in the field: at once, it fails when the wait for the tag
 		// (15 s) ends; on the trigger, when the trigger is released. The reader is Active again.
 		[Fact]

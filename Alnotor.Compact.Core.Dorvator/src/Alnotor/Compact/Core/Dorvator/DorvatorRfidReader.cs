@@ -631,7 +631,7 @@ namespace Alnotor.Compact.Core.Dorvator
                     }
                 }
                 if (_lock)
-                    LockIfNeed(AccessPasswordConvert(command.AccessPassword), locks, null);
+                    return LockIfNeed(AccessPasswordConvert(command.AccessPassword), locks, null);
                 return true;
             }
             
@@ -675,7 +675,7 @@ namespace Alnotor.Compact.Core.Dorvator
                     }
                 }
                 if (result && haveAction)
-                    LockIfNeed(AccessPasswordConvert(command.AccessPassword), locks, foundTag);
+                    result = LockIfNeed(AccessPasswordConvert(command.AccessPassword), locks, foundTag);
                 return result;
             }
             // When prefilters were given but no matching tag was found, nothing is written.
