@@ -126,6 +126,40 @@ namespace Alnotor.Tests.Dorvator
 			}
 		}
 
+		// Disposed while it reads, or while a write waits for its tag, the reader ends the loop
+		// that polls the module (it went on, and failed on the module let go), and the write fails.
+		[Fact]
+		public void DisposeEndsTheLoopThatPollsTheModule ()
+		{
+			using (var run = new C4050Run ()) {
+				var app = run.App;
+				app.Tag (Epc96);
+				app.Read (RfidBankId.None, 0, 0);
+				app.Execute ("key down F9");
+				Assert.Equal (Epc96, app.WaitResults (1).Single ());
+				app.DisposeReader ();
+				Assert.Empty (ModuleCallsAfterwards (app));
+			}
+			using (var run = new C4050Run ()) {
+				var app = run.App;
+				app.Tag (Epc96, "TID=E2003412");
+				app.ClearLog ();
+				app.Write (RfidBankId.User, 0, "CAFE", LockPayload.Hold, Epc128);
+				Assert.True (System.Threading.SpinWait.SpinUntil (() => app.CallLog ().Any (c => c.Contains ("startInventoryTag")), 10000));
+				app.DisposeReader ();
+				Assert.Equal ("write failed", app.WaitResults (1).Single ());
+				Assert.Empty (ModuleCallsAfterwards (app));
+			}
+		}
+
+		static string[] ModuleCallsAfterwards (C4050Run.InDomain app)
+		{
+			System.Threading.Thread.Sleep (500);
+			app.ClearLog ();
+			System.Threading.Thread.Sleep (500);
+			return app.CallLog ();
+		}
+
 		[Fact]
 		public void PowerAndRegionAreKeptByTheModule ()
 		{

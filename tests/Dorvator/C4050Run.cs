@@ -69,6 +69,8 @@ namespace Alnotor.Tests.Dorvator
 
 			public void StopReading () => HostRuntime.Invoke (reader.StopReading);
 
+			public void DisposeReader () => reader.Dispose ();
+
 			// A tag in the field, with its banks given as NAME=hex.
 			public void Tag (string epc, params string[] banks)
 			{

@@ -388,6 +388,8 @@ namespace Alnotor.Compact.Core.Dorvator
             var waitEvent = new ManualResetEvent(false);
             waitEvent.Reset();
             ThreadPool.QueueUserWorkItem((objParam) => {
+                // The loop keeps its own reference to the module, as ContinuousRead does.
+                var instance = this.instance;
                 while (loopFlag)
                 {
                     // The R2000 buffer is polled first, and the generic buffer only when it
@@ -433,6 +435,9 @@ namespace Alnotor.Compact.Core.Dorvator
         {
             ThreadPool.QueueUserWorkItem((objParam) =>
             {
+                // The loop keeps its own reference to the module: Uninit ends the loop and then
+                // clears the field while the last round may still be running.
+                var instance = this.instance;
                 while (loopFlag)
                 {
                     string uii = instance.ReadUidFromBuffer();
@@ -908,6 +913,8 @@ namespace Alnotor.Compact.Core.Dorvator
             if (instance != null)
             {
                 SetState(RfidReaderState.Disposing);
+                // A read loop still running ends before the module is freed and instance cleared.
+                StopScan();
                 if (!instance.Free())
                 {
                     Log.Write("Error while deinit RfidWithUHF");
